@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Text;
+using DB;
+using UnityEngine;
+
+namespace DB.Base
+{
+	/// <summary>
+	/// One master-data row of the game-over message table: an id followed by three length-prefixed
+	/// UTF-8 strings.
+	/// </summary>
+	public class GameOverMessageData : DBTable<GameOverMessageData>
+	{
+		public int enumValue;
+
+		public string enumName;
+
+		public string name;
+
+		public string text;
+
+		private static void registerTable()
+		{
+			DBManager.registerTable(DBSingleton<GameOverMessageData>.Instance);
+		}
+
+		public static int loadFromFile(string filePath, List<GameOverMessageData> records)
+		{
+			// The list is emptied before reading, so nothing from a previous load remains.
+			records.Clear();
+			uint num = 0u;
+			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
+			{
+				// The row count is a little-endian Int32. If it is 0 or negative, the loop never
+				// runs.
+				int num2 = binaryReader.ReadInt32();
+				Encoding uTF = Encoding.UTF8;
+				for (num = 0u; (long)num < num2; num++)
+				{
+					GameOverMessageData gameOverMessageData = new GameOverMessageData();
+					gameOverMessageData.enumValue = binaryReader.ReadInt32();
+					// Each string has an Int32 byte-count prefix. A prefix of 0 or less leaves the
+					// field null, so text may be null for a row.
+					int num3 = binaryReader.ReadInt32();
+					if (num3 > 0)
+					{
+						gameOverMessageData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+					}
+					num3 = binaryReader.ReadInt32();
+					if (num3 > 0)
+					{
+						gameOverMessageData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+					}
+					num3 = binaryReader.ReadInt32();
+					if (num3 > 0)
+					{
+						gameOverMessageData.text = uTF.GetString(binaryReader.ReadBytes(num3));
+					}
+					records.Add(gameOverMessageData);
+				}
+			}
+			// This equals the number of rows appended.
+			return (int)num;
+		}
+	}
+}

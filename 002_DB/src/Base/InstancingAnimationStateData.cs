@@ -1,0 +1,70 @@
+using System.Collections.Generic;
+using System.Text;
+using DB;
+using UnityEngine;
+
+namespace DB.Base
+{
+	/// <summary>
+	/// One master-data row of the instancing animation-state table. loopFlag is an Int32 placed
+	/// between name and the string fbxName.
+	/// </summary>
+	public class InstancingAnimationStateData : DBTable<InstancingAnimationStateData>
+	{
+		public int enumValue;
+
+		public string enumName;
+
+		public string name;
+
+		public int loopFlag;
+
+		public string fbxName;
+
+		private static void registerTable()
+		{
+			DBManager.registerTable(DBSingleton<InstancingAnimationStateData>.Instance);
+		}
+
+		public static int loadFromFile(string filePath, List<InstancingAnimationStateData> records)
+		{
+			// The list is emptied first. If the file is cut short, the read throws and leaves only
+			// the rows read so far.
+			records.Clear();
+			uint num = 0u;
+			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
+			{
+				// The row count is a little-endian Int32. A zero or negative count reads no rows.
+				int num2 = binaryReader.ReadInt32();
+				Encoding uTF = Encoding.UTF8;
+				for (num = 0u; (long)num < num2; num++)
+				{
+					InstancingAnimationStateData instancingAnimationStateData = new InstancingAnimationStateData();
+					instancingAnimationStateData.enumValue = binaryReader.ReadInt32();
+					// Each string is an Int32 UTF-8 byte count plus bytes. A count of 0 or less
+					// leaves the field null.
+					int num3 = binaryReader.ReadInt32();
+					if (num3 > 0)
+					{
+						instancingAnimationStateData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+					}
+					num3 = binaryReader.ReadInt32();
+					if (num3 > 0)
+					{
+						instancingAnimationStateData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+					}
+					// loopFlag must be read before fbxName's length prefix, or fbxName would be
+					// read from the wrong bytes.
+					instancingAnimationStateData.loopFlag = binaryReader.ReadInt32();
+					num3 = binaryReader.ReadInt32();
+					if (num3 > 0)
+					{
+						instancingAnimationStateData.fbxName = uTF.GetString(binaryReader.ReadBytes(num3));
+					}
+					records.Add(instancingAnimationStateData);
+				}
+			}
+			return (int)num;
+		}
+	}
+}

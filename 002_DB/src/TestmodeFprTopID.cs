@@ -1,0 +1,165 @@
+using FastBufferReader = DB.FastBufferReader;
+using FastBufferWriter = DB.FastBufferWriter;
+
+namespace DB
+{
+/// <summary>   FPR用  : 定義 </summary>
+public partial class TestmodeFprTopID
+{
+
+    /// <summary> データ作成時に使用する定義値ID用 </summary>
+    public struct Def
+    {
+        /// <summary>
+        /// The only state is the raw ID, so a default Def holds 0.
+        /// </summary>
+        private readonly int _id;
+        public Def(int id) { _id = id; }
+
+        /// <summary>
+        /// This cast is explicit so an arbitrary int cannot be taken for a screen item ID by
+        /// accident.
+        /// </summary>
+        public static explicit operator Def(int v) => new Def(v);
+        /// <summary>
+        /// This conversion lets an entry be passed where a Def is expected, keeping that entry's
+        /// id.
+        /// </summary>
+        public static implicit operator Def(TestmodeFprTopID dat) => new Def(dat.id);
+        /// <summary>
+        /// The round trip is lossless: (int)(Def)7 is 7.
+        /// </summary>
+        public static implicit operator int(Def id) => id._id;
+    }
+
+
+    public partial class SetterParam
+    {
+        /// <summary> 対象要素ID  ※enum対応 </summary>
+        public int? id { get; private set; }
+        /// <summary>
+        /// Setters are private, so outside code can read these values but cannot assign them. Null
+        /// means no value was supplied.
+        /// </summary>
+        public int? enum_value { get; private set; }
+        /// <summary>  /  初期はColumnName</summary>
+        public System.String enum_name { get; private set; }
+        /// <summary>  /  初期はColumnName</summary>
+        public System.String name { get; private set; }
+        /// <summary>  /  item表示対応則 R参考</summary>
+        public TestmodeItemID item { get; private set; }
+        /// <summary>  /  item表示対応則 R参考</summary>
+        public int? x { get; private set; }
+        /// <summary>  /  item表示対応則 R参考</summary>
+        public int? y { get; private set; }
+        /// <summary>  /  処理</summary>
+        public TestmodeActionID action { get; private set; }
+        /// <summary>  /  処理引数</summary>
+        public TestmodeParameterID param { get; private set; }
+        /// <summary>  /  遷移先config_id</summary>
+        public TestmodePageDataID nextpage { get; private set; }
+        /// 未選択扱い(未実装の数値入力機能等に利用)  ※ : " " bool型作成
+        public bool? unselect_flag { get; private set; }
+        /// 初期表示のカーソルに選択される(多分1つのみ)  ※ : " " bool型作成
+        public bool? default_cursor_flag { get; private set; }
+        /// 画面にただの文字列を表示　　than(this.item) ※ : 　than(this.item) bool型作成
+        public bool? comment_flag { get; private set; }
+        /// 0=レイアウト実施なし 1~n=レイアウト実施&レイアウト実施回数  ※enum対応
+        public int? horizonal_layout_num { get; private set; }
+        /// </summary>  [名称変更」Base layout/baseでアサインされる値に大きく周辺情報が変化　than(this) ※ : " " book型作成
+        public TestmodeLayoutID base_layout { get; private set; }
+        /// </summary>  [名称変更」Base layout/baseでアサインされる値に大きく周辺情報が変化　than(this) ※ : " " book型作成
+        public TestmodeLineLayoutID line_layout { get; private set; }
+        /// 表示する値、文字列の種類等 ※ : " " book型作成
+        public TestmodeItemDisptypeID display_type { get; private set; }
+
+    }
+
+}
+
+    public static partial class DBExtentions
+    {
+        /// <summary>
+        /// These accessors all work the same way: convert the Def back to its entry, then read one
+        /// field. Each Get/Is name and its lower-case twin return the same value.
+        /// </summary>
+        public static int GetEnumValue(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).enum_value;
+        public static int enum_value(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).enum_value;
+        public static string GetEnumName(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).enum_name;
+        public static string enum_name(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).enum_name;
+        public static string GetName(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).name;
+        public static string name(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).name;
+        public static TestmodeItemID GetItem(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).item;
+        public static TestmodeItemID item(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).item;
+        /// <summary>
+        /// x and y are the item's screen position and are read from the entry as int.
+        /// </summary>
+        public static int GetX(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).x;
+        public static int x(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).x;
+        public static int GetY(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).y;
+        public static int y(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).y;
+        public static TestmodeActionID GetAction(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).action;
+        public static TestmodeActionID action(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).action;
+        public static TestmodeParameterID GetParam(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).param;
+        public static TestmodeParameterID param(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).param;
+        public static TestmodePageDataID GetNextpage(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).nextpage;
+        public static TestmodePageDataID nextpage(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).nextpage;
+        /// <summary>
+        /// The three flags are read as plain bool, and each Is* method matches its lower-case twin.
+        /// </summary>
+        public static bool IsUnselect(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).unselect_flag;
+        public static bool unselect_flag(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).unselect_flag;
+        public static bool IsDefaultCursor(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).default_cursor_flag;
+        public static bool default_cursor_flag(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).default_cursor_flag;
+        public static bool IsComment(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).comment_flag;
+        public static bool comment_flag(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).comment_flag;
+        /// <summary>
+        /// Per the field's own note, 0 means no horizontal layout, and 1 or more means layout is
+        /// done that many times.
+        /// </summary>
+        public static int GetHorizonalLayoutNum(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).horizonal_layout_num;
+        public static int horizonal_layout_num(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).horizonal_layout_num;
+        public static TestmodeLayoutID GetBaseLayout(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).base_layout;
+        public static TestmodeLayoutID base_layout(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).base_layout;
+        /// <summary>
+        /// line_layout and base_layout are separate fields; changing one does not change the other.
+        /// </summary>
+        public static TestmodeLineLayoutID GetLineLayout(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).line_layout;
+        public static TestmodeLineLayoutID line_layout(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).line_layout;
+        public static TestmodeItemDisptypeID GetDisplayType(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).display_type;
+        public static TestmodeItemDisptypeID display_type(this TestmodeFprTopID.Def id)
+            => ((TestmodeFprTopID)id).display_type;
+    }
+
+}

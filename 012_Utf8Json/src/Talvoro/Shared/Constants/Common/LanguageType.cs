@@ -1,0 +1,9 @@
+namespace Talvoro.Shared.Constants.Common
+{
+    public enum LanguageType
+    {
+        None,
+        Japanese,
+        English,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Talvoro.Shared.Constants.Common
+{
+    public enum PlatformType
+    {
+        None,
+        Ios,
+        Android,
+        Windows,
+        UnityEditor,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Talvoro.Shared.Constants.Gacha
+{
+    public enum GachaType
+    {
+        SIMPLE,
+        BOX,
+        PACK,
+    }
+}

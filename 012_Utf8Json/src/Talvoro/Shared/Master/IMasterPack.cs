@@ -1,0 +1,9 @@
+namespace Talvoro.Shared.Master
+{
+    public interface IMasterPack
+    {
+        object Get(string name);
+
+        void Set(string name, object data);
+    }
+}

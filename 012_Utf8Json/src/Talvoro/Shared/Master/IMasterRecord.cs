@@ -1,0 +1,9 @@
+namespace Talvoro.Shared.Master
+{
+    public interface IMasterRecord
+    {
+        long Id { get; set; }
+
+        string Name { get; set; }
+    }
+}
