@@ -9,6 +9,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using MessagePack;
 using UnityEngine.Events;
+using Debug = UnityEngine.Debug;
 
 
 namespace Talvoro.Unity
