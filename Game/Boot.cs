@@ -1,5 +1,7 @@
 // The program's start, as a scene would hold it: a persistent GameObject, and the parts' own
 // classes created, connected and pumped. No game logic lives here.
+using MessagePack;
+using MessagePack.Resolvers;
 using UnityEngine;
 
 namespace Game
@@ -14,6 +16,11 @@ namespace Game
             Root = new GameObject("Game");
             Object.DontDestroyOnLoad(Root);
             Debug.Log("Boot: started");
+
+            // 012: the generated MessagePack formatters first, the standard ones for the rest.
+            MessagePackSerializer.DefaultOptions = MessagePackSerializerOptions.Standard
+                .WithResolver(CompositeResolver.Create(GeneratedResolver.Instance, StandardResolver.Instance));
+            Debug.Log("Boot: MessagePack resolvers: generated, standard");
         }
     }
 }

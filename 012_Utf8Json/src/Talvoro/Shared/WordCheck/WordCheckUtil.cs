@@ -15,7 +15,7 @@ namespace Talvoro.Shared.WordCheck
         /// All three patterns are anchored with ^ and $, so they match only when the whole
         /// normalized text has that shape, not when it merely contains one.
         /// </summary>
-        private readonly string MailAddressPattern = "^([a-zA-Z0-9])+([a-zA-Z0-9._-])*@([a-zA-Z0-9_-])+.([a-zA-Z0-9._-])+$";
+        private readonly string MailAddressPattern = "^([a-zA-Z0-9])+([a-zA-Z0-9._-])*@([a-zA-Z0-9_-])+\\.([a-zA-Z0-9._-])+$";
         private readonly string UrlPattern = @"^(https?|ftp)([-_.!~*\'()a-zA-Z0-9;\/?:\@&=+\$,%#]+)$";
         /// <summary>
         /// Example: "090-1234" (8 characters, digits and hyphens) matches; "tel 09012345678" does

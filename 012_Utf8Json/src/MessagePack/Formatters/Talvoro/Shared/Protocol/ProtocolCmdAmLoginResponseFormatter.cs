@@ -116,7 +116,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
         					// Each 7-byte key fits within one GetKey value, so a single ulong
         					// distinguishes Country, Message and ResCode.
         					ulong key = MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
-        					if (key == 28539401683559762UL/* Country */)
+        					if (key == 34184316576952131UL/* Country */)
         					{
         						__Country__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
         						continue;
@@ -126,7 +126,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
         						__Message__ = formatterResolver.GetFormatterWithVerify<string>().Deserialize(ref reader, options);
         						continue;
         					}
-        					if (key == 34184316576952131UL/* ResCode */)
+        					if (key == 28539401683559762UL/* ResCode */)
         					{
         						__ResCode__ = reader.ReadInt32();
         						continue;
