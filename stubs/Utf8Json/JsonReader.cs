@@ -20,14 +20,10 @@ namespace Utf8Json
         readonly byte[] bytes;
         int offset;
 
-        public JsonReader(byte[] bytes) : this(bytes, 0)
-        {
-        }
-
-        public JsonReader(byte[] bytes, int offset)
+        public JsonReader(byte[] bytes)
         {
             this.bytes = bytes;
-            this.offset = offset;
+            this.offset = 0;
         }
 
         JsonParsingException Error(string expected)

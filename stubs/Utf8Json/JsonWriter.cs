@@ -12,12 +12,6 @@ namespace Utf8Json
         byte[] buffer;
         int offset;
 
-        public JsonWriter(byte[] initialBuffer)
-        {
-            this.buffer = initialBuffer;
-            this.offset = 0;
-        }
-
         public byte[] ToUtf8ByteArray()
         {
             var result = new byte[offset];
