@@ -1,7 +1,7 @@
 using System.Diagnostics;
 
 // 拡張メソッド
-public static class DBExtentions {
+public static partial class DBExtentions {
 	/// <summary>
 	/// Each extension casts the Def to its wrapper through the implicit conversion and reads one
 	/// field, so out-of-range handling is the wrapper's.

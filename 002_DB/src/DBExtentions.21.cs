@@ -6,7 +6,7 @@
 /// named exactly after the field. Code may call either one, so removing or renaming one form breaks
 /// only the callers of that form.
 /// </summary>
-public static class DBExtentions
+public static partial class DBExtentions
 {
 	/// <summary>
 	/// This reads the key/mouse binding row for the "up" input. The result is itself a row

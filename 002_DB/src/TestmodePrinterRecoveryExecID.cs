@@ -424,16 +424,15 @@ namespace DB
 
 		public bool IsValid()
 		{
-			// In `_value < getEnd()`, a Def is compared with an int. Both operands convert
-			// implicitly to this struct, so the comparison resolves to operator < below. With an
+			// `(int)_value < getEnd()` compares the row index with the row count. With an
 			// empty table, every value is invalid.
-			return Begin <= _value && _value < getEnd();
+			return Begin <= _value && (int)_value < getEnd();
 		}
 
 		public bool IsActive()
 		{
 			// Same check as IsValid, but it also rejects row 0 (Begin).
-			return Begin < _value && _value < getEnd();
+			return Begin < _value && (int)_value < getEnd();
 		}
 		
 		public TestmodePrinterRecoveryExecID( Def val )
@@ -553,7 +552,7 @@ namespace DB
 		{
 			if( _value < Begin )
 				 _value = Begin;
-			if( !(_value < getEnd() ) )
+			if( !((int)_value < getEnd() ) )
 				_value = Error;
 		}
 		public void SetClampValue(int value)
@@ -567,7 +566,7 @@ namespace DB
 		public int GetClampValue()
 		{
 			int val = (int)_value;
-			if( val < Begin )
+			if( val < (int)Begin )
 				val = (int)Begin;
 			if( !(val < getEnd() ) )
 				val = (int)Error;
@@ -578,7 +577,7 @@ namespace DB
 		{
 			// Visits rows 0 to Records.Count-1 in order and rereads the count on each step.
 			// Nothing runs for an empty table.
-			for( TestmodePrinterRecoveryExecID.Def value = Begin; value < getEnd(); ++value )
+			for( TestmodePrinterRecoveryExecID.Def value = Begin; (int)value < getEnd(); ++value )
 			{
 				act(value);
 			}

@@ -5,6 +5,7 @@ namespace DB
 	
 	using System;
 	using Object = UnityEngine.Object;
+	using Debug = System.Diagnostics.Debug;
 
 	
 	using DB.Base;

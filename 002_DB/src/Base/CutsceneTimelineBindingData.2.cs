@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Each record is an int and two length-prefixed UTF-8 strings, read in the order stored.
 /// </summary>
-public class CutsceneTimelineBindingData : DBTable<CutsceneTimelineBindingData> {
+public partial class CutsceneTimelineBindingData : DBTable<CutsceneTimelineBindingData> {
 	public int enumValue;
 	public string enumName;
 	public string name;

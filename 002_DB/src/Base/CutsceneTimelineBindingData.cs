@@ -6,11 +6,8 @@ namespace DB.Base
     /// One table row. An ID holds the row's position in Records, not its enumValue, so the row
     /// order has to match the Def numbering for the named members to reach the intended rows.
     /// </summary>
-    public class CutsceneTimelineBindingData
+    public partial class CutsceneTimelineBindingData
     {
-        public int enumValue;
-        public string enumName;
-        public string name;
     };
 }
 

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 /// The layout is an int, two length-prefixed UTF-8 strings, and one trailing int. The reads must
 /// keep that order.
 /// </summary>
-public class CutsceneTrackSwitchCaseTagData : DBTable<CutsceneTrackSwitchCaseTagData> {
+public partial class CutsceneTrackSwitchCaseTagData : DBTable<CutsceneTrackSwitchCaseTagData> {
 	public int enumValue;
 	public string enumName;
 	public string name;

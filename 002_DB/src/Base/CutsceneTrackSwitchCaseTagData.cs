@@ -6,12 +6,8 @@ namespace DB.Base
     /// One table row. An ID holds the row's position in Records, so the row order has to match the
     /// Def numbering. conditionTag holds a CutsceneTrackSwitchConditionTagID value as a plain int.
     /// </summary>
-    public class CutsceneTrackSwitchCaseTagData
+    public partial class CutsceneTrackSwitchCaseTagData
     {
-        public int enumValue;
-        public string enumName;
-        public string name;
-        public int conditionTag;
     };
 }
 

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Each record is an int and two length-prefixed UTF-8 strings, read in stored order.
 /// </summary>
-public class CutsceneTrackSwitchConditionTagData : DBTable<CutsceneTrackSwitchConditionTagData> {
+public partial class CutsceneTrackSwitchConditionTagData : DBTable<CutsceneTrackSwitchConditionTagData> {
 	public int enumValue;
 	public string enumName;
 	public string name;

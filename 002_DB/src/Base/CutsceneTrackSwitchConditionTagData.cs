@@ -6,11 +6,8 @@ namespace DB.Base
     /// One table row. Case tags point at rows by position through conditionTag, so reordering this
     /// table changes which condition every case tag belongs to.
     /// </summary>
-    public class CutsceneTrackSwitchConditionTagData
+    public partial class CutsceneTrackSwitchConditionTagData
     {
-        public int enumValue;
-        public string enumName;
-        public string name;
     };
 }
 
