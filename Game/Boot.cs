@@ -14,6 +14,19 @@ namespace Game
             Root = new GameObject("Game");
             Object.DontDestroyOnLoad(Root);
             Debug.Log("Boot: started");
+            LoadMasterData();
+        }
+
+        /// <summary>002: every master-data table from the masterdata folder (its DB subfolder), patch folders first.</summary>
+        static void LoadMasterData()
+        {
+            string folder = Settings.Get("masterdata");
+            if (folder == null) { Debug.Log("Boot: master data not loaded (no masterdata setting)"); return; }
+            var patches = new System.Collections.Generic.List<string>();
+            string patch = Settings.Get("masterpatch");
+            if (patch != null) patches.AddRange(patch.Split(';', System.StringSplitOptions.RemoveEmptyEntries));
+            DB.DBManager.loadTable(folder, patches);
+            Debug.Log("Boot: master data loaded from " + folder + (patches.Count > 0 ? " (patches: " + string.Join(";", patches) + ")" : ""));
         }
     }
 }

@@ -54,10 +54,10 @@ namespace DB
             // registration timing.
             foreach (IDBTable table in Instance._tablelist)
             {
-                // Each table is named by its runtime class name and reads from tablePath with
-                // "\DB" appended, so the path uses a backslash separator.
+                // Each table is named by its runtime class name and reads from tablePath's DB
+                // subfolder, joined with the platform's separator.
                 table.createRecords(table.GetType().Name
-                        , tablePath + "\\DB"
+                        , System.IO.Path.Combine(tablePath, "DB")
                         , patchTablePathList);
             }
             stoper.Stop();

@@ -25,14 +25,15 @@ namespace DB
                 ParameterInfo[] paramInfo = SetValueFunc.GetParameters();
 
                 if(paramInfo.Length != 1 ||
-                    paramInfo[0].GetType() != typeof(int))
+                    paramInfo[0].ParameterType != typeof(int))
                 {
                     UnityEngine.Debug.LogWarning("SetValue is Illegal");
                     return;
                 }
 
-                SetValueDelegate = (Action<object, int>)Delegate.CreateDelegate
-                    (typeof(Action<object, int>), SetValueFunc);
+                // An ID is a struct: its SetValue binds to no Action<object, int>, so it is invoked on
+                // the boxed Instance, which keeps the value.
+                SetValueDelegate = (obj, value) => SetValueFunc.Invoke(obj, new object[] { value });
             }
             Action<object, int> SetValueDelegate;
 

@@ -36,7 +36,7 @@ public abstract class DBTable<T> : DBSingleton<T>, IDBTable where T : new()
             // base folder is used only when no patch folder has the file.
             foreach(var patchPath in patchTablePathList)
             {
-                string patchFilePath = patchPath + "\\" + tname + ".bin";
+                string patchFilePath = Path.Combine(patchPath, tname + ".bin");
                 if (File.Exists(patchFilePath))
                 {
                     filePath = patchFilePath;
@@ -48,7 +48,7 @@ public abstract class DBTable<T> : DBSingleton<T>, IDBTable where T : new()
         // An empty path means no patch folder matched. The assert runs only in debug builds.
         if(0 == filePath.Length)
         {
-            filePath = tablePath + "\\" + tname + ".bin";
+            filePath = Path.Combine(tablePath, tname + ".bin");
             System.Diagnostics.Debug.Assert(File.Exists(filePath));
         }
 
