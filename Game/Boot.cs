@@ -14,6 +14,16 @@ namespace Game
             Root = new GameObject("Game");
             Object.DontDestroyOnLoad(Root);
             Debug.Log("Boot: started");
+
+            // 005: the LED board's IoCtrl on the LED port, execute() every frame.
+            string ledPort = Settings.Get("ledport");
+            if (ledPort == null) Debug.Log("Boot: no ledport setting, LED board idle");
+            else Root.AddComponent<LedIoPump>().Open(ledPort);
+
+            // 015: the code reader connected on its port and started; its cards logged.
+            string codeReaderPort = Settings.Get("codereader");
+            if (codeReaderPort == null) Debug.Log("Boot: no codereader setting, code reader idle");
+            else Root.AddComponent<CodeReaderPump>().Open(codeReaderPort);
         }
     }
 }

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO.Ports;
 
 namespace Comio.BD15093_6
 {
@@ -699,4 +701,229 @@ namespace Comio.BD15093_6
             return result;
         }
     };
+
+    /// <summary>
+    /// The 15093-06 board's packet layer over its serial line. A request (PacketReqHeader) gets its
+    /// SUM and is sent with every 0xE0 or 0xD0 after the sync byte escaped as 0xD0 and the value
+    /// less one; replies are unescaped the same way, checked (length, SUM, status, report) and put
+    /// into the _ack of the registered command with the reply's command number, whose doRecv then
+    /// reads it.
+    /// </summary>
+    public class BoardCtrl15093_6
+    {
+        /// <summary> ボードのアドレス </summary>
+        public const byte BoardAddr = 0x01;
+        /// <summary> ホスト(本体)のアドレス </summary>
+        public const byte HostAddr = 0x02;
+        public const int BaudRate = 115200;
+        /// <summary> LEDコマンドの送信間隔[ms] </summary>
+        private const long LedInterval = 20;
+        /// <summary> 応答待ちのタイムアウト[ms] </summary>
+        private const long AckTimeout = 200;
+
+        private SerialPort _port;
+        private bool _withoutResponse;
+        private Dictionary<ushort, CommandBase> _commands = new Dictionary<ushort, CommandBase>();
+        /// <summary> 応答待ちのコマンド </summary>
+        private CommandBase _execCommand;
+        private bool _execDone;
+        private Stopwatch _ackTimer = new Stopwatch();
+        private List<byte> _recvPacket = new List<byte>();
+        private bool _recvEscape;
+        private ErrorNo _errorNo = ErrorNo.None;
+
+        public BoardCtrl15093_6(string portName, bool withoutResponse = false)
+        {
+            _withoutResponse = withoutResponse;
+            _port = new SerialPort(portName, BaudRate, Parity.None, 8, StopBits.One);
+            _port.Open();
+        }
+
+        public void close()
+        {
+            _port.Close();
+        }
+
+        /// <summary> コマンドの送受信バッファを作り、応答の受け先として登録する </summary>
+        public void initAndRegisterCommand(CommandBase command)
+        {
+            command.init(BoardAddr, HostAddr);
+            _commands[command.getKeyNo()] = command;
+        }
+
+        public long getLedInterval()
+        {
+            return LedInterval;
+        }
+
+        public bool isWithoutResponse()
+        {
+            return _withoutResponse;
+        }
+
+        /// <summary> 応答を待たずにコマンドを送信する </summary>
+        public void sendtoCommand(CommandBase command)
+        {
+            PacketReqHeader req = command.req;
+            req.setSum();
+
+            List<byte> data = new List<byte>(req.Count + 8);
+            data.Add(req[PacketReqHeader.SyncPos]);
+            for (int i = 1; i < req.Count; i++)
+            {
+                byte b = req[i];
+                if ((PacketReqHeader.Sync == b) || (PacketReqHeader.Escape == b))
+                {
+                    data.Add(PacketReqHeader.Escape);
+                    b--;
+                }
+                data.Add(b);
+            }
+            _port.Write(data.ToArray(), 0, data.Count);
+        }
+
+        /// <summary>
+        /// Sends the command when none waits for its reply, then takes what has arrived. True once
+        /// the command's reply has been received and read; false while it waits, after an error
+        /// reply or a timeout (the next call sends it again), or while another command waits.
+        /// </summary>
+        public bool execCommand(CommandBase command)
+        {
+            if (null == _execCommand)
+            {
+                _execCommand = command;
+                _execDone = false;
+                sendtoCommand(command);
+                _ackTimer.Reset();
+                _ackTimer.Start();
+            }
+
+            recv();
+
+            if (_execCommand != command)
+            {
+                return false;
+            }
+            if (_execDone)
+            {
+                _execCommand = null;
+                return true;
+            }
+            if (_ackTimer.ElapsedMilliseconds >= AckTimeout)
+            {
+                setError(ErrorNo.Timeout);
+                _execCommand = null;
+            }
+            return false;
+        }
+
+        /// <summary> 受信済みのバイトからパケットを組み立てる </summary>
+        private void recv()
+        {
+            int count = _port.BytesToRead;
+            if (count <= 0)
+            {
+                return;
+            }
+            byte[] data = new byte[count];
+            count = _port.Read(data, 0, count);
+
+            for (int i = 0; i < count; i++)
+            {
+                byte b = data[i];
+                if (PacketReqHeader.Sync == b)
+                {
+                    _recvPacket.Clear();
+                    _recvPacket.Add(b);
+                    _recvEscape = false;
+                    continue;
+                }
+                if (0 == _recvPacket.Count)
+                {
+                    continue;
+                }
+                if (PacketReqHeader.Escape == b)
+                {
+                    _recvEscape = true;
+                    continue;
+                }
+                if (_recvEscape)
+                {
+                    b++;
+                    _recvEscape = false;
+                }
+                _recvPacket.Add(b);
+
+                if ((_recvPacket.Count > PacketAckHeader.LengthPos) &&
+                    (_recvPacket.Count == _recvPacket[PacketAckHeader.LengthPos] + PacketReqHeader.FrameBytes))
+                {
+                    onPacket(_recvPacket);
+                    _recvPacket.Clear();
+                }
+            }
+        }
+
+        /// <summary> 受信パケットを確認し、登録済みのコマンドに渡す </summary>
+        private void onPacket(List<byte> packet)
+        {
+            if (packet.Count < PacketAckHeader.size + 1)
+            {
+                setError(ErrorNo.RecvError);
+                return;
+            }
+            if (PacketReqHeader.calcSum(packet, packet.Count - 1) != packet[packet.Count - 1])
+            {
+                setError(ErrorNo.SumError);
+                abortExec(packet);
+                return;
+            }
+            if ((byte)AckStatus.AckStatus_Ok != packet[PacketAckHeader.StatusPos])
+            {
+                setError(ErrorNo.RecvError);
+                abortExec(packet);
+                return;
+            }
+            byte report = packet[PacketAckHeader.ReportPos];
+            if ((byte)AckReport.AckReport_Ok != report)
+            {
+                if ((byte)AckReport.AckReport_Busy != report)
+                {
+                    setError(ErrorNo.ReportError);
+                }
+                abortExec(packet);
+                return;
+            }
+
+            CommandBase command;
+            if (!_commands.TryGetValue(packet[PacketAckHeader.CommandPos], out command))
+            {
+                return;
+            }
+            command.ack.copyFrom(packet);
+            command.doRecv();
+            setError(ErrorNo.None);
+            if (command == _execCommand)
+            {
+                _execDone = true;
+            }
+        }
+
+        /// <summary> 応答待ちのコマンドへの異常応答なら、次の呼び出しで再送させる </summary>
+        private void abortExec(List<byte> packet)
+        {
+            if ((null != _execCommand) && (_execCommand.getCommandNo() == packet[PacketAckHeader.CommandPos]))
+            {
+                _execCommand = null;
+            }
+        }
+
+        private void setError(ErrorNo errorNo)
+        {
+            if ((ErrorNo.None != errorNo) && (_errorNo != errorNo))
+            {
+                UnityEngine.Debug.LogError("BD15093_6 error : " + errorNo);
+            }
+            _errorNo = errorNo;
+        }
+    }
 }

@@ -5,6 +5,27 @@ using UnityEngine;
 namespace LedIo.DB
 {
     /// <summary>
+    /// One error point: the place an error is reported from.
+    /// </summary>
+    public class ErrorPointTableRecord
+    {
+        public int EnumValue;
+        public String EnumName;
+        public String Name;
+
+        public ErrorPointTableRecord()
+        {
+        }
+
+        public ErrorPointTableRecord(int EnumValue, String EnumName, String Name)
+        {
+            this.EnumValue = EnumValue;
+            this.EnumName = EnumName;
+            this.Name = Name;
+        }
+    }
+
+    /// <summary>
     /// Lookup helpers for ErrorPointID. Each ID's int value is used as an index into records, so
     /// the table order must match the enum order.
     /// </summary>

@@ -47,7 +47,7 @@ namespace LedIo.DB
         static FirmFileTableRecord[] records = new FirmFileTableRecord[]
         {
             new FirmFileTableRecord(0, "Bd15093", "Bd15093", "update_15093-06_6710A_A0_AA53.hex", "6710A", "A0", "AA53"),
-            new FirmFileTableRecord(0, "Bd15070", "Bd15070", "update_15093-06_6710A_A0_AA53.hex", "", "0", "0"),
+            new FirmFileTableRecord(1, "Bd15070", "Bd15070", "update_15093-06_6710A_A0_AA53.hex", "", "0", "0"),
         };
         /// <summary>
         /// Only Bd15093 is listed, so code that walks List never visits Bd15070, though isValid and
