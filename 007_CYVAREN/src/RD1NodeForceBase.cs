@@ -11,7 +11,7 @@ namespace CYVAREN {
         static List<RD1NodeForceBase> forces = new List<RD1NodeForceBase>();
 
 
-        private void OnDisable()
+        protected virtual void OnDisable()
         {
             forces.Remove(this);
         }

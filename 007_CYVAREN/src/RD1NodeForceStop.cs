@@ -12,7 +12,8 @@ namespace CYVAREN {
         private void Update() {
             Set(IsStop);
         }
-        private void OnDisable() {
+        protected override void OnDisable() {
+            base.OnDisable();
             Set(true);
         }
         private void OnDestroy() {

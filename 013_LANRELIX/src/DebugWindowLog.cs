@@ -45,9 +45,11 @@ namespace LANRELIX {
 			HotkeyPlus = KeyCode.LeftShift;
 			UIScale = 20;
 
-			// Only the first window becomes Instance, and later ones leave it unchanged.
+			// Only the first window becomes Instance, and later ones leave it unchanged. Instance
+			// takes the engine's log, with the tag a Logger<Tag> message starts with.
 			if( Instance == null ) {
 				Instance = this;
+				Application.logMessageReceived += OnLogMessageReceived;
 			}
 
 			for(var i = 0; i < logFilter.Length; ++i) {
@@ -68,11 +70,6 @@ namespace LANRELIX {
 		}
 
 		public override void OnWindowClose() {
-			// Nothing but the constructor sets Instance again, so after closing, Push(tag,
-			// message, LogType) drops every message.
-			if( Instance == this ) {
-				Instance = null;
-			}
 		}
 
 		protected override void DrawWindow(Rect rect) {
@@ -220,6 +217,11 @@ namespace LANRELIX {
 			if ( logQueue.Count > 1000 )
 				logQueue.Dequeue();
 
+		}
+
+		private void OnLogMessageReceived( string condition, string stackTrace, LogType type ) {
+			var tag = Logger.TagNames.FirstOrDefault(t => condition.StartsWith(t + ": ", StringComparison.Ordinal)) ?? "";
+			Push( tag, tag.Length == 0 ? condition : condition.Substring(tag.Length + 2), type );
 		}
 
 		public void Push( string tag, string message, LogType i_type )

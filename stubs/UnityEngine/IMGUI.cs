@@ -158,6 +158,7 @@ namespace UnityEngine
         {
             s_Lines.Clear(); s_Row.Clear(); s_Groups.Clear();
             s_Indent = s_FieldIndex = s_SliderIndex = 0;
+            BeginScrollFrame();
             matrix = Matrix4x4.identity; color = backgroundColor = contentColor = Color.white; enabled = true;
             lock (s_FedClicks)
             {
@@ -178,6 +179,7 @@ namespace UnityEngine
             s_Clicks.Clear(); s_Values.Clear(); s_Lines.Clear(); s_Row.Clear(); s_Groups.Clear();
             LastFrameText = "";
             s_Skin = null;
+            s_ScrollContent.Clear();
         }
 
         static void FlushRow()
@@ -192,13 +194,14 @@ namespace UnityEngine
         {
             if (s_Groups.Count > 0 && s_Groups.Peek())
             {
-                if (s_Row.Length > 0) s_Row.Append(" | ");
+                if (s_Row.Length > 0) s_Row.Append(" | "); else AddScrollHeight(RowHeight);
                 s_Row.Append(text);
             }
             else
             {
                 FlushRow();
                 s_Lines.Add(new string(' ', s_Indent * 2) + text);
+                AddScrollHeight(RowHeight);
             }
         }
 
@@ -258,11 +261,14 @@ namespace UnityEngine
             Emit("== " + title + " ==");
             Indent(1);
             var groups = s_Groups.Count;
+            var viewHeight = s_ViewHeight;
+            s_ViewHeight = rect.height;
             try { func?.Invoke(id); }
             finally
             {
                 while (s_Groups.Count > groups) s_Groups.Pop();
                 Indent(-1);
+                s_ViewHeight = viewHeight;
             }
             return rect;
         }
@@ -306,10 +312,10 @@ namespace UnityEngine
         public static void BeginGroup(Rect position) => BeginGroup(false);
         public static void BeginGroup(Rect position, GUIStyle style) => BeginGroup(false);
         public static void EndGroup() => EndGroup(false);
-        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect) { BeginGroup(false); return scrollPosition; }
-        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, bool alwaysShowHorizontal, bool alwaysShowVertical) { BeginGroup(false); return scrollPosition; }
-        public static void EndScrollView() => EndGroup(false);
-        public static void EndScrollView(bool handleScrollWheel) => EndGroup(false);
+        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect) => BeginScroll(scrollPosition);
+        public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, bool alwaysShowHorizontal, bool alwaysShowVertical) => BeginScroll(scrollPosition);
+        public static void EndScrollView() => EndScroll();
+        public static void EndScrollView(bool handleScrollWheel) => EndScroll();
         public static void SetNextControlName(string name) => s_NextControlName = name;
         public static string GetNameOfFocusedControl() => s_Focused;
         public static void FocusControl(string name) => s_Focused = name ?? "";
@@ -374,7 +380,7 @@ namespace UnityEngine
             return selected;
         }
 
-        public static void Space(float pixels) { }
+        public static void Space(float pixels) => GUI.AddScrollHeight(pixels);
         public static void FlexibleSpace() { }
 
         public static void BeginHorizontal(params GUILayoutOption[] options) => GUI.BeginGroup(true);
@@ -389,11 +395,11 @@ namespace UnityEngine
         public static void BeginArea(Rect screenRect, string text) => GUI.BeginGroup(false);
         public static void BeginArea(Rect screenRect, GUIStyle style) => GUI.BeginGroup(false);
         public static void EndArea() => GUI.EndGroup(false);
-        public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options) { GUI.BeginGroup(false); return scrollPosition; }
-        public static Vector2 BeginScrollView(Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical, params GUILayoutOption[] options) { GUI.BeginGroup(false); return scrollPosition; }
-        public static Vector2 BeginScrollView(Vector2 scrollPosition, GUIStyle style, params GUILayoutOption[] options) { GUI.BeginGroup(false); return scrollPosition; }
-        public static Vector2 BeginScrollView(Vector2 scrollPosition, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar, params GUILayoutOption[] options) { GUI.BeginGroup(false); return scrollPosition; }
-        public static void EndScrollView() => GUI.EndGroup(false);
+        public static Vector2 BeginScrollView(Vector2 scrollPosition, params GUILayoutOption[] options) => GUI.BeginScroll(scrollPosition);
+        public static Vector2 BeginScrollView(Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical, params GUILayoutOption[] options) => GUI.BeginScroll(scrollPosition);
+        public static Vector2 BeginScrollView(Vector2 scrollPosition, GUIStyle style, params GUILayoutOption[] options) => GUI.BeginScroll(scrollPosition);
+        public static Vector2 BeginScrollView(Vector2 scrollPosition, GUIStyle horizontalScrollbar, GUIStyle verticalScrollbar, params GUILayoutOption[] options) => GUI.BeginScroll(scrollPosition);
+        public static void EndScrollView() => GUI.EndScroll();
 
         public static Rect Window(int id, Rect screenRect, GUI.WindowFunction func, string text, params GUILayoutOption[] options) => GUI.DoWindow(id, screenRect, func, text);
         public static Rect Window(int id, Rect screenRect, GUI.WindowFunction func, string text, GUIStyle style, params GUILayoutOption[] options) => GUI.DoWindow(id, screenRect, func, text);

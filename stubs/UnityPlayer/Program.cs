@@ -11,8 +11,10 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.Json;
 using System.Threading;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -92,11 +94,25 @@ namespace UnityPlayer
                 try { asm = Assembly.Load(name); } catch { return; }
                 var refs = asm.GetReferencedAssemblies();
                 if (name.Name != "Game" && !refs.Any(r => r.Name == "UnityEngine")) return;
-                foreach (var r in refs) Visit(r);
+                foreach (var r in refs.Concat(BuildReferences(name.Name))) Visit(r);
                 result.Add(asm);
             }
             Visit(new AssemblyName("Game"));
             return result;
+        }
+
+        /// <summary>The projects an assembly references in the build (the player's deps file): also those
+        /// its code never names, which the compiler leaves out of its metadata (a part that starts itself).</summary>
+        static IEnumerable<AssemblyName> BuildReferences(string name)
+        {
+            var deps = Path.ChangeExtension(typeof(Program).Assembly.Location, ".deps.json");
+            if (!File.Exists(deps)) return Enumerable.Empty<AssemblyName>();
+            using var doc = JsonDocument.Parse(File.ReadAllText(deps));
+            foreach (var target in doc.RootElement.GetProperty("targets").EnumerateObject())
+                foreach (var lib in target.Value.EnumerateObject())
+                    if (lib.Name.StartsWith(name + "/", StringComparison.Ordinal) && lib.Value.TryGetProperty("dependencies", out var d))
+                        return d.EnumerateObject().Select(p => new AssemblyName(p.Name)).ToList();
+            return Enumerable.Empty<AssemblyName>();
         }
     }
 }
