@@ -22,6 +22,8 @@ namespace Game
                 .WithResolver(CompositeResolver.Create(GeneratedResolver.Instance, StandardResolver.Instance));
             Debug.Log("Boot: MessagePack resolvers: generated, standard");
             LoadMasterData();
+            StartLedBoard();
+            StartCodeReader();
         }
 
         /// <summary>002: every master-data table from the masterdata folder (its DB subfolder), patch folders first.</summary>
@@ -34,12 +36,19 @@ namespace Game
             if (patch != null) patches.AddRange(patch.Split(';', System.StringSplitOptions.RemoveEmptyEntries));
             DB.DBManager.loadTable(folder, patches);
             Debug.Log("Boot: master data loaded from " + folder + (patches.Count > 0 ? " (patches: " + string.Join(";", patches) + ")" : ""));
-            // 005: the LED board's IoCtrl on the LED port, execute() every frame.
+        }
+
+        /// <summary>005: the LED board's IoCtrl on the LED port, execute() every frame.</summary>
+        static void StartLedBoard()
+        {
             string ledPort = Settings.Get("ledport");
             if (ledPort == null) Debug.Log("Boot: no ledport setting, LED board idle");
             else Root.AddComponent<LedIoPump>().Open(ledPort);
+        }
 
-            // 015: the code reader connected on its port and started; its cards logged.
+        /// <summary>015: the code reader connected on its port and started; its cards logged.</summary>
+        static void StartCodeReader()
+        {
             string codeReaderPort = Settings.Get("codereader");
             if (codeReaderPort == null) Debug.Log("Boot: no codereader setting, code reader idle");
             else Root.AddComponent<CodeReaderPump>().Open(codeReaderPort);
