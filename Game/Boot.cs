@@ -14,6 +14,7 @@ namespace Game
             Root = new GameObject("Game");
             Object.DontDestroyOnLoad(Root);
             Debug.Log("Boot: started");
+            HttpPump.Start(Root);
         }
     }
 }

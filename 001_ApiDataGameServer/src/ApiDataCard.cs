@@ -30,11 +30,11 @@ namespace ApiData.GameServer
             return (Flag & (1 << 1)) != 0;
         }
         /// <summary>
-        /// Tests bit 1, the same bit as IsBonds.
+        /// Bit 0 of Flag (CardFlagBit.Used) marks a used card.
         /// </summary>
         public bool IsUsed()
         {
-            return (Flag & (1 << 1)) != 0;
+            return (Flag & (1 << 0)) != 0;
         }
 
         /// <summary>

@@ -22,5 +22,12 @@ namespace ApiData.GameServer
 		BattleBgm = 14,
 		School = 15,
 		ReplayTicket = 16,
+		BattlePal = 17,
+		RankingHeroMedal = 18,
+		StartupSoldier = 19,
+		StartupSoldierVoice = 20,
+		FlagDecoLarge = 21,
+		FlagDecoShortUpper = 22,
+		FlagDecoShortLower = 23,
 	}
 }

@@ -18,7 +18,7 @@ namespace ZALBETRO.Http
         public int ComObjects => _packages.Count;
 
         public int ComMax => _sender.PostalNums;
-        public (Guid PostalID, string status) ComData(int index) => _sender.GetPostalData((uint)index);
+        public (Guid GUID, string Data) ComData(int index) => _sender.GetPostalData((uint)index);
 
         public SetupData SetUpData => SetUp;
         public string KeychipId { get; set; }

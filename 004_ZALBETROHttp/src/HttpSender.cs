@@ -59,9 +59,8 @@ namespace ZALBETRO.Http
 
             public bool IsAutoRemoveOverTime()
             {
-                // A postal expires from 4 whole seconds after SetAutoRemove. For example, 3.9 s
-                // has Seconds 3 and does not count.
-                return _sw.Elapsed.Seconds > 3;
+                // A postal expires once more than 3 seconds have passed since SetAutoRemove.
+                return _sw.Elapsed.TotalSeconds > 3;
             }
 
             /// <summary>

@@ -8,7 +8,7 @@ namespace ApiData.GameServer.Protocol
     /// </summary>
     public interface IProtocolCommonRequest
     {
-		ApiData.GameServer.Protocol.Auth Auth { get; set; }
+		ApiData.GameServer.Auth Auth { get; set; }
 		uint RomVersion { get; set; }
 		long UserId { get; set; }
 		string SessionKey { get; set; }

@@ -19,6 +19,11 @@ namespace ZALBETRO.Http.Server
         public short Port { get; set; } = 10082;
 
         /// <summary>
+        /// Http Server Listen Host ("+": every address)
+        /// </summary>
+        public string Host { get; set; } = "+";
+
+        /// <summary>
         /// Http Server RootDir
         /// </summary>
         public string RootDir { get; set; } = "D:\\";
@@ -89,7 +94,7 @@ namespace ZALBETRO.Http.Server
             _listener = new HttpListener() { IgnoreWriteExceptions = true };
 
             // プレフィックス
-            _listener.Prefixes.Add(string.Format("http://+:{0}/", Port));
+            _listener.Prefixes.Add(string.Format("http://{0}:{1}/", Host, Port));
 
             // リスナ開始
             _listener.Start();
@@ -196,15 +201,15 @@ namespace ZALBETRO.Http.Server
         {
             try
             {
-                // Forward slashes from the URL become backslashes, so the combined path and the
-                // root prefix test below assume Windows separators.
-                var relativePath = relativeUrl.Replace("/", "\\"); // Windows Style
+                // Forward slashes from the URL become the platform's separator for the combined
+                // path and the root prefix test below.
+                var relativePath = relativeUrl.Replace('/', Path.DirectorySeparatorChar);
                 var filePath = Path.Combine(DocumentRootDir, relativePath);
 
                 // ドキュメントルート外へのアクセスを禁止
-                var rootFullPath = Path.GetFullPath(DocumentRootDir).TrimEnd('\\') + "\\";
+                var rootFullPath = Path.GetFullPath(DocumentRootDir).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 // Both sides are resolved with GetFullPath, so ".." segments are collapsed before
-                // the prefix test; the root gets a trailing backslash so a sibling such as
+                // the prefix test; the root gets a trailing separator so a sibling such as
                 // "EtHttpServer2" does not pass as inside "EtHttpServer".
                 var isInsideRoot = Path.GetFullPath(filePath).StartsWith(rootFullPath, StringComparison.OrdinalIgnoreCase);
 
@@ -278,6 +283,9 @@ namespace ZALBETRO.Http.Server
                         // 再度ループしてバッファへ書き込む
                     }
                 }
+
+                // Closing ends the response, so the connection can carry the next request.
+                res.Close();
             }
             catch (Exception e)
             {
@@ -308,6 +316,7 @@ namespace ZALBETRO.Http.Server
             // The byte count from GetBytes, not the string length, is used as Content-Length, so
             // multi-byte UTF-8 text is not truncated.
             await res.OutputStream.WriteAsync(data, 0, data.Length);
+            res.Close();
         }
 
         /// <summary>
