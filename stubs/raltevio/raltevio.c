@@ -36,6 +36,7 @@ typedef struct {
     SetupData setup;
     struct curl_slist *headers;
     bool busy;
+    CURLcode pending;    /* a file error found at the start, reported by the next Exec */
     char *body;          /* the reply (GET, POST, upload) */
     size_t bodyLen, bodyCap;
     void *post;          /* the POST body, kept until the transfer ends */
@@ -70,8 +71,9 @@ static size_t WriteFile(char *data, size_t size, size_t n, void *user)
 /* Ends the transfer (done or dropped) and forgets the request: its headers, body and files. */
 static void Clear(Client *c)
 {
-    if (c->busy) curl_multi_remove_handle(c->multi, c->easy);
+    if (c->busy && !c->pending) curl_multi_remove_handle(c->multi, c->easy);
     c->busy = false;
+    c->pending = CURLE_OK;
     curl_slist_free_all(c->headers);
     c->headers = NULL;
     free(c->post);
@@ -112,6 +114,14 @@ static bool Prepare(Client *c, const char *uri)
     curl_easy_setopt(e, CURLOPT_WRITEDATA, c);
     c->error[0] = 0;
     c->bodyLen = 0;
+    return true;
+}
+
+/* A file that can't be read or written fails the transfer, as in curl: reported by Exec. */
+static bool Fail(Client *c, CURLcode code)
+{
+    c->pending = code;
+    c->busy = true;
     return true;
 }
 
@@ -186,13 +196,11 @@ EXPORT bool Upload(Client *c, const char *uri, int uriSize, const char *filePath
 {
     (void)uriSize; (void)filePathSize; (void)fileNameSize;
     if (!c || !filePath || !Prepare(c, uri)) return false;
-    FILE *f = fopen(filePath, "rb");
-    if (!f) return false;
-    fclose(f);
     c->mime = curl_mime_init(c->easy);
     curl_mimepart *part = curl_mime_addpart(c->mime);
     curl_mime_name(part, "file");
-    if (curl_mime_filedata(part, filePath) != CURLE_OK) return false;
+    CURLcode code = curl_mime_filedata(part, filePath);
+    if (code != CURLE_OK) return Fail(c, code);
     curl_mime_filename(part, fileName && *fileName ? fileName : NULL);
     curl_easy_setopt(c->easy, CURLOPT_MIMEPOST, c->mime);
     return Start(c);
@@ -204,7 +212,7 @@ EXPORT bool Download(Client *c, const char *uri, int uriSize, const char *filePa
     (void)uriSize; (void)filePathSize;
     if (!c || !filePath || !*filePath || !Prepare(c, uri)) return false;
     c->file = fopen(filePath, "wb");
-    if (!c->file) return false;
+    if (!c->file) return Fail(c, CURLE_WRITE_ERROR);
     c->filePath = strdup(filePath);
     curl_easy_setopt(c->easy, CURLOPT_HTTPGET, 1L);
     curl_easy_setopt(c->easy, CURLOPT_WRITEFUNCTION, WriteFile);
@@ -216,6 +224,13 @@ EXPORT bool Download(Client *c, const char *uri, int uriSize, const char *filePa
 EXPORT bool Exec(Client *c)
 {
     if (!c || !c->busy) return false;
+    if (c->pending) {
+        CURLcode code = c->pending;
+        c->pending = CURLE_OK;
+        c->busy = false;
+        if (c->setup.failed) c->setup.failed((int)code, 0, curl_easy_strerror(code));
+        return false;
+    }
     int running = 0;
     curl_multi_perform(c->multi, &running);
     int left;
