@@ -24,6 +24,7 @@ namespace Game
             LoadMasterData();
             StartLedBoard();
             StartCodeReader();
+            HttpPump.Start(Root);
         }
 
         /// <summary>002: every master-data table from the masterdata folder (its DB subfolder), patch folders first.</summary>
