@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using Log = Talvoro.Framework.Log;
+using Log = Talvoro.Unity.Log;
 
 namespace Talvoro.Unity
 {

@@ -446,6 +446,7 @@ namespace UnityEngine.StandIn
             Time.Reset();
             Input.Reset();
             GUI.Reset();
+            SceneManagement.SceneManager.Reset();
             QuitRequested = false;
             ExitCode = 0;
             ActiveSceneHandle = 1;
