@@ -3,6 +3,7 @@ using MessagePack;
 using Talvoro.Unity;
 using UnityEngine;
 using Xunit;
+using Assert = Xunit.Assert;
 
 namespace Tests
 {
