@@ -100,15 +100,12 @@ namespace Talvoro.Unity
                 var properties = component.GetType().GetProperties(bindFlag);
                 foreach (var property in properties)
                 {
-                    // The parameters are declared as (valueStyle, notSupportStyle) but receive
-                    // them in the opposite order, so "not support editing" is drawn in red and
-                    // read-only values in cyan.
-                    DrawProperty(property, component, notSupportStyle, valueStyle);
+                    DrawProperty(property, component, valueStyle, notSupportStyle);
                 }
                 var fields = component.GetType().GetFields(bindFlag);
                 foreach (var field in fields)
                 {
-                    DrawField(field, component, notSupportStyle, valueStyle);
+                    DrawField(field, component, valueStyle, notSupportStyle);
                 }
             }
             GUILayout.EndScrollView();

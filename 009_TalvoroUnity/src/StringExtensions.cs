@@ -24,7 +24,7 @@ namespace Talvoro.Unity
         public static string GetPathWithoutExtension(this string self)
         {
             var extension = Path.GetExtension(self);
-            return extension.IsNullOrEmpty() ? self : self.Replace(extension, string.Empty);
+            return extension.IsNullOrEmpty() ? self : self.Substring(0, self.Length - extension.Length);
         }
 
         public static string GetPathSlash(this string self)
