@@ -19,9 +19,10 @@ namespace Game
             Object.DontDestroyOnLoad(Root);
             Debug.Log("Boot: started");
 
-            // 012, 009: the generated MessagePack resolvers, with the standard one, as the default options.
-            MessagePackSerializer.DefaultOptions = MessagePackSerializerOptions.Standard.WithResolver(
-                CompositeResolver.Create(GeneratedResolver.Instance, TalvoroGeneratedResolver.Instance, StandardResolver.Instance));
+            // 012, 009: the generated MessagePack formatters first, the standard ones for the rest.
+            MessagePackSerializer.DefaultOptions = MessagePackSerializerOptions.Standard
+                .WithResolver(CompositeResolver.Create(GeneratedResolver.Instance, TalvoroGeneratedResolver.Instance, StandardResolver.Instance));
+            Debug.Log("Boot: MessagePack resolvers: generated, Talvoro generated, standard");
 
             // 009: debug menus (F1 root, F2 framework), overlays, the error prompt, the scene sequencer.
             DebugMenuFramework.Initialize(Root);

@@ -84,6 +84,7 @@ namespace Tests
         public void OverlaysShowInfoAndErrorAndClearWritesTheDump()
         {
             var go = new GameObject("overlays");
+            DebugMenuFramework.Initialize(go);  // the root menu's console collects the log, as in the program
             go.AddComponent<DebugInfo>();
             go.AddComponent<DebugExceptionInfo>();
             DebugExceptionInfo.ClearCallback = DebugExceptionInfo.DefaultClearCallback;
