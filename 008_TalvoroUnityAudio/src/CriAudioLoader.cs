@@ -26,7 +26,7 @@ namespace Talvoro.Unity.Audio
         public override void LoadAsync(ILoadState state)
         {
             SetupPath(state.Address.Path);
-            Status = LoadStatus.Progress;
+            Status = LoadStatus.Loading;
         }
 
         void SetupPath(string path)

@@ -45,7 +45,7 @@ namespace Talvoro.Unity.Audio
 
         private CriAtomSource _crossFadeSource;
 
-        private Coroutine _fadeCoroutine = null;
+        private UnityEngine.Coroutine _fadeCoroutine = null;
 
         public string AssetPath { get; set; }
 
@@ -144,8 +144,7 @@ namespace Talvoro.Unity.Audio
                 return new CriAudioStatus();
             
             var playback = PlayImpl(cueName);
-            // The acb passed here comes from the oldest cache entry, not from the current sheet.
-            return new CriAudioStatus(_source, _cueSheetInfos.First?.Value?.CueSheet?.acb, playback, cueName, 0);
+            return new CriAudioStatus(_source, CriAtom.GetCueSheet(_source.cueSheet)?.acb, playback, cueName, 0);
         }
 
         public IAudioStatus Play(string cueSheetName, string cueName)
@@ -181,7 +180,7 @@ namespace Talvoro.Unity.Audio
                 return new CriAudioStatus();
             
             var playback = PlayImpl(cueId);
-            return new CriAudioStatus(_source, _cueSheetInfos.First?.Value?.CueSheet?.acb, playback, null, cueId);
+            return new CriAudioStatus(_source, CriAtom.GetCueSheet(_source.cueSheet)?.acb, playback, null, cueId);
         }
 
         public IAudioStatus Play(string cueSheetName, int cueId)
@@ -257,7 +256,7 @@ namespace Talvoro.Unity.Audio
                 return new CriAudioStatus();
             
             var playback = CrossFadeImpl(cueName, duration);
-            return new CriAudioStatus(_source, _cueSheetInfos.First?.Value?.CueSheet?.acb, playback, cueName, 0);
+            return new CriAudioStatus(_source, CriAtom.GetCueSheet(_source.cueSheet)?.acb, playback, cueName, 0);
         }
         
         public IAudioStatus CrossFade(string cueSheetName, string cueName, float duration)
@@ -291,7 +290,7 @@ namespace Talvoro.Unity.Audio
                 return new CriAudioStatus();
 
             var playback = CrossFadeImpl(cueId, duration);
-            return new CriAudioStatus(_source, _cueSheetInfos.First?.Value?.CueSheet?.acb, playback, null, cueId);
+            return new CriAudioStatus(_source, CriAtom.GetCueSheet(_source.cueSheet)?.acb, playback, null, cueId);
         }
 
         public IAudioStatus CrossFade(string cueSheetName, int cueId, float duration)

@@ -93,7 +93,8 @@ namespace UnityEngine
         {
             var file = FindFile(path);
             if (file == null) return null;
-            var type = systemTypeInstance == typeof(Object) ? typeof(TextAsset) : systemTypeInstance;
+            // Untyped, a file loads as the type it imports as: a .wav as an AudioClip, the rest as text.
+            var type = systemTypeInstance != typeof(Object) ? systemTypeInstance : Path.GetExtension(file).ToLowerInvariant() == ".wav" ? typeof(AudioClip) : typeof(TextAsset);
             var loader = type.GetMethod("LoadResource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(string) }, null);
             if (loader == null) return null;
             var asset = (Object)loader.Invoke(null, new object[] { file });
