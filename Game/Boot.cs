@@ -35,6 +35,7 @@ namespace Game
             StartLedBoard();
             StartCodeReader();
             HttpPump.Start(Root);
+            StartAudio();
         }
 
         /// <summary>002: every master-data table from the masterdata folder (its DB subfolder), patch folders first.</summary>
@@ -55,6 +56,14 @@ namespace Game
             string ledPort = Settings.Get("ledport");
             if (ledPort == null) Debug.Log("Boot: no ledport setting, LED board idle");
             else Root.AddComponent<LedIoPump>().Open(ledPort);
+        }
+
+        /// <summary>008: the CRI player on the sound folder's cue sheets; a cue setting plays one, logged as it goes.</summary>
+        static void StartAudio()
+        {
+            string soundFolder = Settings.Get("sound");
+            if (soundFolder == null) Debug.Log("Boot: no sound setting, audio idle");
+            else AudioPump.Start(Root, soundFolder, Settings.Get("cue"));
         }
 
         /// <summary>015: the code reader connected on its port and started; its cards logged.</summary>

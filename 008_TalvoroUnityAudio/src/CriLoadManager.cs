@@ -29,8 +29,9 @@ namespace Talvoro.Unity.Audio
 
             internal void Unload()
             {
-                // Removing by name assumes Load was called so CueSheet is set.
-                CriAtom.RemoveCueSheet(CueSheet.name);
+                // A sheet whose add failed is null: there is nothing to remove.
+                if (CueSheet != null)
+                    CriAtom.RemoveCueSheet(CueSheet.name);
             }
 
             internal void AddRef()

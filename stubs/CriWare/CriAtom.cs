@@ -71,7 +71,7 @@ namespace CriWare
         void Update()
         {
             foreach (var sheet in m_CueSheets.Values) sheet.IsLoading = false;
-            long step = (long)(Time.unscaledDeltaTime * 1000f);
+            double step = Time.unscaledDeltaTime * 1000.0;
             foreach (var voice in m_Voices)
             {
                 if (voice.source == null) voice.status = CriAtomExPlayback.Status.Removed;

@@ -65,14 +65,14 @@ namespace CriWare
             public readonly CriAtomSource source;
             public readonly CriAtomExAcb.Cue cue;
             public Status status = Status.Prep;
-            public long time;
+            public double time;
             public bool paused;
             public Dictionary<uint, float> aisac;
 
             public Voice(CriAtomSource source, CriAtomExAcb.Cue cue) { this.source = source; this.cue = cue; }
 
             /// <summary>One frame of the library: a voice in Prep starts playing, a playing one runs on by step ms.</summary>
-            public void Advance(long step)
+            public void Advance(double step)
             {
                 if (status == Status.Prep) { status = Status.Playing; return; }
                 if (status != Status.Playing || paused) return;
@@ -89,7 +89,7 @@ namespace CriWare
         /// <summary>Removed for a playback that never started (unknown cue, no library).</summary>
         public Status status => m_Voice?.status ?? Status.Removed;
         /// <summary>Milliseconds played.</summary>
-        public long time => m_Voice?.time ?? 0;
+        public long time => (long)(m_Voice?.time ?? 0);
         public bool IsPaused() => m_Voice != null && m_Voice.paused;
         public void Stop() { if (m_Voice != null) m_Voice.status = Status.Removed; }
         public void Pause() { if (m_Voice != null) m_Voice.paused = true; }
