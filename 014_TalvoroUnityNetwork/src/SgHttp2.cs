@@ -33,6 +33,13 @@ namespace Talvoro.Unity.Network
         private static object _lockObj = new object();
 
         /// <summary>
+        /// The delegates handed to the native side, kept here so that they stay alive while it holds
+        /// their function pointers.
+        /// </summary>
+        private static SghttpCallbacks _callbacks;
+        private static UniHttp2.DebugOutputCallback _debugLogCallback;
+
+        /// <summary>
         /// SGHTTP2でFatalが発生したタイミング
         /// </summary>
         public static SgHttp2ErrorOccurredFunc ErrorOccurredFunc { get; set; } = SgHttp2ErrorOccurredFunc.None;
@@ -181,6 +188,19 @@ namespace Talvoro.Unity.Network
             GetProgressTime = -1020,
             GetMemoryBlockUsage = -1021,
             GetMemoryClusterCount = -1022,
+            GetHttpVersion = -1023,
+            Release = -1024,
+            InternalRetry = -1025,
+            ConnectionTimeout = -1026,
+            Merge = -1027,
+            GetInternalStatisticsI = -1028,
+            GetInternalStatisticsL = -1029,
+            ClearError = -1030,
+            SetPriority = -10,
+            SetDepends = -11,
+            SetNoproxy = SetNoProxy,
+            SetCalistPath = SetCaListPath,
+            SetCalistBinary = SetCaListFromBinary,
             /// <summary>
             /// GetStatus and SetGetHeader share -9999, so the recorded value cannot tell those two
             /// calls apart.
@@ -660,8 +680,9 @@ namespace Talvoro.Unity.Network
         /// <param name="callbacks">指定するコールバック一覧</param>
         public static void SetCallback(SghttpCallbacks callbacks)
         {
-            // The struct holds delegates that native code invokes later, so the callers must keep
-            // those delegate instances reachable for as long as callbacks may fire.
+            // The struct holds delegates that native code invokes later; they are kept reachable here
+            // for as long as callbacks may fire.
+            _callbacks = callbacks;
             sgSetCallback(callbacks);
         }
         /// <summary>
@@ -837,8 +858,8 @@ namespace Talvoro.Unity.Network
         /// <param name="func">DebugLog表示用関数ポインタ</param>
         public static void SetDebugLogCallback(UniHttp2.DebugOutputCallback func)
         {
-            // The delegate is stored natively, so it must stay referenced on the managed side
-            // while logging is active.
+            // The delegate is stored natively, so it stays referenced here while logging is active.
+            _debugLogCallback = func;
             sgSetDebugLogCallback(func);
         }
         /// <summary>

@@ -41,6 +41,9 @@ namespace Talvoro.Unity.Network
 
 		public class CriticalErrorException : UniHttp2Exception
 		{
+			public CriticalErrorException(string message) : base(message, null)
+			{
+			}
 			public CriticalErrorException(string message, Exception innerException) : base(message, innerException)
 			{
 			}
@@ -55,6 +58,9 @@ namespace Talvoro.Unity.Network
 
 		public class ImplementationException : CriticalErrorException
 		{
+			public ImplementationException(string message) : base(message, null)
+			{
+			}
 			public ImplementationException(string message, Exception innerException) : base(message, innerException)
 			{
 			}
@@ -62,6 +68,9 @@ namespace Talvoro.Unity.Network
 
 		public class NotImplementationException : CriticalErrorException
 		{
+			public NotImplementationException(string message) : base(message, null)
+			{
+			}
 			public NotImplementationException(string message, Exception innerException) : base(message, innerException)
 			{
 			}
@@ -265,6 +274,8 @@ namespace Talvoro.Unity.Network
 			SgHttp2PriorityHigh,
 			SgHttp2PriorityMiddle,
 			SgHttp2PriorityLow,
+			High = SgHttp2PriorityHigh,
+			Low = SgHttp2PriorityLow,
 		}
 		// ログ出力オプション
 		[Flags]
@@ -278,6 +289,8 @@ namespace Talvoro.Unity.Network
 			HttpVersion10 = 1,
 			HttpVersion11,
 			HttpVersion20,
+			V202 = HttpVersion20,
+			V2PriorKnowledge,
 		}
 		// 公開エラーコード
 		public enum Error

@@ -302,7 +302,7 @@ namespace Talvoro.Unity.Network
 
             SetupProfileSampler();
 
-            _networkThread     = new Thread(NetworkThreadProc);
+            _networkThread     = new Thread(NetworkThreadProc) { IsBackground = true };
             _networkThread.Start();
 
             HashCalculateManager.Regist(new HashCalculatorMD5(1));
@@ -320,8 +320,8 @@ namespace Talvoro.Unity.Network
 
         /// <summary>
         /// The thread is signalled and woken, then given up to 3000 ms to finish before it is
-        /// aborted. A thread that has already ended makes Join or Abort throw ThreadStateException,
-        /// which is ignored.
+        /// waited for to the end (.NET has no Thread.Abort). A thread that has already ended makes
+        /// Join throw ThreadStateException, which is ignored.
         /// </summary>
         private static void ShutdownThreads()
         {
@@ -335,7 +335,7 @@ namespace Talvoro.Unity.Network
             {
                 if (!_networkThread.Join(INTERNAL_THREAD_TIMEOUT))
                 {
-                    _networkThread.Abort();
+                    _networkThread.Join();
                 }
             }
             catch (ThreadStateException)
@@ -1731,7 +1731,7 @@ namespace Talvoro.Unity.Network
             var count = HASH_COMPUTE_THREAD_COUNT;
             for (var i = 0; i < count; i++)
             {
-                _hashComputeThreads.Add(new Thread((new HashComputeThread(i)).HashComputeProc));
+                _hashComputeThreads.Add(new Thread((new HashComputeThread(i)).HashComputeProc) { IsBackground = true });
             }
 
             var hashComputeThreadCount = _hashComputeThreads.Count;
@@ -1757,7 +1757,7 @@ namespace Talvoro.Unity.Network
                 {
                     if (!thread.Join(INTERNAL_THREAD_TIMEOUT))
                     {
-                        thread.Abort();
+                        thread.Join();
                     }
                 }
             }
@@ -1900,7 +1900,7 @@ namespace Talvoro.Unity.Network
             _debugOutputFunc?.Invoke(msg);
         }
         
-        [MonoPInvokeCallback(typeof(UniHttp2.ProgressCallback))]
+        [MonoPInvokeCallback(typeof(ProgressCallback))]
         private static void UpdateProgress(uint nativeHandle, long originalSize, long progressSize, long totalProgressSize)
         {
             var request = TakeoutRequestFromExecQueue(nativeHandle);
