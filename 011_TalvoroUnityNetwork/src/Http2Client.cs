@@ -98,7 +98,7 @@ namespace Talvoro.Unity.Network
             public long ResponseCode => ErrorId;
 
             /// <summary> コンストラクタ </summary>
-            public WebApiError(Http2Request request) : base(ErrorType.System, request.ResponseCode, request.Param.RequestParameter.Uri + " : " + request.Error)
+            public WebApiError(Http2Request request) : base(ErrorType.WebApi, request.ResponseCode, request.Param.RequestParameter.Uri + " : " + request.Error)
             {
             }
 
@@ -247,7 +247,7 @@ namespace Talvoro.Unity.Network
                         throw new ApplicationException("recv decrypt hash-check error in " + _responseType.Name);
                     }
 
-                    Response = LZ4MessagePackSerializer.Deserialize<TResponse>(responseBuffer.Value);
+                    Response = (TResponse)LZ4MessagePackSerializer.Deserialize(_responseType, responseBuffer.Value);
                 }
                 else
                 {

@@ -30,7 +30,7 @@ namespace Talvoro.Unity.Network
         {
             get
             {
-                var header = new Dictionary<string, string>();
+                var header = new Dictionary<string, string>(System.StringComparer.OrdinalIgnoreCase);
 
                 // Splitting on both CR and LF gives empty entries, and those fail the two-part
                 // test.

@@ -1,7 +1,7 @@
 using System;
 using Talvoro.Shared.Common.CryptTool;
 using Talvoro.Shared.Common.HashTool;
-using Talvoro.Unity.Config;
+using static Talvoro.Unity.Config;
 using UnityEngine;
 
 namespace Talvoro.Unity.Network
