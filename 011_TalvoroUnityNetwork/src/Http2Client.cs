@@ -197,7 +197,7 @@ namespace Talvoro.Unity.Network
             {
                 try
                 {
-                    _request = LZ4MessagePackSerializer.Serialize(Request);
+                    _request = LZ4MessagePackSerializer.Serialize(_requestType, Request);
                     // The order is fixed: compress with LZ4 MessagePack first, then apply the hash
                     // and encryption step on the serialized bytes.
                     _request = Shared.Common.Protocol.ProtocolByteBuffer.SendSecurityProcess(_requestType, new ArraySegment<byte>(_request), NetworkManager.HashTool, NetworkManager.CryptTool);
