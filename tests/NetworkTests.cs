@@ -122,5 +122,13 @@ namespace Tests
             Assert.Equal(new[] { "first", "second" }, _server.Logs.Select(l => l.Message));
             Assert.Equal(1, uploads);
         }
+
+        [Fact]
+        public void TheProgramWithTheServerSettingTalksToTheServer()
+        {
+            var (code, output) = Player.Run($"--frames 90 server={_server.Uri}");
+            Assert.Equal(0, code);
+            Assert.Contains("Boot: web API echo: boot", output);
+        }
     }
 }
