@@ -1,5 +1,5 @@
 // Stand-in for UnityEngine.Assertions.Assert: a failed assertion is logged as LogType.Assert, as
-// in the player, or thrown as an AssertionException when raiseExceptions is set.
+// in the player, or thrown as an AssertionException when raiseExceptions is set (002 only imports the namespace).
 using System;
 using System.Collections.Generic;
 
