@@ -4,6 +4,8 @@ using MessagePack;
 using MessagePack.Resolvers;
 using Talvoro.Unity;
 using Talvoro.Unity.Game;
+using Talvoro.Shared.Protocol;
+using Talvoro.Unity.Network;
 using UnityEngine;
 
 namespace Game
@@ -35,7 +37,18 @@ namespace Game
             StartLedBoard();
             StartCodeReader();
             HttpPump.Start(Root);
+            StartNetwork();
             StartAudio();
+        }
+
+        /// <summary>011/014: the web API server (its HTTP/2 group on Http2Manager), checked with an echo.</summary>
+        static void StartNetwork()
+        {
+            var server = Settings.Get("server");
+            if (server == null) { Debug.Log("Boot: no server setting: the network stays idle"); return; }
+            NetworkManager.ServerUri = new System.Uri(server);
+            Http2Manager.Instance.StartCoroutine(new WebApi<ProtocolCmdAppEchoRequest, ProtocolCmdAppEchoResponse>().Post<ProtocolCmdAppEchoResponse>(
+                "AppEcho", new ProtocolCmdAppEchoRequest { RequestMessage = "boot" }, res => Debug.Log("Boot: web API echo: " + res.ResponseMessage)));
         }
 
         /// <summary>002: every master-data table from the masterdata folder (its DB subfolder), patch folders first.</summary>

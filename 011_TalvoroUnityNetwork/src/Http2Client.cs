@@ -98,7 +98,7 @@ namespace Talvoro.Unity.Network
             public long ResponseCode => ErrorId;
 
             /// <summary> コンストラクタ </summary>
-            public WebApiError(Http2Request request) : base(ErrorType.System, request.ResponseCode, request.Param.RequestParameter.Uri + " : " + request.Error)
+            public WebApiError(Http2Request request) : base(ErrorType.WebApi, request.ResponseCode, request.Param.RequestParameter.Uri + " : " + request.Error)
             {
             }
 
@@ -197,7 +197,7 @@ namespace Talvoro.Unity.Network
             {
                 try
                 {
-                    _request = LZ4MessagePackSerializer.Serialize(Request);
+                    _request = LZ4MessagePackSerializer.Serialize(_requestType, Request);
                     // The order is fixed: compress with LZ4 MessagePack first, then apply the hash
                     // and encryption step on the serialized bytes.
                     _request = Shared.Common.Protocol.ProtocolByteBuffer.SendSecurityProcess(_requestType, new ArraySegment<byte>(_request), NetworkManager.HashTool, NetworkManager.CryptTool);
@@ -247,7 +247,7 @@ namespace Talvoro.Unity.Network
                         throw new ApplicationException("recv decrypt hash-check error in " + _responseType.Name);
                     }
 
-                    Response = LZ4MessagePackSerializer.Deserialize<TResponse>(responseBuffer.Value);
+                    Response = (TResponse)LZ4MessagePackSerializer.Deserialize(_responseType, responseBuffer.Value);
                 }
                 else
                 {
