@@ -160,8 +160,8 @@ namespace Talvoro.Unity.Gfx
                                 // image covers width x height screen pixels. For example, 1920 at
                                 // a scale of 0.5 gives a sizeDelta of 3840.
                                 var scaleRate = tr.lossyScale;
-                                Assert.AreNotApproximatelyEqual(scaleRate.x, 0.0f);
-                                Assert.AreNotApproximatelyEqual(scaleRate.y, 0.0f);
+                                Assert.AreNotApproximatelyEqual(scaleRate.x, 0.0f, 0.00001f);
+                                Assert.AreNotApproximatelyEqual(scaleRate.y, 0.0f, 0.00001f);
                                 tr.sizeDelta = new(width / scaleRate.x, height / scaleRate.y);
                                 break;
                             case RenderMode.ScreenSpaceCamera:

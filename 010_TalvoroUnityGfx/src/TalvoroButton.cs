@@ -33,7 +33,7 @@ namespace Talvoro.Unity.Gfx
         [SerializeField]
         private UnityEvent _onLongPress = new();
 
-        private Coroutine _pressCoroutine;
+        private UnityEngine.Coroutine _pressCoroutine;
         private bool _press;
 
         public float? OverrideLongPressTime { get; set; } = null;

@@ -97,7 +97,7 @@ namespace Talvoro.Unity.Gfx
         public Material GetModifiedMaterial(Material baseMaterial) {
             Material newMaterial = baseMaterial;
 
-            ColorControl clrControl = _saturateControl ? ColorControl.Arbitrary : ColorControl.Default;
+            ColorControl clrControl = _saturateControl ? ColorControl.Saturation : ColorControl.None;
 
             //Material settings
             var settings = new UIMaterial.Settings(clrControl, _saturateStrength, _blendControl, _alphaOnly, _softMaskComponent, _alphaMaskComponent);

@@ -158,7 +158,7 @@ namespace Talvoro.Unity.Gfx {
             // Texture width gradient area.
             float w = maxX - minX;
 
-            for (int i = 0; i < _tmpText.textInfo.characterInfo.Length; ++i) {
+            for (int i = 0; i < _tmpText.textInfo.characterCount; ++i) {
                 TMPro.TMP_CharacterInfo ci = _tmpText.textInfo.characterInfo[i];
                 // Each visible character owns four vertices, starting at vertexIndex in its
                 // material's mesh.

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine.Events;
+using Talvoro.Utils;
 
 namespace Talvoro.Unity.Gfx {
     /// <summary>
