@@ -50,9 +50,17 @@ namespace UnityEngine
                 if (c.isRootCanvas) c.DriveRoot();
         }
 
+        bool m_Driving;
+
         internal void DriveRoot()
         {
-            if (renderMode == RenderMode.WorldSpace || !(transform is RectTransform rt)) return;
+            if (m_Driving || renderMode == RenderMode.WorldSpace || !(transform is RectTransform rt)) return;
+            m_Driving = true;
+            try { DriveRoot(rt); } finally { m_Driving = false; }
+        }
+
+        void DriveRoot(RectTransform rt)
+        {
             float scale = scaleFactor <= 0f ? 1f : scaleFactor;
             Vector3 position; Quaternion rotation = Quaternion.identity;
             if (renderMode == RenderMode.ScreenSpaceCamera && worldCamera != null)

@@ -86,13 +86,10 @@ namespace UnityEngine
             for (int i = 0; i < 4; i++) fourCornersArray[i] = m.MultiplyPoint3x4(fourCornersArray[i]);
         }
 
-        bool m_Driving;
-        /// <summary>A root canvas lays its rect out when the rect is first read.</summary>
+        /// <summary>A root canvas lays its rect out when the rect is read.</summary>
         void DriveByCanvas()
         {
-            if (m_Driving || gameObject == null || !(gameObject.GetComponent<Canvas>() is Canvas canvas)) return;
-            m_Driving = true;
-            try { canvas.DriveRoot(); } finally { m_Driving = false; }
+            if (gameObject != null && gameObject.GetComponent<Canvas>() is Canvas canvas) canvas.DriveRoot();
         }
 
         /// <summary>Changes this rect's layout: every rect below keeps its anchored position, and the
