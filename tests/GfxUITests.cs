@@ -48,7 +48,7 @@ namespace Tests
         // J29: equal settings share one variant counted twice; Multiply sets its blend state and
         // keyword; a base material lacking the properties is used as it is; a decorated image under
         // an alpha mask renders with the mask's variant, texture and matrix, and the mask rejects
-        // raycasts outside its rect.
+        // raycasts outside its rect; under a soft mask, with the soft mask's variant and rect.
         [Fact]
         public void UIMaterialSharesVariantsSetsBlendAndTheAlphaMaskClips()
         {
@@ -94,8 +94,20 @@ namespace Tests
             Assert.True(mask.IsRaycastLocationValid(new Vector2(960 + 90, 540), null));
             Assert.False(mask.IsRaycastLocationValid(new Vector2(960 + 110, 540), null));
 
+            // The soft mask hands its world rect to the SOFT_MASK variant below it.
+            var softGo = Node("soft", canvas.transform, new Vector2(200, 100));
+            softGo.AddComponent<TalvoroUISoftMask>();
+            var softImageGo = Node("softImage", softGo.transform, new Vector2(50, 50));
+            SetField(softImageGo.AddComponent<TalvoroUIDecorator>(), "_softMask", true);
+            softGo.SetActive(true);
+            softImageGo.SetActive(true);
+            Engine.Frame();
+            var softMaterial = softImageGo.GetComponent<Image>().canvasRenderer.GetMaterial();
+            Assert.Contains("SOFT_MASK", softMaterial.shaderKeywords);
+            Assert.Equal(new Vector4(860, 490, 1060, 590), softMaterial.GetVector("_ClipRect"));
+
             decorator.enabled = false;
-            Assert.Empty(UIMaterial.Entries);
+            Assert.Single(UIMaterial.Entries);
         }
 
         // J30: the dissolve writes each vertex's place in the rect to uv1; the circle outline adds
