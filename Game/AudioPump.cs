@@ -27,6 +27,8 @@ namespace Game
             AssetManager.Instance.AddSelector(new CriLoadSelector());
             Player = new AudioPlayer(new CriPlayer());
             Player.Initialize("Audio", "");
+            // 010: the timelines' audio cue tracks play through this player.
+            Talvoro.Unity.Gfx.AudioPlayableMixerBehaviour.OnPlayAction = clip => Player.Play(clip.AudioName);
             Debug.Log("Audio: CRI player, cue sheets from " + folder);
             if (cue == null) { Debug.Log("Audio: no cue setting, nothing played"); return; }
 
