@@ -3,6 +3,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Talvoro.Shared.Protocol;
 using Talvoro.Unity;
 using Talvoro.Unity.Network;
@@ -109,7 +110,7 @@ namespace Tests
         public void LogsAreCollectedAndUploadedInABatch()
         {
             int uploads = 0;
-            _server.Served = (path, code) => uploads++;
+            _server.Served = (path, code) => Interlocked.Increment(ref uploads);
             var sender = new GameObject("logs").AddComponent<DebugLogSendServer>();
             sender.ServerUri = _server.LogUri;
             sender.LogQueueCount = 2;
@@ -118,7 +119,8 @@ namespace Tests
             Log.SendInfo("Talvoro", "not sent");
             Log.SendWarning("Game", "second");
 
-            Assert.True(Engine.RunUntil(() => _server.Logs.Length == 2, 600, 5));
+            // The server counts an upload after its reply has gone out, so wait for the count.
+            Assert.True(Engine.RunUntil(() => Volatile.Read(ref uploads) > 0, 600, 5));
             Assert.Equal(new[] { "first", "second" }, _server.Logs.Select(l => l.Message));
             Assert.Equal(1, uploads);
         }
