@@ -23,11 +23,8 @@ namespace UnityEngine
         public RenderMode renderMode { get; set; }
         public Camera worldCamera { get; set; }
         public float scaleFactor { get; set; } = 1f;
-        public float referencePixelsPerUnit { get; set; } = 100f;
         public float planeDistance { get; set; } = 100f;
         public int sortingOrder { get; set; }
-        public bool overrideSorting { get; set; }
-        public bool pixelPerfect { get; set; }
 
         public bool isRootCanvas => transform.parent == null || transform.parent.GetComponentInParent<Canvas>() == null;
         public Canvas rootCanvas
@@ -91,18 +88,14 @@ namespace UnityEngine
         Texture m_Texture;
 
         public bool cull { get; set; }
-        public bool hasMoved => false;
-        public bool cullTransparentMesh { get; set; }
         public int materialCount
         {
             get => m_Materials.Length;
             set { var a = new Material[System.Math.Max(0, value)]; System.Array.Copy(m_Materials, a, System.Math.Min(a.Length, m_Materials.Length)); m_Materials = a; }
         }
-        public int absoluteDepth => GetComponent<Graphic>() is Graphic g ? g.depth : -1;
 
         public void SetColor(Color color) => m_Color = color;
         public Color GetColor() => m_Color;
-        public void SetAlpha(float alpha) => m_Color.a = alpha;
         public float GetAlpha() => m_Color.a;
         /// <summary>Keeps a copy of the mesh's data, as the engine does.</summary>
         public void SetMesh(Mesh mesh) => m_Mesh = mesh != null ? mesh.Copy() : null;

@@ -33,8 +33,6 @@ namespace UnityEngine
         }
         internal static string IDToName(int id) { lock (s_Ids) return id >= 0 && id < s_Names.Count ? s_Names[id] : null; }
 
-        public int propertyCount => m_Defaults.Count;
-        public bool isSupported => true;
         internal bool Declares(string property) => m_Defaults.ContainsKey(property);
 
         public static Shader Find(string name)
@@ -125,7 +123,6 @@ namespace UnityEngine
         public string[] shaderKeywords { get => (string[])m_Keywords.Clone(); set => m_Keywords = value == null ? new string[0] : value.Distinct().ToArray(); }
         public void EnableKeyword(string keyword) { if (!m_Keywords.Contains(keyword)) m_Keywords = m_Keywords.Append(keyword).ToArray(); }
         public void DisableKeyword(string keyword) => m_Keywords = m_Keywords.Where(k => k != keyword).ToArray();
-        public bool IsKeywordEnabled(string keyword) => m_Keywords.Contains(keyword);
 
         public bool HasProperty(string name) => shader != null && shader.Declares(name);
         public bool HasProperty(int nameID) => HasProperty(Shader.IDToName(nameID));
@@ -168,16 +165,10 @@ namespace UnityEngine
         public Texture GetTexture(int nameID) => GetTexture(Shader.IDToName(nameID));
         public void SetTextureOffset(string name, Vector2 value) => Set(name + "_ST.offset", value);
         public void SetTextureOffset(int nameID, Vector2 value) => SetTextureOffset(Shader.IDToName(nameID), value);
-        public Vector2 GetTextureOffset(string name) => Get(name + "_ST.offset", Vector2.zero);
-        public Vector2 GetTextureOffset(int nameID) => GetTextureOffset(Shader.IDToName(nameID));
         public void SetTextureScale(string name, Vector2 value) => Set(name + "_ST.scale", value);
         public void SetTextureScale(int nameID, Vector2 value) => SetTextureScale(Shader.IDToName(nameID), value);
-        public Vector2 GetTextureScale(string name) => Get(name + "_ST.scale", Vector2.one);
-        public Vector2 GetTextureScale(int nameID) => GetTextureScale(Shader.IDToName(nameID));
 
         public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
-        public Vector2 mainTextureOffset { get => GetTextureOffset("_MainTex"); set => SetTextureOffset("_MainTex", value); }
-        public Vector2 mainTextureScale { get => GetTextureScale("_MainTex"); set => SetTextureScale("_MainTex", value); }
         public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
     }
 }

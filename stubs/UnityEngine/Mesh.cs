@@ -27,7 +27,6 @@ namespace UnityEngine
         public Vector2[] uv { get => GetUV2(0); set => SetUV2(0, value); }
         public Vector2[] uv2 { get => GetUV2(1); set => SetUV2(1, value); }
         public Vector2[] uv3 { get => GetUV2(2); set => SetUV2(2, value); }
-        public Vector2[] uv4 { get => GetUV2(3); set => SetUV2(3, value); }
         public int[] triangles { get => (int[])m_Triangles.Clone(); set => m_Triangles = (int[])(value ?? new int[0]).Clone(); }
         public Bounds bounds { get; set; }
 
@@ -45,8 +44,6 @@ namespace UnityEngine
         public void GetUVs(int channel, List<Vector4> uvs) { uvs.Clear(); uvs.AddRange(m_UVs[channel]); }
         public void SetTriangles(List<int> triangles, int submesh) => m_Triangles = triangles.ToArray();
         public void SetTriangles(int[] triangles, int submesh) => this.triangles = triangles;
-        public int[] GetTriangles(int submesh) => triangles;
-        public void MarkDynamic() { }
         public void RecalculateBounds()
         {
             if (m_Vertices.Length == 0) { bounds = new Bounds(); return; }

@@ -62,8 +62,6 @@ namespace UnityEngine
         public MainModule main => new MainModule(this);
         public EmissionModule emission => new EmissionModule(this);
         public bool isPlaying => m_Playing;
-        public bool isEmitting => m_Playing && m_Emitting;
-        public bool isPaused => m_Paused;
         public int particleCount => m_Particles.Count;
         /// <summary>Seconds into the current cycle.</summary>
         public float time { get => m_Time; set => m_Time = value; }

@@ -16,15 +16,11 @@ namespace UnityEngine.UI
 
         [SerializeField] Sprite m_Sprite;
         [SerializeField] Type m_Type = Type.Simple;
-        [SerializeField] bool m_PreserveAspect;
 
         protected Image() { }
 
         public Sprite sprite { get => m_Sprite; set { if (m_Sprite == value) return; m_Sprite = value; SetAllDirty(); } }
-        public Sprite overrideSprite { get => sprite; set => sprite = value; }
         public Type type { get => m_Type; set { m_Type = value; SetVerticesDirty(); } }
-        public bool preserveAspect { get => m_PreserveAspect; set { m_PreserveAspect = value; SetVerticesDirty(); } }
-        public float alphaHitTestMinimumThreshold { get; set; }
         public override Texture mainTexture => m_Sprite != null && m_Sprite.texture != null ? m_Sprite.texture : base.mainTexture;
 
         protected override void OnPopulateMesh(VertexHelper vh)
@@ -53,7 +49,6 @@ namespace UnityEngine.UI
         protected RawImage() { }
 
         public Texture texture { get => m_Texture; set { if (m_Texture == value) return; m_Texture = value; SetVerticesDirty(); SetMaterialDirty(); } }
-        public Rect uvRect { get => m_UVRect; set { if (m_UVRect == value) return; m_UVRect = value; SetVerticesDirty(); } }
         public override Texture mainTexture => m_Texture != null ? m_Texture : base.mainTexture;
 
         protected override void OnPopulateMesh(VertexHelper vh)
@@ -76,20 +71,14 @@ namespace UnityEngine.UI
     public partial class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler
     {
         [SerializeField] bool m_Interactable = true;
-        [SerializeField] Graphic m_TargetGraphic;
 
         protected Selectable() { }
 
         public bool interactable { get => m_Interactable; set => m_Interactable = value; }
-        public Graphic targetGraphic { get => m_TargetGraphic; set => m_TargetGraphic = value; }
-        public Image image { get => m_TargetGraphic as Image; set => m_TargetGraphic = value; }
-        protected bool isPointerInside { get; private set; }
         protected bool isPointerDown { get; private set; }
 
         public virtual bool IsInteractable() => m_Interactable;
-        protected bool IsPressed() => IsActive() && isPointerDown;
-
-        protected override void OnDisable() { isPointerDown = false; isPointerInside = false; base.OnDisable(); }
+        protected override void OnDisable() { isPointerDown = false; base.OnDisable(); }
 
         public virtual void OnPointerDown(PointerEventData eventData)
         {
@@ -102,8 +91,8 @@ namespace UnityEngine.UI
             if (eventData.button != PointerEventData.InputButton.Left) return;
             isPointerDown = false;
         }
-        public virtual void OnPointerEnter(PointerEventData eventData) => isPointerInside = true;
-        public virtual void OnPointerExit(PointerEventData eventData) => isPointerInside = false;
+        public virtual void OnPointerEnter(PointerEventData eventData) { }
+        public virtual void OnPointerExit(PointerEventData eventData) { }
     }
 
     public partial class Button : Selectable, IPointerClickHandler
@@ -133,14 +122,11 @@ namespace UnityEngine.UI
 
     public partial class Scrollbar : Selectable
     {
-        public enum Direction { LeftToRight = 0, RightToLeft = 1, BottomToTop = 2, TopToBottom = 3 }
-
         [SerializeField] float m_Value;
         [SerializeField] float m_Size = 0.2f;
 
         protected Scrollbar() { }
 
-        public Direction direction { get; set; }
         public float value { get => m_Value; set => m_Value = Mathf.Clamp01(value); }
         public float size { get => m_Size; set => m_Size = Mathf.Clamp01(value); }
     }
@@ -149,12 +135,9 @@ namespace UnityEngine.UI
     [ExecuteAlways]
     [DisallowMultipleComponent]
     [RequireComponent(typeof(RectTransform))]
-    public partial class ScrollRect : UIBehaviour, IInitializePotentialDragHandler, IBeginDragHandler, IEndDragHandler, IDragHandler, IScrollHandler
+    public partial class ScrollRect : UIBehaviour, IInitializePotentialDragHandler, IBeginDragHandler, IEndDragHandler, IDragHandler
     {
         public enum MovementType { Unrestricted = 0, Elastic = 1, Clamped = 2 }
-
-        [System.Serializable]
-        public partial class ScrollRectEvent : UnityEvent<Vector2> { }
 
         [SerializeField] RectTransform m_Content;
         [SerializeField] bool m_Horizontal = true;
@@ -163,11 +146,8 @@ namespace UnityEngine.UI
         [SerializeField] float m_Elasticity = 0.1f;
         [SerializeField] bool m_Inertia = true;
         [SerializeField] float m_DecelerationRate = 0.135f;
-        [SerializeField] float m_ScrollSensitivity = 1f;
-        [SerializeField] RectTransform m_Viewport;
         [SerializeField] Scrollbar m_HorizontalScrollbar;
         [SerializeField] Scrollbar m_VerticalScrollbar;
-        readonly ScrollRectEvent m_OnValueChanged = new ScrollRectEvent();
 
         Vector2 m_Velocity, m_PointerStartLocalCursor, m_ContentStartPosition, m_PrevPosition;
         bool m_Dragging;
@@ -178,20 +158,13 @@ namespace UnityEngine.UI
         public bool horizontal { get => m_Horizontal; set => m_Horizontal = value; }
         public bool vertical { get => m_Vertical; set => m_Vertical = value; }
         public MovementType movementType { get => m_MovementType; set => m_MovementType = value; }
-        public float elasticity { get => m_Elasticity; set => m_Elasticity = value; }
         public bool inertia { get => m_Inertia; set => m_Inertia = value; }
-        public float decelerationRate { get => m_DecelerationRate; set => m_DecelerationRate = value; }
-        public float scrollSensitivity { get => m_ScrollSensitivity; set => m_ScrollSensitivity = value; }
-        public RectTransform viewport { get => m_Viewport; set => m_Viewport = value; }
         public Scrollbar horizontalScrollbar { get => m_HorizontalScrollbar; set => m_HorizontalScrollbar = value; }
         public Scrollbar verticalScrollbar { get => m_VerticalScrollbar; set => m_VerticalScrollbar = value; }
-        public ScrollRectEvent onValueChanged => m_OnValueChanged;
         public Vector2 velocity { get => m_Velocity; set => m_Velocity = value; }
-        protected RectTransform viewRect => m_Viewport != null ? m_Viewport : (RectTransform)transform;
+        protected RectTransform viewRect => (RectTransform)transform;
 
         protected override void OnDisable() { m_Dragging = false; m_Velocity = Vector2.zero; base.OnDisable(); }
-
-        public virtual void StopMovement() => m_Velocity = Vector2.zero;
 
         public virtual void OnInitializePotentialDrag(PointerEventData eventData)
         {
@@ -226,18 +199,6 @@ namespace UnityEngine.UI
                 if (offset.x != 0) position.x -= RubberDelta(offset.x, view.x);
                 if (offset.y != 0) position.y -= RubberDelta(offset.y, view.y);
             }
-            SetContentAnchoredPosition(position);
-        }
-
-        public virtual void OnScroll(PointerEventData data)
-        {
-            if (!IsActive() || m_Content == null) return;
-            var delta = data.scrollDelta;
-            delta.y *= -1;
-            if (m_Vertical && !m_Horizontal && Mathf.Abs(delta.x) > Mathf.Abs(delta.y)) delta.y = delta.x;
-            if (m_Horizontal && !m_Vertical && Mathf.Abs(delta.y) > Mathf.Abs(delta.x)) delta.x = delta.y;
-            var position = m_Content.anchoredPosition + delta * m_ScrollSensitivity;
-            if (m_MovementType == MovementType.Clamped) position += CalculateOffset(position - m_Content.anchoredPosition);
             SetContentAnchoredPosition(position);
         }
 
@@ -285,7 +246,6 @@ namespace UnityEngine.UI
                 var newVelocity = (m_Content.anchoredPosition - m_PrevPosition) / dt;
                 m_Velocity = Vector2.Lerp(m_Velocity, newVelocity, dt * 10);
             }
-            if (m_Content.anchoredPosition != m_PrevPosition) m_OnValueChanged.Invoke(normalizedPosition);
             m_PrevPosition = m_Content.anchoredPosition;
             UpdateScrollbars(offset);
         }
@@ -367,7 +327,6 @@ namespace UnityEngine.UI
         Canvas m_Canvas;
         protected GraphicRaycaster() { }
 
-        public bool ignoreReversedGraphics { get; set; } = true;
         Canvas canvas => m_Canvas != null ? m_Canvas : (m_Canvas = GetComponent<Canvas>());
         public override int sortOrderPriority => canvas.renderMode == RenderMode.ScreenSpaceOverlay ? canvas.sortingOrder : base.sortOrderPriority;
         public override Camera eventCamera => canvas == null || canvas.renderMode == RenderMode.ScreenSpaceOverlay || (canvas.renderMode == RenderMode.ScreenSpaceCamera && canvas.worldCamera == null) ? null : canvas.worldCamera;

@@ -43,7 +43,6 @@ namespace UnityEngine.UI
         public VertexHelper() { }
 
         public int currentVertCount => m_Positions.Count;
-        public int currentIndexCount => m_Indices.Count;
 
         public void Clear()
         {
@@ -60,15 +59,6 @@ namespace UnityEngine.UI
             vertex.uv0 = m_Uvs[0][i]; vertex.uv1 = m_Uvs[1][i]; vertex.uv2 = m_Uvs[2][i]; vertex.uv3 = m_Uvs[3][i];
             vertex.normal = m_Normals[i];
             vertex.tangent = m_Tangents[i];
-        }
-
-        public void SetUIVertex(UIVertex vertex, int i)
-        {
-            m_Positions[i] = vertex.position;
-            m_Colors[i] = vertex.color;
-            m_Uvs[0][i] = vertex.uv0; m_Uvs[1][i] = vertex.uv1; m_Uvs[2][i] = vertex.uv2; m_Uvs[3][i] = vertex.uv3;
-            m_Normals[i] = vertex.normal;
-            m_Tangents[i] = vertex.tangent;
         }
 
         public void FillMesh(Mesh mesh)
@@ -106,13 +96,6 @@ namespace UnityEngine.UI
             for (int i = 0; i < 4; i++) AddVert(verts[i]);
             AddTriangle(start, start + 1, start + 2);
             AddTriangle(start + 2, start + 3, start);
-        }
-
-        public void AddUIVertexStream(List<UIVertex> verts, List<int> indices)
-        {
-            int start = currentVertCount;
-            if (verts != null) foreach (var v in verts) AddVert(v);
-            if (indices != null) foreach (var i in indices) m_Indices.Add(start + i);
         }
 
         /// <summary>Adds a triangle list: every three vertices are one triangle.</summary>
@@ -157,7 +140,6 @@ namespace UnityEngine.UI
         RectTransform rectTransform { get; }
         void RecalculateClipping();
     }
-    public partial interface IMaskable { void RecalculateMasking(); }
 
     public static partial class CanvasUpdateRegistry
     {
@@ -167,7 +149,6 @@ namespace UnityEngine.UI
         static CanvasUpdateRegistry() { Engine.AfterLateUpdate += PerformUpdate; }
         internal static void Hook() { }
 
-        public static bool IsRebuildingGraphics() => s_Updating;
         public static void RegisterCanvasElementForGraphicRebuild(ICanvasElement element) => TryRegisterCanvasElementForGraphicRebuild(element);
         public static bool TryRegisterCanvasElementForGraphicRebuild(ICanvasElement element)
         {
@@ -225,11 +206,6 @@ namespace UnityEngine.UI
             foreach (var c in mask.GetComponentsInChildren<IClippable>())
                 if (!ReferenceEquals(c, mask) && !(c is Object o && o == null)) c.RecalculateClipping();
         }
-        public static void NotifyStencilStateChanged(Component mask)
-        {
-            foreach (var c in mask.GetComponentsInChildren<IMaskable>())
-                if (!ReferenceEquals(c, mask)) c.RecalculateMasking();
-        }
     }
 
     [DisallowMultipleComponent]
@@ -251,7 +227,7 @@ namespace UnityEngine.UI
         Canvas m_Canvas;
         bool m_VertsDirty, m_MaterialDirty;
 
-        sealed class DirtyCallbacks { public UnityAction layout, vertices, material; }
+        sealed class DirtyCallbacks { public UnityAction layout; }
         // Read-only, so a copy made by Object.Instantiate starts with none.
         readonly DirtyCallbacks m_Callbacks = new DirtyCallbacks();
 
@@ -318,22 +294,16 @@ namespace UnityEngine.UI
             if (!IsActive()) return;
             m_VertsDirty = true;
             CanvasUpdateRegistry.RegisterCanvasElementForGraphicRebuild(this);
-            m_Callbacks.vertices?.Invoke();
         }
         public virtual void SetMaterialDirty()
         {
             if (!IsActive()) return;
             m_MaterialDirty = true;
             CanvasUpdateRegistry.RegisterCanvasElementForGraphicRebuild(this);
-            m_Callbacks.material?.Invoke();
         }
 
         public void RegisterDirtyLayoutCallback(UnityAction action) => m_Callbacks.layout += action;
         public void UnregisterDirtyLayoutCallback(UnityAction action) => m_Callbacks.layout -= action;
-        public void RegisterDirtyVerticesCallback(UnityAction action) => m_Callbacks.vertices += action;
-        public void UnregisterDirtyVerticesCallback(UnityAction action) => m_Callbacks.vertices -= action;
-        public void RegisterDirtyMaterialCallback(UnityAction action) => m_Callbacks.material += action;
-        public void UnregisterDirtyMaterialCallback(UnityAction action) => m_Callbacks.material -= action;
 
         protected override void OnEnable()
         {
@@ -398,7 +368,6 @@ namespace UnityEngine.UI
         }
 
         public Rect GetPixelAdjustedRect() => rectTransform.rect;
-        public virtual void SetNativeSize() { }
 
         /// <summary>True unless a raycast filter on this object or above it rejects the point.</summary>
         public virtual bool Raycast(Vector2 sp, Camera eventCamera)
@@ -414,13 +383,10 @@ namespace UnityEngine.UI
         }
     }
 
-    public abstract partial class MaskableGraphic : Graphic, IClippable, IMaskable, IMaterialModifier
+    public abstract partial class MaskableGraphic : Graphic, IClippable, IMaterialModifier
     {
-        [SerializeField] bool m_Maskable = true;
-        public bool maskable { get => m_Maskable; set { if (m_Maskable == value) return; m_Maskable = value; SetMaterialDirty(); } }
         public virtual Material GetModifiedMaterial(Material baseMaterial) => baseMaterial;
         public virtual void RecalculateClipping() { }
-        public virtual void RecalculateMasking() => SetMaterialDirty();
     }
 
     [ExecuteAlways]
@@ -445,7 +411,6 @@ namespace UnityEngine.UI
 
         public Color effectColor { get => m_EffectColor; set { m_EffectColor = value; if (graphic != null) graphic.SetVerticesDirty(); } }
         public Vector2 effectDistance { get => m_EffectDistance; set { m_EffectDistance = value; if (graphic != null) graphic.SetVerticesDirty(); } }
-        public bool useGraphicAlpha { get => m_UseGraphicAlpha; set { m_UseGraphicAlpha = value; if (graphic != null) graphic.SetVerticesDirty(); } }
 
         /// <summary>Copies the vertices [start, end) to the end of the list and turns the originals
         /// into the shadow: moved by (x, y) and in the shadow colour, so the shadow draws first.</summary>
