@@ -59,27 +59,18 @@ namespace UnityEngine
         public static string persistentDataPath => Sub("persistent");
         public static string temporaryCachePath => Sub("cache");
         public static string streamingAssetsPath => Sub("StreamingAssets");
-        public static string dataPath => DataRoot;
         public static string version { get; set; } = "1.0.0";
-        public static string unityVersion => "2021.3.0f1";
-        public static string productName { get; set; } = "Game";
-        public static string companyName { get; set; } = "Company";
         public static string identifier { get; set; } = "com.company.game";
         public static bool isPlaying => true;
         public static bool isEditor => false;
-        public static bool isFocused => true;
-        public static bool runInBackground { get; set; } = true;
         public static int targetFrameRate { get; set; } = -1;
         public static RuntimePlatform platform => RuntimePlatform.LinuxPlayer;
         public static NetworkReachability internetReachability => NetworkReachability.ReachableViaLocalAreaNetwork;
-        public static SystemLanguage systemLanguage => SystemLanguage.English;
 
         public static void OpenURL(string url) => Debug.Log("OpenURL: " + url);
         public static void Quit() => Quit(0);
         public static void Quit(int exitCode) { quitting?.Invoke(); StandIn.Engine.RequestQuit(exitCode); }
     }
-
-    public enum SystemLanguage { Japanese = 22, English = 10, Chinese = 6, Unknown = 43 }
 
     public struct Resolution
     {
@@ -93,10 +84,7 @@ namespace UnityEngine
     {
         public static int width { get; set; } = 1920;
         public static int height { get; set; } = 1080;
-        public static float dpi => 96f;
-        public static bool fullScreen { get; set; }
         public static Resolution currentResolution => new Resolution { width = width, height = height, refreshRate = 60 };
         public static Resolution[] resolutions => new[] { currentResolution };
-        public static void SetResolution(int w, int h, bool fullscreen) { width = w; height = h; fullScreen = fullscreen; }
     }
 }

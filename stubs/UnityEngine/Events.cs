@@ -17,7 +17,6 @@ namespace UnityEngine.Events
         protected void Add(Delegate call) { if (call != null) m_Calls.Add(call); }
         protected void Remove(Delegate call) { m_Calls.Remove(call); }
         public void RemoveAllListeners() => m_Calls.Clear();
-        public int GetPersistentEventCount() => 0;
         protected Delegate[] Calls() => m_Calls.ToArray();
     }
 

@@ -148,7 +148,6 @@ namespace UnityEngine
         static int s_Indent, s_FieldIndex, s_SliderIndex;
         static readonly List<string> s_FedClicks = new List<string>(), s_Clicks = new List<string>();
         static readonly Dictionary<string, string> s_FedValues = new Dictionary<string, string>(), s_Values = new Dictionary<string, string>();
-        static string s_NextControlName, s_Focused = "";
         public static string LastFrameText { get; private set; } = "";
 
         internal static void FeedClick(string label) { lock (s_FedClicks) s_FedClicks.Add(label); }
@@ -307,8 +306,6 @@ namespace UnityEngine
         public static Rect Window(int id, Rect clientRect, WindowFunction func, GUIContent content) => DoWindow(id, clientRect, func, content?.text);
         public static void DragWindow() { }
         public static void DragWindow(Rect position) { }
-        public static void BringWindowToFront(int windowID) { }
-        public static void FocusWindow(int windowID) { }
         public static void BeginGroup(Rect position) => BeginGroup(false);
         public static void BeginGroup(Rect position, GUIStyle style) => BeginGroup(false);
         public static void EndGroup() => EndGroup(false);
@@ -316,9 +313,6 @@ namespace UnityEngine
         public static Vector2 BeginScrollView(Rect position, Vector2 scrollPosition, Rect viewRect, bool alwaysShowHorizontal, bool alwaysShowVertical) => BeginScroll(scrollPosition);
         public static void EndScrollView() => EndScroll();
         public static void EndScrollView(bool handleScrollWheel) => EndScroll();
-        public static void SetNextControlName(string name) => s_NextControlName = name;
-        public static string GetNameOfFocusedControl() => s_Focused;
-        public static void FocusControl(string name) => s_Focused = name ?? "";
 
         public abstract class Scope : IDisposable
         {
@@ -434,15 +428,5 @@ namespace UnityEngine
             public ScrollViewScope(Vector2 scrollPosition, bool alwaysShowHorizontal, bool alwaysShowVertical, params GUILayoutOption[] options) { this.scrollPosition = BeginScrollView(scrollPosition); }
             protected override void CloseScope() => EndScrollView();
         }
-    }
-
-    public static partial class GUIUtility
-    {
-        public static int hotControl { get; set; }
-        public static int keyboardControl { get; set; }
-        public static Vector2 GUIToScreenPoint(Vector2 guiPoint) => guiPoint;
-        public static Vector2 ScreenToGUIPoint(Vector2 screenPoint) => screenPoint;
-        public static void ScaleAroundPivot(Vector2 scale, Vector2 pivotPoint) => GUI.matrix = Matrix4x4.Scale(new Vector3(scale.x, scale.y, 1)) * GUI.matrix;
-        public static string systemCopyBuffer { get; set; } = "";
     }
 }
