@@ -131,192 +131,142 @@ namespace UnityEngine.UI
         public float size { get => m_Size; set => m_Size = Mathf.Clamp01(value); }
     }
 
-    [SelectionBase]
-    [ExecuteAlways]
-    [DisallowMultipleComponent]
+    /// <summary>
+    /// A scroll view written from 010's callers: the content follows a drag along the enabled axes,
+    /// glides on after it with the speed it had (slowing down), and is kept in the view unless the
+    /// movement is Unrestricted (Clamped stops it at the edge, Elastic pulls it back). The
+    /// scrollbars show where the view is over the content (0 at the start, 1 at the end).
+    /// </summary>
     [RequireComponent(typeof(RectTransform))]
     public partial class ScrollRect : UIBehaviour, IInitializePotentialDragHandler, IBeginDragHandler, IEndDragHandler, IDragHandler
     {
         public enum MovementType { Unrestricted = 0, Elastic = 1, Clamped = 2 }
 
-        [SerializeField] RectTransform m_Content;
-        [SerializeField] bool m_Horizontal = true;
-        [SerializeField] bool m_Vertical = true;
-        [SerializeField] MovementType m_MovementType = MovementType.Elastic;
-        [SerializeField] float m_Elasticity = 0.1f;
-        [SerializeField] bool m_Inertia = true;
-        [SerializeField] float m_DecelerationRate = 0.135f;
-        [SerializeField] Scrollbar m_HorizontalScrollbar;
-        [SerializeField] Scrollbar m_VerticalScrollbar;
+        const float GlideKeptPerSecond = 0.1f;   // share of the speed still there after a second of gliding
+        const float PullBackPerSecond = 10f;     // Elastic: share of the overshoot taken back per second
+        const float StopSpeed = 1f;              // below this the glide stops
 
-        Vector2 m_Velocity, m_PointerStartLocalCursor, m_ContentStartPosition, m_PrevPosition;
-        bool m_Dragging;
+        [SerializeField] RectTransform _content;
+        [SerializeField] bool _horizontal = true;
+        [SerializeField] bool _vertical = true;
+        [SerializeField] MovementType _movementType = MovementType.Elastic;
+        [SerializeField] bool _inertia = true;
+        [SerializeField] Scrollbar _horizontalScrollbar;
+        [SerializeField] Scrollbar _verticalScrollbar;
+
+        bool _dragging;
+        Vector2 _pointerStart, _contentStart, _lastPosition;
 
         protected ScrollRect() { }
 
-        public RectTransform content { get => m_Content; set => m_Content = value; }
-        public bool horizontal { get => m_Horizontal; set => m_Horizontal = value; }
-        public bool vertical { get => m_Vertical; set => m_Vertical = value; }
-        public MovementType movementType { get => m_MovementType; set => m_MovementType = value; }
-        public bool inertia { get => m_Inertia; set => m_Inertia = value; }
-        public Scrollbar horizontalScrollbar { get => m_HorizontalScrollbar; set => m_HorizontalScrollbar = value; }
-        public Scrollbar verticalScrollbar { get => m_VerticalScrollbar; set => m_VerticalScrollbar = value; }
-        public Vector2 velocity { get => m_Velocity; set => m_Velocity = value; }
-        protected RectTransform viewRect => (RectTransform)transform;
+        public RectTransform content { get => _content; set => _content = value; }
+        public bool horizontal { get => _horizontal; set => _horizontal = value; }
+        public bool vertical { get => _vertical; set => _vertical = value; }
+        public MovementType movementType { get => _movementType; set => _movementType = value; }
+        public bool inertia { get => _inertia; set => _inertia = value; }
+        public Scrollbar horizontalScrollbar { get => _horizontalScrollbar; set => _horizontalScrollbar = value; }
+        public Scrollbar verticalScrollbar { get => _verticalScrollbar; set => _verticalScrollbar = value; }
+        public Vector2 velocity { get; set; }
+        RectTransform View => (RectTransform)transform;
 
-        protected override void OnDisable() { m_Dragging = false; m_Velocity = Vector2.zero; base.OnDisable(); }
+        protected override void OnDisable() { _dragging = false; velocity = Vector2.zero; base.OnDisable(); }
 
-        public virtual void OnInitializePotentialDrag(PointerEventData eventData)
-        {
-            if (eventData.button == PointerEventData.InputButton.Left) m_Velocity = Vector2.zero;
-        }
+        public virtual void OnInitializePotentialDrag(PointerEventData eventData) => velocity = Vector2.zero;
 
         public virtual void OnBeginDrag(PointerEventData eventData)
         {
-            if (eventData.button != PointerEventData.InputButton.Left || !IsActive() || m_Content == null) return;
-            RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, eventData.pressEventCamera, out m_PointerStartLocalCursor);
-            m_ContentStartPosition = m_Content.anchoredPosition;
-            m_Dragging = true;
-        }
-
-        public virtual void OnEndDrag(PointerEventData eventData)
-        {
-            if (eventData.button != PointerEventData.InputButton.Left) return;
-            m_Dragging = false;
+            if (eventData.button != PointerEventData.InputButton.Left || !IsActive() || _content == null) return;
+            RectTransformUtility.ScreenPointToLocalPointInRectangle(View, eventData.position, eventData.pressEventCamera, out _pointerStart);
+            _contentStart = _content.anchoredPosition;
+            _dragging = true;
         }
 
         public virtual void OnDrag(PointerEventData eventData)
         {
-            if (!m_Dragging || eventData.button != PointerEventData.InputButton.Left || !IsActive() || m_Content == null) return;
-            if (!RectTransformUtility.ScreenPointToLocalPointInRectangle(viewRect, eventData.position, eventData.pressEventCamera, out var local)) return;
-            var position = m_ContentStartPosition + (local - m_PointerStartLocalCursor);
-            var offset = CalculateOffset(position - m_Content.anchoredPosition);
-            position += offset;
-            if (m_MovementType == MovementType.Elastic)
-            {
-                // Past the bounds the content follows the pointer less the further it goes.
-                var view = viewRect.rect.size;
-                if (offset.x != 0) position.x -= RubberDelta(offset.x, view.x);
-                if (offset.y != 0) position.y -= RubberDelta(offset.y, view.y);
-            }
-            SetContentAnchoredPosition(position);
+            if (!_dragging || !IsActive() || _content == null) return;
+            if (RectTransformUtility.ScreenPointToLocalPointInRectangle(View, eventData.position, eventData.pressEventCamera, out var pointer))
+                MoveContent(_contentStart + pointer - _pointerStart);
         }
 
-        static float RubberDelta(float overStretching, float viewSize)
-            => (1 - 1 / (Mathf.Abs(overStretching) * 0.55f / viewSize + 1)) * viewSize * Mathf.Sign(overStretching);
-
-        protected virtual void SetContentAnchoredPosition(Vector2 position)
+        public virtual void OnEndDrag(PointerEventData eventData)
         {
-            if (!m_Horizontal) position.x = m_Content.anchoredPosition.x;
-            if (!m_Vertical) position.y = m_Content.anchoredPosition.y;
-            if (position != m_Content.anchoredPosition) m_Content.anchoredPosition = position;
+            if (eventData.button == PointerEventData.InputButton.Left) _dragging = false;
         }
 
         protected virtual void LateUpdate()
         {
-            if (m_Content == null) return;
+            if (_content == null) return;
             float dt = Time.unscaledDeltaTime;
-            var offset = CalculateOffset(Vector2.zero);
-            if (!m_Dragging && (offset != Vector2.zero || m_Velocity != Vector2.zero))
+            if (_dragging)
             {
-                var position = m_Content.anchoredPosition;
-                for (int axis = 0; axis < 2; axis++)
+                if (dt > 0f) velocity = (_content.anchoredPosition - _lastPosition) / dt;
+            }
+            else
+            {
+                var position = _content.anchoredPosition;
+                if (_inertia && velocity != Vector2.zero)
                 {
-                    if (m_MovementType == MovementType.Elastic && offset[axis] != 0)
-                    {
-                        float speed = m_Velocity[axis];
-                        position[axis] = Mathf.SmoothDamp(m_Content.anchoredPosition[axis], m_Content.anchoredPosition[axis] + offset[axis], ref speed, m_Elasticity, Mathf.Infinity, dt);
-                        if (Mathf.Abs(speed) < 1) speed = 0;
-                        m_Velocity[axis] = speed;
-                    }
-                    else if (m_Inertia)
-                    {
-                        float v = m_Velocity[axis] * Mathf.Pow(m_DecelerationRate, dt);
-                        if (Mathf.Abs(v) < 1) v = 0;
-                        m_Velocity[axis] = v;
-                        position[axis] += v * dt;
-                    }
-                    else m_Velocity[axis] = 0;
+                    position += velocity * dt;
+                    velocity *= Mathf.Pow(GlideKeptPerSecond, dt);
+                    if (velocity.magnitude < StopSpeed) velocity = Vector2.zero;
                 }
-                if (m_MovementType == MovementType.Clamped) position += CalculateOffset(position - m_Content.anchoredPosition);
-                SetContentAnchoredPosition(position);
+                else velocity = Vector2.zero;
+                MoveContent(position);
             }
-            if (m_Dragging && m_Inertia && dt > 0)
-            {
-                var newVelocity = (m_Content.anchoredPosition - m_PrevPosition) / dt;
-                m_Velocity = Vector2.Lerp(m_Velocity, newVelocity, dt * 10);
-            }
-            m_PrevPosition = m_Content.anchoredPosition;
-            UpdateScrollbars(offset);
+            _lastPosition = _content.anchoredPosition;
+            UpdateScrollbars();
         }
 
-        /// <summary>The content's bounds in the view's space, widened to the view where it is smaller.</summary>
-        Bounds ContentBounds()
+        /// <summary>Moves the content along the enabled axes, then keeps it in the view as the movement type says.</summary>
+        void MoveContent(Vector2 position)
+        {
+            if (!_horizontal) position.x = _content.anchoredPosition.x;
+            if (!_vertical) position.y = _content.anchoredPosition.y;
+            var back = Overshoot(position);
+            if (_movementType == MovementType.Clamped) position += back;
+            else if (_movementType == MovementType.Elastic && !_dragging && back != Vector2.zero)
+            {
+                position += back * Mathf.Clamp01(PullBackPerSecond * Time.unscaledDeltaTime);
+                velocity = new Vector2(back.x != 0f ? 0f : velocity.x, back.y != 0f ? 0f : velocity.y);
+            }
+            if (position != _content.anchoredPosition) _content.anchoredPosition = position;
+        }
+
+        /// <summary>The content's rect in the view's space, were it at this anchored position.</summary>
+        Rect ContentInView(Vector2 anchoredPosition)
         {
             var corners = new Vector3[4];
-            m_Content.GetWorldCorners(corners);
-            var toView = viewRect.worldToLocalMatrix;
-            var b = new Bounds(toView.MultiplyPoint3x4(corners[0]), Vector3.zero);
-            for (int i = 1; i < 4; i++) b.Encapsulate(toView.MultiplyPoint3x4(corners[i]));
-            var size = b.size; var center = b.center;
-            var view = viewRect.rect;
-            var excess = view.size - (Vector2)size;
-            if (excess.x > 0) { center.x -= excess.x * (m_Content.pivot.x - 0.5f); size.x = view.width; }
-            if (excess.y > 0) { center.y -= excess.y * (m_Content.pivot.y - 0.5f); size.y = view.height; }
-            return new Bounds(center, size);
+            _content.GetWorldCorners(corners);
+            Vector2 min = View.InverseTransformPoint(corners[0]), max = View.InverseTransformPoint(corners[2]);
+            var shift = anchoredPosition - _content.anchoredPosition;
+            return Rect.MinMaxRect(Mathf.Min(min.x, max.x) + shift.x, Mathf.Min(min.y, max.y) + shift.y, Mathf.Max(min.x, max.x) + shift.x, Mathf.Max(min.y, max.y) + shift.y);
         }
 
-        Vector2 CalculateOffset(Vector2 delta)
+        /// <summary>The move that brings the content back over the view: a content larger than the
+        /// view covers it, a smaller one sits at the view's start (left, top).</summary>
+        Vector2 Overshoot(Vector2 anchoredPosition)
         {
-            var offset = Vector2.zero;
-            if (m_MovementType == MovementType.Unrestricted) return offset;
-            var content = ContentBounds();
-            var view = viewRect.rect;
-            Vector2 min = content.min, max = content.max;
-            if (m_Horizontal)
-            {
-                min.x += delta.x; max.x += delta.x;
-                float maxOffset = view.xMax - max.x, minOffset = view.xMin - min.x;
-                if (minOffset < -0.001f) offset.x = minOffset;
-                else if (maxOffset > 0.001f) offset.x = maxOffset;
-            }
-            if (m_Vertical)
-            {
-                min.y += delta.y; max.y += delta.y;
-                float maxOffset = view.yMax - max.y, minOffset = view.yMin - min.y;
-                if (maxOffset > 0.001f) offset.y = maxOffset;
-                else if (minOffset < -0.001f) offset.y = minOffset;
-            }
-            return offset;
+            if (_movementType == MovementType.Unrestricted) return Vector2.zero;
+            var c = ContentInView(anchoredPosition);
+            var v = View.rect;
+            float x = c.width <= v.width ? v.xMin - c.xMin : c.xMin > v.xMin ? v.xMin - c.xMin : c.xMax < v.xMax ? v.xMax - c.xMax : 0f;
+            float y = c.height <= v.height ? v.yMax - c.yMax : c.yMax < v.yMax ? v.yMax - c.yMax : c.yMin > v.yMin ? v.yMin - c.yMin : 0f;
+            return new Vector2(_horizontal ? x : 0f, _vertical ? y : 0f);
         }
 
-        public Vector2 normalizedPosition
+        void UpdateScrollbars()
         {
-            get
+            var c = ContentInView(_content.anchoredPosition);
+            var v = View.rect;
+            if (_horizontalScrollbar != null)
             {
-                if (m_Content == null) return Vector2.zero;
-                var content = ContentBounds();
-                var view = viewRect.rect;
-                float x = content.size.x <= view.width ? (view.xMin > content.min.x ? 1 : 0) : (view.xMin - content.min.x) / (content.size.x - view.width);
-                float y = content.size.y <= view.height ? (view.yMin > content.min.y ? 1 : 0) : (view.yMin - content.min.y) / (content.size.y - view.height);
-                return new Vector2(x, y);
+                _horizontalScrollbar.size = c.width > v.width ? v.width / c.width : 1f;
+                _horizontalScrollbar.value = c.width > v.width ? (v.xMin - c.xMin) / (c.width - v.width) : 0f;
             }
-        }
-
-        void UpdateScrollbars(Vector2 offset)
-        {
-            var content = ContentBounds();
-            var view = viewRect.rect;
-            var normalized = normalizedPosition;
-            if (m_HorizontalScrollbar != null)
+            if (_verticalScrollbar != null)
             {
-                m_HorizontalScrollbar.size = content.size.x > 0 ? Mathf.Clamp01((view.width - Mathf.Abs(offset.x)) / content.size.x) : 1;
-                m_HorizontalScrollbar.value = normalized.x;
-            }
-            if (m_VerticalScrollbar != null)
-            {
-                m_VerticalScrollbar.size = content.size.y > 0 ? Mathf.Clamp01((view.height - Mathf.Abs(offset.y)) / content.size.y) : 1;
-                m_VerticalScrollbar.value = normalized.y;
+                _verticalScrollbar.size = c.height > v.height ? v.height / c.height : 1f;
+                _verticalScrollbar.value = c.height > v.height ? (v.yMin - c.yMin) / (c.height - v.height) : 1f;
             }
         }
     }
