@@ -150,16 +150,11 @@ namespace Tests
             }
         }
 
-        static readonly object[][] ErrorPoints =
-        {
-            new object[] { 0, "CodeReader", "コードリーダー" }, new object[] { 1, "Bd15093_6", "LED制御ボード" },
-            new object[] { 2, "Alls", "ALLS HX" }, new object[] { 3, "Jvs", "USB I/O ボード" }, new object[] { 4, "Network", "ネットワーク" },
-        };
-        static readonly object[][] FirmFiles =
-        {
-            new object[] { 0, "Bd15093", "Bd15093", "update_15093-06_6710A_A0_AA53.hex", "6710A", "A0", "AA53" },
-            new object[] { 1, "Bd15070", "Bd15070", "update_15093-06_6710A_A0_AA53.hex", "", "0", "0" },
-        };
+        /// <summary>The tables in force, as rows in the table file's format (read before the test changes them).</summary>
+        static object[][] ErrorPoints() => ErrorPointIDEnum.List
+            .Select(id => new object[] { id.getEnumValue(), id.getEnumName(), id.getName() }).ToArray();
+        static object[][] FirmFiles() => new[] { FirmFileID.Bd15093, FirmFileID.Bd15070 }
+            .Select(id => new object[] { id.getEnumValue(), id.getEnumName(), id.getName(), id.getFileName(), id.getChipNo(), id.getRev(), id.getSum() }).ToArray();
 
         // J13: the error-point and firmware-file tables: built-in lookups, a table file in the
         // DBLoader format replacing them, and files with the wrong count or cut short refused.
@@ -174,10 +169,12 @@ namespace Tests
             Assert.Equal(1, FirmFileID.Bd15070.getEnumValue());
             Assert.Equal(FirmFileID.Bd15070, FirmFileIDEnum.findID("Bd15070"));
 
+            var builtInPoints = ErrorPoints();
+            var builtInFirm = FirmFiles();
             string path = Path.Combine(Path.GetTempPath(), "ledio-table-" + Guid.NewGuid().ToString("N"));
             try
             {
-                var points = ErrorPoints.Select(r => (object[])r.Clone()).ToArray();
+                var points = ErrorPoints();
                 points[4][2] = "LAN";
                 WriteTable(path, 5, points);
                 Assert.True(ErrorPointIDEnum.loadFromFile(path));
@@ -186,7 +183,7 @@ namespace Tests
                 Assert.False(ErrorPointIDEnum.loadFromFile(path));
                 Assert.Equal("LAN", ErrorPointID.Network.getName());
 
-                var firm = FirmFiles.Select(r => (object[])r.Clone()).ToArray();
+                var firm = FirmFiles();
                 firm[1][4] = "6710B";
                 WriteTable(path, 2, firm);
                 Assert.True(FirmFileIDEnum.loadFromFile(path));
@@ -198,9 +195,9 @@ namespace Tests
             }
             finally
             {
-                WriteTable(path, 5, ErrorPoints);
+                WriteTable(path, 5, builtInPoints);
                 ErrorPointIDEnum.loadFromFile(path);
-                WriteTable(path, 2, FirmFiles);
+                WriteTable(path, 2, builtInFirm);
                 FirmFileIDEnum.loadFromFile(path);
                 File.Delete(path);
             }
