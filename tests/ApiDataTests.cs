@@ -9,7 +9,7 @@ namespace Tests
 {
     public class ApiDataTests
     {
-        static Auth Auth() => new Auth { KeychipId = "A63E-01A00000000", PlaceId = 1200, CountryCode = "JPN" };
+        static Auth Auth() => new Auth { KeychipId = "KEYCHIP-0001", PlaceId = 1200, CountryCode = "JPN" };
 
         // J1: a request checks itself (its Auth and its own fields) and makes its hash.
         [Fact]
@@ -17,7 +17,7 @@ namespace Tests
         {
             var request = new GetUserInfoRequest { UserId = 42, Auth = Auth(), ClientTime = new DateTime(2021, 1, 13, 13, 26, 45, 633) };
             Assert.True(request.IsValid());
-            Assert.Equal("42_2021_01_13 13_26_45_633_A63E-01A00000000", request.MakeHash());
+            Assert.Equal("42_2021_01_13 13_26_45_633_KEYCHIP-0001", request.MakeHash());
             request.Auth.PlaceId = 0;
             Assert.False(request.IsValid());
             Assert.False(new GetUserInfoRequest { Auth = Auth() }.IsValid());

@@ -72,7 +72,7 @@ namespace Tests
 
         PostDataSender EchoSender(string url)
         {
-            var sender = new PostDataSender { IsCompress = false, ServerUrl = url, KeychipId = "A63E-01A00000000", PlaceId = 1200, CountryCode = "JPN" };
+            var sender = new PostDataSender { IsCompress = false, ServerUrl = url, KeychipId = "KEYCHIP-0001", PlaceId = 1200, CountryCode = "JPN" };
             sender.Init(Setup());
             return sender;
         }
