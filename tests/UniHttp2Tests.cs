@@ -61,6 +61,7 @@ namespace Tests
         }
 
         readonly LocalServer _server = new LocalServer();
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "unihttp2-test-" + Guid.NewGuid().ToString("N"));
         readonly int _group;
 
         public UniHttp2Tests()
@@ -75,6 +76,7 @@ namespace Tests
             UniHttp2.Uninitialize();
             _server.Dispose();
             base.Dispose();
+            if (Directory.Exists(_dir)) Directory.Delete(_dir, true);
         }
 
         static bool Pump(Func<bool> done, int updates = 1000)
@@ -107,7 +109,7 @@ namespace Tests
 
             var get = new UniHttp2.GetRequest { RequestGroupId = _group, RequestParameter = { Uri = _server.Uri + "hello" }, CompleteCallbackHandler = completed.Add };
             var post = new UniHttp2.PostRequest { RequestGroupId = _group, RequestParameter = { Uri = _server.Uri + "echo" }, Data = Encoding.ASCII.GetBytes("posted"), CompleteCallbackHandler = completed.Add };
-            var savePath = Path.Combine(Path.GetTempPath(), "unihttp2-test-" + Guid.NewGuid().ToString("N"), "file.bin");
+            var savePath = Path.Combine(_dir, "file.bin");
             var file = Download(savePath, Md5(LocalServer.File));
             file.CompleteCallbackHandler = completed.Add;
             UniHttp2.Get(get);
@@ -128,7 +130,7 @@ namespace Tests
             var failed = new List<UniHttp2.Request>();
             bool completed = false;
             UniHttp2.SetFailedCallback(list => failed.AddRange(list), _group);
-            var file = Download(Path.Combine(Path.GetTempPath(), "unihttp2-test", "wrong.bin"), "00000000000000000000000000000000");
+            var file = Download(Path.Combine(_dir, "wrong.bin"), "00000000000000000000000000000000");
             file.CompleteCallbackHandler = r => completed = true;
             UniHttp2.Get(file);
 
