@@ -9,7 +9,6 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using Talvoro.Shared.Common.CryptTool;
 using Talvoro.Shared.Common.HashTool;
 using Talvoro.Shared.Common.Protocol;
 using Talvoro.Shared.Protocol;
@@ -20,12 +19,12 @@ namespace ApiServer
     public sealed class Server : IDisposable
     {
         readonly HttpListener _listener = new HttpListener();
-        readonly IHashTool _hashTool;
-        readonly ICryptTool _cryptTool;
+        readonly IHashTool _hashTool = new HashToolSha256();
         readonly List<Log.Data> _logs = new List<Log.Data>();
 
-        /// <summary>Starts listening on 127.0.0.1 (port 0: a free one); the frames use these tools, as NetworkManager's.</summary>
-        public Server(int port = 0, IHashTool hashTool = null, ICryptTool cryptTool = null)
+        /// <summary>Starts listening on 127.0.0.1 (port 0: a free one); the frames are hashed as NetworkManager's
+        /// default (SHA-256, no encryption).</summary>
+        public Server(int port = 0)
         {
             if (port == 0)
             {
@@ -35,8 +34,6 @@ namespace ApiServer
                 probe.Stop();
             }
             Uri = new Uri($"http://127.0.0.1:{port}/");
-            _hashTool = hashTool ?? new HashToolSha256();
-            _cryptTool = cryptTool;
             _listener.Prefixes.Add(Uri.AbsoluteUri);
             _listener.Start();
             new Thread(Serve) { IsBackground = true, Name = "ApiServer" }.Start();
@@ -96,7 +93,7 @@ namespace ApiServer
                 var requestType = typeof(ProtocolCmdRequest).Assembly.GetType($"Talvoro.Shared.Protocol.ProtocolCmd{name}Request", false, true);
                 var responseType = typeof(ProtocolCmdResponse).Assembly.GetType($"Talvoro.Shared.Protocol.ProtocolCmd{name}Response", false, true);
                 var main = requestType == null || responseType == null ? null
-                    : ProtocolByteBuffer.RecvSecurityProcess(requestType, new ArraySegment<byte>(body), _hashTool, _cryptTool);
+                    : ProtocolByteBuffer.RecvSecurityProcess(requestType, new ArraySegment<byte>(body), _hashTool, null);
                 if (!main.HasValue)
                 {
                     Reply(context, requestType == null ? 404 : 400, null);
@@ -109,7 +106,7 @@ namespace ApiServer
                 if (request is ProtocolCmdAppEchoRequest echo)
                     ((ProtocolCmdAppEchoResponse)response).ResponseMessage = echo.RequestMessage;
                 var data = LZ4MessagePackSerializer.Serialize(responseType, response);
-                Reply(context, 200, ProtocolByteBuffer.SendSecurityProcess(responseType, new ArraySegment<byte>(data), _hashTool, _cryptTool));
+                Reply(context, 200, ProtocolByteBuffer.SendSecurityProcess(responseType, new ArraySegment<byte>(data), _hashTool, null));
             }
         }
 
