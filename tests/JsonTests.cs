@@ -16,7 +16,7 @@ namespace Tests
         {
             var writer = new JsonWriter();
             Resolver.GetFormatterWithVerify<T>().Serialize(ref writer, value, Resolver);
-            return writer.ToString();
+            return Encoding.UTF8.GetString(writer.ToUtf8ByteArray());
         }
 
         static T FromJson<T>(string json)

@@ -19,11 +19,6 @@ namespace Utf8Json
             return result;
         }
 
-        public override string ToString()
-        {
-            return buffer == null ? "" : Encoding.UTF8.GetString(buffer, 0, offset);
-        }
-
         void Ensure(int count)
         {
             if (buffer == null) buffer = new byte[Math.Max(256, count)];
