@@ -32,7 +32,7 @@ namespace Tests
                     { UseShellExecute = false, RedirectStandardOutput = true });
                 m_Board.OutputDataReceived += (_, e) => { if (e.Data != null) lock (m_Lines) m_Lines.Add(e.Data); };
                 m_Board.BeginOutputReadLine();
-                Assert.True(Until(() => Lines.Contains("ready")), "the board did not start");
+                if (!Until(() => Lines.Contains("ready"))) { Dispose(); Assert.Fail("the board did not start"); }
             }
 
             public string[] Lines { get { lock (m_Lines) return m_Lines.ToArray(); } }
