@@ -66,7 +66,7 @@ namespace Tests
 
         public UniHttp2Tests()
         {
-            UniHttp2.Initialize(new UniHttp2.Options(), new UniHttp2.InitializeParameter { DownloadTemporaryPath = Path.GetTempPath() });
+            UniHttp2.Initialize(new UniHttp2.Options(), new UniHttp2.InitializeParameter { DownloadTemporaryPath = _dir });
             _group = UniHttp2.CreateRequestGroup("127.0.0.1", UniHttp2.HttpVersion.HttpVersion20, "test");
         }
 
