@@ -165,6 +165,16 @@ namespace Tests
             Assert.True(Pump(() => resumed != null));
             Assert.Equal("hello", Encoding.ASCII.GetString(resumed.ResponseParameter.Data));
             Assert.False(abortedCompleted);
+
+            // A refused connection is a network error too, with the transfer's own message.
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            UniHttp2.Get(new UniHttp2.GetRequest { RequestGroupId = _group, RequestParameter = { Uri = $"http://127.0.0.1:{closedPort}/hello" } });
+            Assert.True(Pump(() => UniHttp2.IsNetworkError(_group)));
+            Assert.NotEqual("", UniHttp2.GetErrorMessage(_group));
+            UniHttp2.Abort(_group);
         }
     }
 }

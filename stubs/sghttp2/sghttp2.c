@@ -241,7 +241,7 @@ static void enter_network_error(int id, int error, const char *msg)
     g->networkError = 1;
     for (Req *r = s_reqs; r; r = r->next)
         if (r->group == id && r->state == RUNNING) { stop_transfer(r, 0); r->state = HELD; }
-    set_error(error, "%s", msg);
+    if (msg != s_lastMessage) set_error(error, "%s", msg);
     dlog(1, "[sghttp2] group %d network error: %s", id, msg);
     if (s_cb.connectionTimeout) s_cb.connectionTimeout(error, msg, id);
 }
