@@ -48,7 +48,8 @@ namespace Tests
         // J29: equal settings share one variant counted twice; Multiply sets its blend state and
         // keyword; a base material lacking the properties is used as it is; a decorated image under
         // an alpha mask renders with the mask's variant, texture and matrix, and the mask rejects
-        // raycasts outside its rect; under a soft mask, with the soft mask's variant and rect.
+        // raycasts outside its rect; under a soft mask, with the soft mask's variant and rect, which
+        // follows the mask when it moves.
         [Fact]
         public void UIMaterialSharesVariantsSetsBlendAndTheAlphaMaskClips()
         {
@@ -105,6 +106,10 @@ namespace Tests
             var softMaterial = softImageGo.GetComponent<Image>().canvasRenderer.GetMaterial();
             Assert.Contains("SOFT_MASK", softMaterial.shaderKeywords);
             Assert.Equal(new Vector4(860, 490, 1060, 590), softMaterial.GetVector("_ClipRect"));
+            // Moved, it hands its new rect on.
+            ((RectTransform)softGo.transform).anchoredPosition += new Vector2(50, 0);
+            Engine.Run(2);
+            Assert.Equal(new Vector4(910, 490, 1110, 590), softMaterial.GetVector("_ClipRect"));
 
             decorator.enabled = false;
             Assert.Single(UIMaterial.Entries);

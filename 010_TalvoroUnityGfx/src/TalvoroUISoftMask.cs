@@ -1,17 +1,19 @@
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.UI;
 
 namespace Talvoro.Unity.Gfx
 {
     /// <summary>
     /// A rectangular mask with soft edges for the graphics below it whose TalvoroUIDecorator has
     /// the soft mask on: SetClipping hands the mask's rect (in world space) and its softness to
-    /// their SOFT_MASK material.
+    /// their SOFT_MASK material, and again to every UIMaterial entry that points at it when its rect
+    /// has changed.
     /// </summary>
     [ExecuteAlways]
     [RequireComponent(typeof(RectTransform))]
     [DisallowMultipleComponent]
-    public class TalvoroUISoftMask : UIBehaviour
+    public class TalvoroUISoftMask : UIBehaviour, IClipper
     {
         private static readonly int ClipRectId = Shader.PropertyToID("_ClipRect");
         private static readonly int SoftnessXId = Shader.PropertyToID("_UIMaskSoftnessX");
@@ -26,6 +28,33 @@ namespace Talvoro.Unity.Gfx
         {
             get => _softness;
             set => _softness = value;
+        }
+
+        public virtual void PerformClipping()
+        {
+            if (!transform.hasChanged)
+                return;
+
+            foreach (var mat in UIMaterial.Entries)
+            {
+                if (mat.Settings.softMask == this)
+                {
+                    SetClipping(mat.CustomMat);
+                }
+            }
+            transform.hasChanged = false;
+        }
+
+        protected override void OnEnable()
+        {
+            base.OnEnable();
+            ClipperRegistry.Register(this);
+        }
+
+        protected override void OnDisable()
+        {
+            base.OnDisable();
+            ClipperRegistry.Unregister(this);
         }
 
         /// <summary>
