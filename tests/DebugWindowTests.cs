@@ -1,4 +1,3 @@
-using System.Linq;
 using LANRELIX;
 using UnityEngine;
 using UnityEngine.StandIn;
@@ -23,7 +22,7 @@ namespace Tests
 
         // J50: the log window lists the tagged Logger's messages and filters them by level, the
         // time window sets the time scale through its slider, the log still takes messages while
-        // its window is closed, and the crash window opens.
+        // its window is closed, and the crash window opens from the list of windows (Shift+W).
         [Fact]
         public void LogAndTimeWindowsOpenOnTheirKeysAndWork()
         {
@@ -57,8 +56,12 @@ namespace Tests
             Engine.Run(1);
             Assert.Contains("[]after close", Engine.GuiText);
 
-            DebugWindowBase.Windows.OfType<DebugWindowCrash>().First().Open();
+            Engine.Press(KeyCode.LeftShift, KeyCode.W);
             Engine.Run(1);
+            Assert.Contains("== Debug Windows ==", Engine.GuiText);
+            Assert.Contains("[x] Log", Engine.GuiText);
+            Engine.Click("System/Crash");
+            Engine.Run(2);
             Assert.Contains("== System/Crash ==", Engine.GuiText);
             Assert.Contains("[StackOverFlow]", Engine.GuiText);
         }
