@@ -42,9 +42,7 @@ namespace LANRELIX {
 		private void DrawList() {
 			var rect = new Rect(4, 20, listRect.width - 8, LINE_HEIGHT);
 			foreach(var window in DebugWindowBase.Windows.ToArray()) {
-				if( GUI.Toggle(rect, window.IsOpen, window.Path) != window.IsOpen ) {
-					if( window.IsOpen ) window.Close(); else window.Open();
-				}
+				if( GUI.Toggle(rect, window.IsOpen, window.Path) ) window.Open(); else window.Close();
 				rect.y += LINE_HEIGHT;
 			}
 		}
