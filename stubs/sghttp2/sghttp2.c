@@ -111,13 +111,16 @@ static void dlog(int always, const char *fmt, ...)
     s_debug(text);
 }
 
+/* Formats into a local buffer first, so the arguments may be s_lastMessage itself. */
 static void set_error(int error, const char *fmt, ...)
 {
+    char text[sizeof s_lastMessage];
     va_list ap;
     s_lastError = error;
     va_start(ap, fmt);
-    vsnprintf(s_lastMessage, sizeof s_lastMessage, fmt, ap);
+    vsnprintf(text, sizeof text, fmt, ap);
     va_end(ap);
+    memcpy(s_lastMessage, text, sizeof text);
 }
 
 static int buf_add(Buf *b, const void *data, size_t n)
@@ -241,7 +244,7 @@ static void enter_network_error(int id, int error, const char *msg)
     g->networkError = 1;
     for (Req *r = s_reqs; r; r = r->next)
         if (r->group == id && r->state == RUNNING) { stop_transfer(r, 0); r->state = HELD; }
-    if (msg != s_lastMessage) set_error(error, "%s", msg);
+    set_error(error, "%s", msg);
     dlog(1, "[sghttp2] group %d network error: %s", id, msg);
     if (s_cb.connectionTimeout) s_cb.connectionTimeout(error, msg, id);
 }
