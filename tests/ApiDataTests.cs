@@ -21,6 +21,7 @@ namespace Tests
             request.Auth.PlaceId = 0;
             Assert.False(request.IsValid());
             Assert.False(new GetUserInfoRequest { Auth = Auth() }.IsValid());
+            Assert.False(new CreateUserRequest { UserId = 42, Auth = Auth(), ClientTime = request.ClientTime }.IsValid());  // no name
         }
 
         // J2: a response is valid only with its data and a defined result code; its item and BGM

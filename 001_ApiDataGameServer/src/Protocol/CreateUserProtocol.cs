@@ -17,7 +17,7 @@ namespace ApiData.GameServer.Protocol
         /// </summary>
         public override bool IsValid()
         {
-            return base.IsValid() && this.UserId > 0 && this.Name.Length <= 6;
+            return base.IsValid() && this.UserId > 0 && this.Name != null && this.Name.Length <= 6;
         }
     }
 
