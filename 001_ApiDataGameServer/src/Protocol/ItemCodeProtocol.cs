@@ -12,7 +12,7 @@ namespace ApiData.GameServer.Protocol
         /// </summary>
         public override bool IsValid()
         {
-            return base.IsValid() && this.UserId > 0 && this.ItemCode.Length == 24;
+            return base.IsValid() && this.UserId > 0 && this.ItemCode != null && this.ItemCode.Length == 24;
         }
     }
 
