@@ -170,7 +170,8 @@ namespace Tests
             Assert.Contains("Http: no httpserver setting", Player.Run("--frames 1 --fast").output);
         }
 
-        // J10: the server serves files under its document root (not outside it) and answers a POST.
+        // J10: the server serves files under its document root (not outside it) and answers a POST;
+        // other paths and methods get an error status.
         [Fact]
         public void WebServesFilesAndAnswersPost()
         {
@@ -189,6 +190,9 @@ namespace Tests
             Assert.Equal("text/plain", file.Content.Headers.ContentType.MediaType);
             Assert.Equal("notice", new StreamReader(file.Content.ReadAsStream()).ReadToEnd());
             Assert.Equal(HttpStatusCode.NotFound, Send(new HttpRequestMessage(HttpMethod.Get, Url + "download/..%2fsecret.txt")).StatusCode);
+            // Outside the download folder and other methods are answered, not left open.
+            Assert.Equal(HttpStatusCode.NotFound, Send(new HttpRequestMessage(HttpMethod.Get, Url + "read%20me.txt")).StatusCode);
+            Assert.Equal(HttpStatusCode.MethodNotAllowed, Send(new HttpRequestMessage(HttpMethod.Delete, Url + "download/read%20me.txt")).StatusCode);
 
             var post = Send(new HttpRequestMessage(HttpMethod.Post, Url + "Echo") { Content = new StringContent("{}", Encoding.UTF8, "application/json") });
             var echo = JsonSerializer.Deserialize<EchoResponse>(post.Content.ReadAsStream());

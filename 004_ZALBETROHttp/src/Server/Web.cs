@@ -171,6 +171,11 @@ namespace ZALBETRO.Http.Server
                         var relativePath = path.Replace(DownloadContext, "");
                         await OnDownloadProc(relativePath, req, res);
                     }
+                    else
+                    {
+                        res.StatusCode = (int)HttpStatusCode.NotFound;
+                        res.Close();
+                    }
                     break;
                 case "POST":
                     {
@@ -179,10 +184,11 @@ namespace ZALBETRO.Http.Server
                         await MakeResponse(res, HttpStatusCode.OK, "application/json", "{\"ResponseMessage\":\"5955_20210113_123645\",\"ServerTime\":\"2021-01-13T13:26:45.6331726+09:00\",\"ResCode\":1,\"Message\":null,\"RequestedId\":\"0HM5NF5BDHGHK:00000001\"}");
                         break;
                     }
-                // Unsupported methods, and GET outside the download prefix, never set a status or
-                // close the response.
+                // Unsupported methods are answered with 405 and the response is closed.
                 default:
                     Log.Warning(req.HttpMethod + " is Not Supported!");
+                    res.StatusCode = (int)HttpStatusCode.MethodNotAllowed;
+                    res.Close();
                     break;
             }
 
