@@ -40,6 +40,17 @@ namespace Tests
         public void GravityForceSagsTheTipAndTurnsTheBone()
         {
             var (effect, bone, tip) = Chain();
+            // A link without a target has its tip at dummyPosition from its node, so it moves as
+            // the same bone with a target does, wherever the character stands.
+            var chara = new GameObject("Chara2").transform;
+            chara.position = new Vector3(3, 2, 0);
+            var lone = new GameObject("Bone").transform;
+            lone.SetParent(chara, false);
+            var asset = ScriptableObject.CreateInstance<LandeLixAsset>();
+            asset.nodeLinks.Add(new LandeLixAsset.NodeLink { NodeName = "Bone", dummyPosition = new Vector3(1, 0, 0) });
+            var loneEffect = chara.gameObject.AddComponent<RD1NodeEffect>();
+            loneEffect.localGravity = 0f;
+            loneEffect.nodeLink = asset;
             Engine.Run(30);
             Assert.Equal(0f, tip.position.y, 4);
 
@@ -48,6 +59,7 @@ namespace Tests
             Assert.True(tip.position.y < -0.1f, "tip " + tip.position);
             Assert.Equal(1f, Vector3.Distance(bone.position, tip.position), 4);
             Assert.Equal(tip.position.normalized.y, (bone.rotation * Vector3.right).y, 4);
+            Assert.True(bone.rotation == lone.rotation, lone.rotation + " " + bone.rotation);
         }
 
         // A stop force holds the nodes while IsStop is on and lets them go when it is off;

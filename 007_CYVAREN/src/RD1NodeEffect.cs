@@ -329,9 +329,8 @@ namespace CYVAREN {
                     springLength = Vector3.Distance(Node.position, Target.position);
                 }
                 else {
-                    // Unlike the Target branch this stores a world point, not a normalized local
-                    // direction.
-                    boneAxis = Node.TransformPoint(param.dummyPosition);
+                    // Like the Target branch this stores a normalized local direction.
+                    boneAxis = param.dummyPosition.normalized;
                     springLength = param.dummyPosition.magnitude;
                 }
             }
@@ -344,9 +343,9 @@ namespace CYVAREN {
                     prevTipPos = Target.position;
                 }
                 else {
-                    // Without a Target, tips start at dummyPosition taken as a world point.
-                    currTipPos = param.dummyPosition;
-                    prevTipPos = param.dummyPosition;
+                    // Without a Target, tips start at dummyPosition taken as a local offset from Node.
+                    currTipPos = Node.TransformPoint(param.dummyPosition);
+                    prevTipPos = currTipPos;
                 }
             }
 
