@@ -203,9 +203,9 @@ namespace Talvoro.Unity
         public Vector3 GetMousePosition()
         {
             var pos = Input.mousePosition;
-            // The scale is applied as a multiplier to the screen position; y is still measured
+            // The screen position is divided by the scale; y is still measured
             // from the bottom of the screen.
-            return Matrix4x4.Scale(GetScale()) * pos;
+            return Matrix4x4.Scale(GetScale()).inverse * pos;
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace Talvoro.Unity
                 Vector3 mousePosition = GetMousePosition();
                 // Input.mousePosition has y measured upward while GUI rects measure it downward,
                 // so y is flipped before the hit test.
-                if (rect.Contains(new Vector2(mousePosition.x, Screen.height - mousePosition.y)))
+                if (rect.Contains(new Vector2(mousePosition.x, Screen.height / GetScale().y - mousePosition.y)))
                 {
                     StopEventSystem();
                 }
