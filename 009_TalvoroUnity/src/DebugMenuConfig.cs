@@ -347,7 +347,7 @@ namespace Talvoro.Unity
                     _foundNum++;
                 }
             }
-            GUILayout.Label(newKey ?? "", _guiStyleItem, GUILayout.Width(300));
+            GUILayout.Label(newKey ?? "", new GUIStyle(_guiStyleItem) { richText = true }, GUILayout.Width(300));
             GUILayout.Label("=", _guiStyleItem, GUILayout.Width(15));
             GUILayout.Label(value, _guiStyleItem);
             GUILayout.EndHorizontal();
