@@ -12,7 +12,7 @@ namespace Talvoro.Unity
     {
         // Hermite Curveを構成するStartPos(開始位置,A), StartTangent(開始時の接線ベクトル,B),EndPositionEp(終了位置,C), EndTangentEt(終了時の接線ベクトル,D) を算出するために必要な4つのベクトルをまとめたもの
         [SerializeField]
-        private readonly Vector3[] _paramList;
+        private Vector3[] _paramList;
 
         // Hermite Curveの座標を算出するための係数(d)をまとめたもの
         [SerializeField]
