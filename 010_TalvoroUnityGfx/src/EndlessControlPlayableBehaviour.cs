@@ -3,10 +3,12 @@ using UnityEngine.Playables;
 using UnityEngine.Timeline;
 
 namespace Talvoro.Unity.Gfx {
+    [System.Serializable]
     public class EndlessControlPlayableBehaviour : PlayableBehaviour {
         /// <summary>
         /// uint.MaxValue marks "no seed chosen yet"; the clip replaces it in OnEnable.
         /// </summary>
+        [field: SerializeField]
         public uint RandomSeed { get; set; } = uint.MaxValue;
 
         private PlayableGraph _playableGraph;
