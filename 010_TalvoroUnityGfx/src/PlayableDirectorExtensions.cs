@@ -34,10 +34,12 @@ namespace Talvoro.Unity.Gfx
 		/// <returns></returns>
 		public static IEnumerator WaitForFinished(this PlayableDirector self)
 		{
-			// Finishes only when time reaches duration. A looping or held director never gets
-			// there, and a stopped director that reset its time to 0 waits forever.
-			while (self.time < self.duration)
+			// Finishes when time reaches duration, when the director stops (its graph is released),
+			// or when a looping director wraps back to an earlier time.
+			double lastTime = self.time;
+			while (self.time < self.duration && self.playableGraph.IsValid() && self.time >= lastTime)
 			{
+				lastTime = self.time;
 				yield return null;
 			}
 		}
