@@ -300,7 +300,7 @@ namespace Tests
         }
 
         // J36: a render canvas over the whole canvas makes its texture at the canvas's size, points
-        // its cameras at it and shows it in a raw image sized to the screen.
+        // its cameras at it and shows it in a raw image sized to the screen, also when made again.
         [Fact]
         public void RenderCanvasMakesItsTextureAtTheCanvasSize()
         {
@@ -327,6 +327,11 @@ namespace Tests
             render.Capture(camera);
             Assert.Equal(1, camera.renderCount);
             Assert.Null(camera.targetTexture);
+
+            // Made again for its cameras, it shows the new texture in the same raw image.
+            render.ForceCreate(new[] { camera });
+            Assert.NotSame(texture, render.RenderTexture);
+            Assert.Same(render.RenderTexture, Assert.Single(go.GetComponentsInChildren<RawImage>()).texture);
         }
     }
 }

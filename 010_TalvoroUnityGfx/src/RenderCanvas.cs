@@ -121,12 +121,15 @@ namespace Talvoro.Unity.Gfx
             }
             else
             {
-                var go = new GameObject("RawImage");
+                var go = RawImage != null ? RawImage.gameObject : new GameObject("RawImage");
                 go.transform.SetParent(transform, false);
                 // Matches the layer so the image is drawn by the same cameras as this object.
                 go.layer = gameObject.layer;
 
-                RawImage = go.AddComponent<RawImage>();
+                if (RawImage == null)
+                {
+                    RawImage = go.AddComponent<RawImage>();
+                }
                 RawImage.texture = RenderTexture;
 
                 if (_material != null)
