@@ -91,7 +91,8 @@ namespace Talvoro.Unity.Gfx
 		public void ForceCreate( Camera[] cameras)
 		{
 			_cameras = cameras;
-			// The old texture is dropped without Release, then rebuilt with the new cameras.
+			// The old texture is released, then rebuilt with the new cameras.
+			if (RenderTexture != null) RenderTexture.Release();
 			RenderTexture = null;
 			ForceCreate();
 		}
@@ -104,6 +105,7 @@ namespace Talvoro.Unity.Gfx
 			_cameras = cameras;
 			_width = width;
 			_height = height;
+			if (RenderTexture != null) RenderTexture.Release();
 			RenderTexture = null;
 			ForceCreate();
 		}
