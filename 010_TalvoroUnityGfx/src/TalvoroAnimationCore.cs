@@ -267,7 +267,7 @@ namespace Talvoro.Unity.Gfx
 
         /// <summary>
         /// Moves the playable on input 'from' to input 'to', keeping its weight, and leaves 'from'
-        /// empty. Whatever was on 'to' is disconnected but not destroyed.
+        /// empty. Whatever was on 'to' is disconnected and destroyed.
         /// </summary>
         private bool ChangeLayer(int from, int to)
         {
@@ -284,9 +284,15 @@ namespace Talvoro.Unity.Gfx
             }
 
             var oldWeight = _mixer.GetInputWeight(from);
+            var replacedPlayable = GetPlayable(to);
             
             _graph.Disconnect(_mixer, from);
             _graph.Disconnect(_mixer, to);
+
+            if (replacedPlayable.IsValid())
+            {
+                replacedPlayable.Destroy();
+            }
 
             if (!_graph.Connect(oldPlayable, 0, _mixer, to))
             {
