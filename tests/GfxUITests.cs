@@ -188,6 +188,13 @@ namespace Tests
             quads = Quads();
             Assert.Equal(new[] { 12, 0, 0, 5 }, quads.Select(q => q.cell));
             Assert.Equal(new[] { true, true, true, false }, quads.Select(q => q.otherRow));
+            // Separators run on through the padding: 123 padded to 6 digits is "000,123".
+            counter.IsDispCamma = true;
+            counter.NumDigits = 6;
+            counter.Counter = 123;
+            Engine.Frame();
+            Assert.Equal(new[] { 0, 0, 0, 11, 1, 2, 3 }, Quads().Select(q => q.cell));
+            counter.IsDispCamma = false;
 
             counter.IsDispPlus = true;
             counter.ZeroPadding = false;

@@ -130,7 +130,7 @@ namespace Talvoro.Unity.Gfx
                         // A separator follows every third digit, but only if more digits remain,
                         // so no leading separator appears.
                         if (0 == (digit % 3)) {
-                            if (0 < absValue) {
+                            if (0 < absValue || (ZeroPadding && (digit < _numDigits))) {
                                 PushFigure(11);
                             }
                         }
