@@ -60,6 +60,11 @@ namespace Tests
             Engine.Run(40);
             Assert.All(Offsets(), o => Assert.Equal(0f, o, 3));
             Assert.False(animation.IsPlaying);
+            // Built in code with only its position track, the others left null.
+            animation.SetAnimation(new TalvoroUITextAnimation.AnimationData { position = data.position });
+            animation.Play();
+            Engine.Frame();
+            Assert.All(Offsets(), o => Assert.Equal(-10f, o, 3));
 
             var fitGo = GfxUITests.Node("fit", canvas.transform, new Vector2(50, 50));
             var frame = GfxUITests.Node("frame", canvas.transform, Vector2.one);

@@ -77,6 +77,7 @@ namespace Talvoro.Unity.Gfx
         public void Stop()
         {
             // Jumping to the end shows the final pose rather than the original text.
+            UpdateText(true);
             _time = _maxTime;
             UpdateAnimation();
         }
@@ -227,7 +228,7 @@ namespace Talvoro.Unity.Gfx
 
         private void UpdateVertex(int index, int count, int materialIndex, int vertexIndex)
         {
-            if (!_animation.position.enable && !_animation.rotation.enable && !_animation.scale.enable && !_animation.positionNoise.enable && !_animation.rotationNoise.enable && !_animation.scaleNoise.enable)
+            if (_animation.position?.enable != true && _animation.rotation?.enable != true && _animation.scale?.enable != true && _animation.positionNoise?.enable != true && _animation.rotationNoise?.enable != true && _animation.scaleNoise?.enable != true)
             {
                 return;
             }
@@ -243,7 +244,7 @@ namespace Talvoro.Unity.Gfx
 
             // Order matters: translation is applied before rotation and scale, so those pivot
             // around the already moved quad.
-            if (_animation.position.enable)
+            if (_animation.position?.enable == true)
             {
                 var time = _animation.position.curve.Evaluate(_animation.position.CalcAnimationTime(_time, index));
                 var position = Vector3.LerpUnclamped(_animation.position.from, _animation.position.to, time);
@@ -253,7 +254,7 @@ namespace Talvoro.Unity.Gfx
                 v4 += position;
             }
 
-            if (_animation.rotation.enable)
+            if (_animation.rotation?.enable == true)
             {
                 var time = _animation.rotation.curve.Evaluate(_animation.rotation.CalcAnimationTime(_time, index));
                 var rotation = Vector3.LerpUnclamped(_animation.rotation.from, _animation.rotation.to, time);
@@ -267,7 +268,7 @@ namespace Talvoro.Unity.Gfx
                 v4 = matrix.MultiplyPoint(v4 - pivot) + pivot;
             }
 
-            if (_animation.scale.enable)
+            if (_animation.scale?.enable == true)
             {
                 var time = _animation.scale.curve.Evaluate(_animation.scale.CalcAnimationTime(_time, index));
                 var scale = Vector3.LerpUnclamped(_animation.scale.from, _animation.scale.to, time);
@@ -278,7 +279,7 @@ namespace Talvoro.Unity.Gfx
                 v4 = Vector3.Scale(v4 - pivot, scale) + pivot;
             }
 
-            if (_animation.positionNoise.enable)
+            if (_animation.positionNoise?.enable == true)
             {
                 var noise = _animation.positionNoise.noiseTexture;
                 // With tiling.x = 1, characters sample evenly across one width of the texture;
@@ -299,7 +300,7 @@ namespace Talvoro.Unity.Gfx
                 v4 += noiseVertex;
             }
 
-            if (_animation.rotationNoise.enable)
+            if (_animation.rotationNoise?.enable == true)
             {
                 var noise = _animation.rotationNoise.noiseTexture;
                 var uv = new Vector2((float)index / (float)count, 0f) * _animation.rotationNoise.tiling + _animation.rotationNoise.offset;
@@ -317,7 +318,7 @@ namespace Talvoro.Unity.Gfx
                 v4 = matrix.MultiplyPoint(v4 - pivot) + pivot;
             }
 
-            if (_animation.scaleNoise.enable)
+            if (_animation.scaleNoise?.enable == true)
             {
                 var noise = _animation.scaleNoise.noiseTexture;
                 var uv = new Vector2((float)index / (float)count, 0f) * _animation.scaleNoise.tiling + _animation.scaleNoise.offset;
@@ -343,7 +344,7 @@ namespace Talvoro.Unity.Gfx
 
         private void UpdateColor(int index, int count, int materialIndex, int vertexIndex)
         {
-            if (!_animation.color.enable && !_animation.colorNoise.enable)
+            if (_animation.color?.enable != true && _animation.colorNoise?.enable != true)
             {
                 return;
             }
@@ -354,7 +355,7 @@ namespace Talvoro.Unity.Gfx
             var c3 = baseColors[vertexIndex + 2];
             var c4 = baseColors[vertexIndex + 3];
 
-            if (_animation.color.enable)
+            if (_animation.color?.enable == true)
             {
                 // Colour uses the raw 0..1 progress as the gradient key with no curve, and
                 // overwrites the vertex colours, replacing the base colour entirely.
@@ -363,7 +364,7 @@ namespace Talvoro.Unity.Gfx
                 c4 = c3 = c2 = c1;
             }
 
-            if (_animation.colorNoise.enable)
+            if (_animation.colorNoise?.enable == true)
             {
                 var noise = _animation.colorNoise.noiseTexture;
                 var uv = new Vector2((float)index / (float)count, 0f) * _animation.colorNoise.tiling + _animation.colorNoise.offset;
