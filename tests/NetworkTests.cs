@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
+using Talvoro.Shared.Common.HashTool;
 using Talvoro.Shared.Protocol;
 using Talvoro.Unity;
 using Talvoro.Unity.Network;
@@ -68,6 +69,20 @@ namespace Tests
 
             Assert.True(Engine.RunUntil(() => response != null, 600, 5));
             Assert.Equal("ping", response.ResponseMessage);
+
+            // A reply that fails its hash check (the key changed once the request was sent) fails
+            // the call and leaves no response.
+            using var client = new Http2Client<ProtocolCmdAppEchoRequest, ProtocolCmdAppEchoResponse>("AppEcho", new ProtocolCmdAppEchoRequest { RequestMessage = "ping" },
+                new Http2Client<ProtocolCmdAppEchoRequest, ProtocolCmdAppEchoResponse>.Option(), typeof(ProtocolCmdAppEchoRequest), typeof(ProtocolCmdAppEchoResponse));
+            bool done = false;
+            IEnumerator Send() { yield return client.SendRequest(); done = true; }
+            Http2Manager.Instance.StartCoroutine(Send());
+            var hashTool = NetworkManager.HashTool;
+            NetworkManager.HashTool = new HashToolSha256(System.Text.Encoding.ASCII.GetBytes("other"));
+            try { Assert.True(Engine.RunUntil(() => done, 600, 5)); }
+            finally { NetworkManager.HashTool = hashTool; }
+            Assert.True(client.Failed);
+            Assert.Null(client.Response);
         }
 
         [Fact]

@@ -135,6 +135,8 @@ namespace Talvoro.Unity.Network
 
         // 通信状態
         private State _state = State.SendRequest;
+        // レスポンスの解凍に失敗したか
+        private bool _deserializeFailed;
         /// <summary>
         /// These are the runtime types passed to the security step. They can be more specific than
         /// TRequest and TResponse.
@@ -239,8 +241,8 @@ namespace Talvoro.Unity.Network
             {
                 if(responseData != null)
                 {
-                    // A null result means decryption or the hash check failed. That is thrown here
-                    // and only logged, so Response keeps its previous value.
+                    // A null result means decryption or the hash check failed. That is thrown here,
+                    // logged and reported as a failure.
                     var responseBuffer = Shared.Common.Protocol.ProtocolByteBuffer.RecvSecurityProcess(_responseType, new ArraySegment<byte>(responseData), NetworkManager.HashTool, NetworkManager.CryptTool);
                     if(responseBuffer == null)
                     {
@@ -257,6 +259,8 @@ namespace Talvoro.Unity.Network
             catch(Exception e)
             {
                 Log.Error("Talvoro", e.ToString());
+                Response = null;
+                _deserializeFailed = true;
             }
         }
 
@@ -306,8 +310,14 @@ namespace Talvoro.Unity.Network
                     if(code == 200 && isMessagePack)
                     {
                         // デコードしてとりあえず解析
+                        _deserializeFailed = false;
                         var task = Task.Run(DeserializeResponse);
                         yield return CommonUtil.WaitForCompleted(task);
+                        if(_deserializeFailed)
+                        {
+                            _state = State.Failed;
+                            break;
+                        }
                     }
 
                     // レスポンスチェッカー（よくある判定とかはここではなくチェッカーで判定）
