@@ -291,7 +291,7 @@ namespace Talvoro.Shared.Common.Protocol
 
             Array.Copy(mainBuffer.Value.Array, mainBuffer.Value.Offset, buffer.Value.Array, buffer.Value.Offset, mainBuffer.Value.Count);
 
-            return buffer;
+            return new ArraySegment<byte>(buffer.Value.Array, buffer.Value.Offset, mainBuffer.Value.Count);
         }
 
         public static int GetSecurityOption(Type type)
