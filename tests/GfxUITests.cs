@@ -188,6 +188,13 @@ namespace Tests
             quads = Quads();
             Assert.Equal(new[] { 12, 0, 0, 5 }, quads.Select(q => q.cell));
             Assert.Equal(new[] { true, true, true, false }, quads.Select(q => q.otherRow));
+            // Separators run on through the padding: 123 padded to 6 digits is "000,123".
+            counter.IsDispCamma = true;
+            counter.NumDigits = 6;
+            counter.Counter = 123;
+            Engine.Frame();
+            Assert.Equal(new[] { 0, 0, 0, 11, 1, 2, 3 }, Quads().Select(q => q.cell));
+            counter.IsDispCamma = false;
 
             counter.IsDispPlus = true;
             counter.ZeroPadding = false;
@@ -300,7 +307,7 @@ namespace Tests
         }
 
         // J36: a render canvas over the whole canvas makes its texture at the canvas's size, points
-        // its cameras at it and shows it in a raw image sized to the screen.
+        // its cameras at it and shows it in a raw image sized to the screen, also when made again.
         [Fact]
         public void RenderCanvasMakesItsTextureAtTheCanvasSize()
         {
@@ -327,6 +334,11 @@ namespace Tests
             render.Capture(camera);
             Assert.Equal(1, camera.renderCount);
             Assert.Null(camera.targetTexture);
+
+            // Made again for its cameras, it shows the new texture in the same raw image.
+            render.ForceCreate(new[] { camera });
+            Assert.NotSame(texture, render.RenderTexture);
+            Assert.Same(render.RenderTexture, Assert.Single(go.GetComponentsInChildren<RawImage>()).texture);
         }
     }
 }
