@@ -11,7 +11,7 @@ namespace Tests
     {
         static Auth Auth() => new Auth { KeychipId = "KEYCHIP-0001", PlaceId = 1200, CountryCode = "JPN" };
 
-        // J1: a request checks itself (its Auth and its own fields) and makes its hash.
+        // A request checks itself (its Auth and its own fields) and makes its hash.
         [Fact]
         public void RequestIsCheckedAndHashed()
         {
@@ -24,7 +24,7 @@ namespace Tests
             Assert.False(new CreateUserRequest { UserId = 42, Auth = Auth(), ClientTime = request.ClientTime }.IsValid());  // no name
         }
 
-        // J2: a response is valid only with its data and a defined result code; its item and BGM
+        // A response is valid only with its data and a defined result code; its item and BGM
         // tables flatten to one ItemInfo per entry.
         [Fact]
         public void ResponsesAreCheckedAndTheirListsFlattened()
@@ -46,7 +46,7 @@ namespace Tests
             Assert.False(terminal.IsValid());
         }
 
-        // J2: the last-100-matches record decodes to rate, matches and wins, stopping at the first
+        // The last-100-matches record decodes to rate, matches and wins, stopping at the first
         // empty slot or at the number asked for.
         [Fact]
         public void LatestVsPlayerRecordDecodes()
@@ -60,7 +60,7 @@ namespace Tests
             Assert.Equal((2, 2), (info.GetLatestVsPlayerInfo(2).match, info.GetLatestVsPlayerInfo(2).win));
         }
 
-        // J2: card flags (on the int and on CardFlagBit) and print flags are set and read bit by bit.
+        // Card flags (on the int and on CardFlagBit) and print flags are set and read bit by bit.
         [Fact]
         public void CardAndPrintFlagsAreSetAndRead()
         {
@@ -92,7 +92,7 @@ namespace Tests
             Assert.False(order.IsPrintable);
         }
 
-        // J2: the item type and order type helpers.
+        // The item type and order type helpers.
         [Fact]
         public void ItemAndOrderTypeHelpers()
         {

@@ -5,7 +5,7 @@ namespace Tests
 {
     public class AssetBundleTests
     {
-        // J48: a manifest read back from LZ4 MessagePack finds a bundle by name; an unknown name gives null.
+        // A manifest read back from LZ4 MessagePack finds a bundle by name; an unknown name gives null.
         [Fact]
         public void FindLooksUpBundleByName()
         {

@@ -39,7 +39,7 @@ namespace Tests
             Directory.Delete(_sound, true);
         }
 
-        // J16: a cue of a sheet loaded after another plays with its own length, its time runs on
+        // A cue of a sheet loaded after another plays with its own length, its time runs on
         // with the frames, and Stop ends it.
         [Fact]
         public void CriPlayerPlaysACueWhoseTimeRunsUntilStopped()
@@ -60,7 +60,7 @@ namespace Tests
             Assert.Equal(PlayStatus.Removed, status.Status);
         }
 
-        // J16: a cross-fade raises the new cue's source from 0 while the old one falls, then stops it.
+        // A cross-fade raises the new cue's source from 0 while the old one falls, then stops it.
         [Fact]
         public void CrossFadeMovesTheVolumesAndStopsTheOldCue()
         {
@@ -80,7 +80,7 @@ namespace Tests
             Assert.Equal(PlayStatus.Playing, battle.Status);
         }
 
-        // J16: a sheet loaded by two players stays loaded until both let it go.
+        // A sheet loaded by two players stays loaded until both let it go.
         [Fact]
         public void ASheetLoadedTwiceStaysUntilUnloadedTwice()
         {
@@ -101,7 +101,7 @@ namespace Tests
             Assert.Null(CriAtom.GetCueSheet("se"));
         }
 
-        // J16: a sheet that can't be added never plays, and Stop afterwards still stops the player.
+        // A sheet that can't be added never plays, and Stop afterwards still stops the player.
         [Fact]
         public void AMissingSheetLeavesStopWorking()
         {
@@ -117,7 +117,7 @@ namespace Tests
             Assert.Equal(PlayStatus.Removed, title.Status);
         }
 
-        // J17: asked again for the track playing, the BGM player hands back its status without a
+        // Asked again for the track playing, the BGM player hands back its status without a
         // restart; another track starts.
         [Fact]
         public void BgmPlayerKeepsTheTrackPlayingAndStartsANewOne()
@@ -137,7 +137,7 @@ namespace Tests
             Assert.True(Engine.RunUntil(() => battle.Status == PlayStatus.Playing, 3));
         }
 
-        // J18: the AudioSource player plays a clip from Resources (a WAV of 1 s) to its end.
+        // The AudioSource player plays a clip from Resources (a WAV of 1 s) to its end.
         [Fact]
         public void UnityAudioPlayerPlaysAResourcesClip()
         {
@@ -166,7 +166,7 @@ namespace Tests
             finally { Resources.RootPath = resources; }
         }
 
-        // J16 from the start: the sound folder and cue settings play the cue, shown in the log.
+        // From the start: the sound folder and cue settings play the cue, shown in the log.
         [Fact]
         public void PlayerPlaysTheCueTheSettingsName()
         {

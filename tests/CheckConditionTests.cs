@@ -15,7 +15,7 @@ namespace Tests
         static AchievementData Achievement(int id, StatsType type, int threshold)
             => new AchievementData { Id = id, ParamTable = new IAchievementParam[] { new AchievementParam { Stats = type, Params = new[] { threshold } } } };
 
-        // J6: the achievements met come back, in order; one not met, or on an unchecked stat, does not.
+        // The achievements met come back, in order; one not met, or on an unchecked stat, does not.
         [Fact]
         public void GetRewardReturnsOnlyTheAchievementsMet()
         {

@@ -26,7 +26,7 @@ namespace Tests
 
         public void Dispose() => File.Delete(m_Cards);
 
-        // J51: through Accessor: a call before connecting fails with INVALID_HANDLE (and is
+        // Through Accessor: a call before connecting fails with INVALID_HANDLE (and is
         // logged); connect, start, the cards in front of the reader, stop, a parameter set and
         // read back, a calibration and its result; dispose closes the device.
         [Fact]

@@ -56,7 +56,7 @@ namespace Tests
             return true;
         }
 
-        // J11: the board status command goes through the packet layer; the flags and DIP switches
+        // The board status command goes through the packet layer; the flags and DIP switches
         // the board reports come back in BoardStatus (0xE0 travels escaped), and a flag clear asked
         // for reaches the board with the next request.
         [Fact]
@@ -90,7 +90,7 @@ namespace Tests
             finally { ctrl.close(); }
         }
 
-        // J12: IoCtrl sends the 66 colours of its LedData once the LED interval has passed, with or
+        // IoCtrl sends the 66 colours of its LedData once the LED interval has passed, with or
         // without the board's reply; 0xE0 and 0xD0 are sent adjusted, and a SUM of 0xE0 escaped.
         [Theory]
         [InlineData(false)]
@@ -156,7 +156,7 @@ namespace Tests
         static object[][] FirmFiles() => new[] { FirmFileID.Bd15093, FirmFileID.Bd15070 }
             .Select(id => new object[] { id.getEnumValue(), id.getEnumName(), id.getName(), id.getFileName(), id.getChipNo(), id.getRev(), id.getSum() }).ToArray();
 
-        // J13: the error-point and firmware-file tables: built-in lookups, a table file in the
+        // The error-point and firmware-file tables: built-in lookups, a table file in the
         // DBLoader format replacing them, and files with the wrong count or cut short refused.
         [Fact]
         public void TablesLookUpBuiltInAndLoadFromFile()

@@ -35,7 +35,7 @@ namespace Tests
             yield return new WaitUntil(() => Time.frameCount >= 3);
         }
 
-        // J23: a nested coroutine runs inside its parent without a MonoBehaviour; a batch ends when
+        // A nested coroutine runs inside its parent without a MonoBehaviour; a batch ends when
         // its slowest child (a WaitForSeconds) does.
         [Fact]
         public void NestedCoroutineAndBatchCompleteAfterTheExpectedUpdates()

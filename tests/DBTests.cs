@@ -32,7 +32,7 @@ namespace Tests
             foreach (var f in folders) Directory.Delete(f, true);
         }
 
-        // J3: every table loads from the folder's DB subfolder; rows read by typed ID and by the Def
+        // Every table loads from the folder's DB subfolder; rows read by typed ID and by the Def
         // extension methods give the values written; FindID, IsValid, Clamp and for_each walk the rows.
         [Fact]
         public void LoadTableReadsRowsByIdAndDef()
@@ -58,7 +58,7 @@ namespace Tests
             Assert.Equal(new[] { "network", "led" }, names);
         }
 
-        // J3: a table file in a patch folder wins over the base one; the next load without the patch
+        // A table file in a patch folder wins over the base one; the next load without the patch
         // reads the base file again.
         [Fact]
         public void PatchFolderFileWinsOverBase()
@@ -77,7 +77,7 @@ namespace Tests
             Assert.Equal("network", ErrorNumberID.Def.NetworkError.GetName());
         }
 
-        // J4: resource paths from an IResourcePath ID, with and without a suffix and extension.
+        // Resource paths from an IResourcePath ID, with and without a suffix and extension.
         [Fact]
         public void ResourcePathsFromIds()
         {
@@ -91,7 +91,7 @@ namespace Tests
             Assert.Equal("Model/General/cmn_7", common.MakePath("7"));
         }
 
-        // J4: the small helpers: error number string, school level names, LED equip colours, colour
+        // The small helpers: error number string, school level names, LED equip colours, colour
         // conversion.
         [Fact]
         public void SmallHelpers()
@@ -117,7 +117,7 @@ namespace Tests
             Assert.Equal(Tuple.Create(0xFFu, 0x80u, 0u), UnityUtil.ConvertRGB32Color(0x12FF8000));
         }
 
-        // J5: the reflection index holds every ID type with its record count after loading, and sets
+        // The reflection index holds every ID type with its record count after loading, and sets
         // an ID's value through it.
         [Fact]
         public void CheckMemberReportsRecordCounts()
@@ -134,7 +134,7 @@ namespace Tests
             Assert.False(DBReflection.IdDictionary[typeof(TipsID)].Valid);
         }
 
-        // J3 from the start: the boot loads the masterdata folder given on the command line.
+        // From the start: the boot loads the masterdata folder given on the command line.
         [Fact]
         public void PlayerLoadsMasterDataFromSetting()
         {

@@ -22,7 +22,7 @@ namespace Tests
     {
         static string GuiOf(string output) => output.Substring(output.IndexOf("--- GUI", StringComparison.Ordinal));
 
-        // J19: F1 opens the root menu with its tabs, a sub-menu opens from the SubMenu tab, F2 opens
+        // F1 opens the root menu with its tabs, a sub-menu opens from the SubMenu tab, F2 opens
         // the framework menu.
         [Fact]
         public void F1OpensRootMenuAndItsSubMenuF2OpensFrameworkMenu()
@@ -36,7 +36,7 @@ namespace Tests
             Assert.Contains("== デバッグメニュー ==", gui);
         }
 
-        // J19: the config editor selects a pref, changes its value and saves it.
+        // The config editor selects a pref, changes its value and saves it.
         [Fact]
         public void ConfigViewerChangesAndSavesAPref()
         {
@@ -59,7 +59,7 @@ namespace Tests
             Assert.Equal(7, new TalvoroPrefs(Path.Combine(FileUtil.PersistentDataPath, "Config")).GetInt("Volume"));
         }
 
-        // J19: an open menu under the mouse stops every UI event system, and starts them again when
+        // An open menu under the mouse stops every UI event system, and starts them again when
         // the mouse leaves it.
         [Fact]
         public void MenuUnderTheMouseStopsAndRestartsEventSystems()
@@ -78,7 +78,7 @@ namespace Tests
             Assert.Equal(first, EventSystem.current);
         }
 
-        // J20: DebugInfo draws its labels; DebugExceptionInfo shows an error, and its Clear button
+        // DebugInfo draws its labels; DebugExceptionInfo shows an error, and its Clear button
         // runs the clear callback, which writes the screenshot and the log dump, then hides it.
         [Fact]
         public void OverlaysShowInfoAndErrorAndClearWritesTheDump()

@@ -9,7 +9,7 @@ namespace Tests
     {
         class Disk { }
 
-        // J50: the player with Shift+P pressed shows the FPS window, its rate from the frame
+        // The player with Shift+P pressed shows the FPS window, its rate from the frame
         // times of the last 120 frames (a 60-a-second step).
         [Fact]
         public void PlayerShowsTheFpsWindowOnShiftP()
@@ -20,7 +20,7 @@ namespace Tests
             Assert.Contains("FPS | 60.00", output);
         }
 
-        // J50: the log window lists the tagged Logger's messages and filters them by level, the
+        // The log window lists the tagged Logger's messages and filters them by level, the
         // time window sets the time scale through its slider, the log still takes messages while
         // its window is closed, and the crash window opens from the list of windows (Shift+W).
         [Fact]

@@ -14,7 +14,7 @@ namespace Tests
             public LostConnection(long id) : base(ErrorType.Network, id, "lost connection") { }
         }
 
-        // J21: two errors are offered together to the program's prompt; Retry retries both and the
+        // Two errors are offered together to the program's prompt; Retry retries both and the
         // manager goes back to idle.
         [Fact]
         public void TwoErrorsAreRetriedTogetherThroughThePrompt()

@@ -12,7 +12,7 @@ namespace Tests
 {
     public class FormatterTests
     {
-        // J25: prefs and log data round-trip through the generated resolver beside the standard one.
+        // Prefs and log data round-trip through the generated resolver beside the standard one.
         [Fact]
         public void PrefsAndLogsRoundTripThroughTheGeneratedResolver()
         {

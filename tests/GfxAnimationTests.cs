@@ -23,7 +23,7 @@ namespace Tests
         static void SetField(object target, string field, object value)
             => target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(target, value);
 
-        // J27: Play poses the object; CrossFade moves it over the fade; PlayQueued starts when the
+        // Play poses the object; CrossFade moves it over the fade; PlayQueued starts when the
         // playing clip ends; Stop ends everything.
         [Fact]
         public void AnimationPlaysCrossFadesQueuesAndStops()
@@ -66,7 +66,7 @@ namespace Tests
             public void OnTimelineSkip(SkipPlayableBehaviour behaviour) { Calls++; behaviour.Skip = true; }
         }
 
-        // J28: the loop track sends the playhead back to its loop start until cancelled, the skip
+        // The loop track sends the playhead back to its loop start until cancelled, the skip
         // track jumps to its clip's end when its target asks, the audio track cues each clip once.
         [Fact]
         public void TimelineLoopsUntilCancelledSkipsAndCuesEachClipOnce()
@@ -130,7 +130,7 @@ namespace Tests
             return particles.Max(p => p.position.magnitude);
         }
 
-        // J37: the emit controller turns its systems' emission on when its field is animated; the
+        // The emit controller turns its systems' emission on when its field is animated; the
         // absorb helper pulls the particles in to the system's origin over their lifetime.
         [Fact]
         public void EmitControllerEmitsWhenAnimatedAndAbsorbPullsParticlesIn()

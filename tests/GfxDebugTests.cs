@@ -9,7 +9,7 @@ namespace Tests
 {
     public class GfxDebugTests : WorldTest
     {
-        // J38: the root debug menu lists the UI-collision sub-menu (found by name in
+        // The root debug menu lists the UI-collision sub-menu (found by name in
         // Talvoro.Graphics); opened, it names the raycast target under the held mouse and draws the
         // raycast targets' rects on the layers chosen.
         [Fact]

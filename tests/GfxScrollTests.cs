@@ -11,7 +11,7 @@ namespace Tests
 {
     public class GfxScrollTests : WorldTest
     {
-        // J34: the fixed scroll rect settles on the nearest item boundary, back or on past half an
+        // The fixed scroll rect settles on the nearest item boundary, back or on past half an
         // item; the endless grid keeps a screen and a line of views and moves whole lines from one
         // end to the other as the content scrolls, both ways; the list pool hands back cleared lists.
         [Fact]

@@ -18,7 +18,7 @@ namespace Tests
             return t;
         }
 
-        // J31: the animation lasts until the last character ends; each character starts a wave
+        // The animation lasts until the last character ends; each character starts a wave
         // later than the one before and reaches its place at the end; text-fit sizes its rect (and
         // the linked frame) to the text, wrapping at the width it had until it has its own.
         [Fact]
@@ -80,7 +80,7 @@ namespace Tests
             Assert.Equal(new Vector2(20, 20), fitText.rectTransform.sizeDelta);
         }
 
-        // J30: the vertex-colour text gives each corner of the text its colour, also after a
+        // The vertex-colour text gives each corner of the text its colour, also after a
         // shorter text leaves stale character entries behind.
         [Fact]
         public void VertexColorTextColoursTheFourCorners()

@@ -45,7 +45,7 @@ namespace Tests
 
         public override void Dispose() { UIMaterial.ClearAll(); base.Dispose(); }
 
-        // J29: equal settings share one variant counted twice; Multiply sets its blend state and
+        // Equal settings share one variant counted twice; Multiply sets its blend state and
         // keyword; a base material lacking the properties is used as it is; a decorated image under
         // an alpha mask renders with the mask's variant, texture and matrix, and the mask rejects
         // raycasts outside its rect; under a soft mask, with the soft mask's variant and rect, which
@@ -115,7 +115,7 @@ namespace Tests
             Assert.Single(UIMaterial.Entries);
         }
 
-        // J30: the dissolve writes each vertex's place in the rect to uv1; the circle outline adds
+        // The dissolve writes each vertex's place in the rect to uv1; the circle outline adds
         // a copy of the mesh a sample (4 + 6 by default) under the original.
         [Fact]
         public void DissolveWritesNormalisedUv1AndCircleOutlineMultipliesTheMesh()
@@ -153,7 +153,7 @@ namespace Tests
             Assert.Contains(outlined.vertices.Take(60), v => v == original + new Vector3(1 + 2, -1 + 0));
         }
 
-        // J32: the counter's quads from left to right cut the sheet's cells for "1,234,567"; a
+        // The counter's quads from left to right cut the sheet's cells for "1,234,567"; a
         // negative zero-padded number draws its sign and padding from the other row.
         [Fact]
         public void CounterDrawsFiguresWithSeparatorsSignAndPadding()
@@ -207,7 +207,7 @@ namespace Tests
             Assert.Equal(new[] { 0 }, Quads().Select(q => q.cell));
         }
 
-        // J33: group colours multiply down the hierarchy (a group ignoring its parents starts
+        // Group colours multiply down the hierarchy (a group ignoring its parents starts
         // afresh), a decorated graphic takes the colour into its vertices; containers look colours
         // and sprites up; the exchange component paints its image from its container.
         [Fact]
@@ -262,7 +262,7 @@ namespace Tests
             Assert.Equal(Color.red, exchangeGo.GetComponent<Image>().color);
         }
 
-        // J35: a press held past the long-press time fires the long press once; a shorter press,
+        // A press held past the long-press time fires the long press once; a shorter press,
         // or one cancelled by leaving the button, does not.
         [Fact]
         public void LongPressFiresAfterThePressTimeOnly()
@@ -306,7 +306,7 @@ namespace Tests
             Assert.Equal(2, ups);
         }
 
-        // J36: a render canvas over the whole canvas makes its texture at the canvas's size, points
+        // A render canvas over the whole canvas makes its texture at the canvas's size, points
         // its cameras at it and shows it in a raw image sized to the screen, also when made again.
         [Fact]
         public void RenderCanvasMakesItsTextureAtTheCanvasSize()

@@ -77,7 +77,7 @@ namespace Tests
             return sender;
         }
 
-        // J7: a request pushed to the server, polled by Exec until complete, its reply deserialised,
+        // A request pushed to the server, polled by Exec until complete, its reply deserialised,
         // and the finished request removed by itself after 3 seconds.
         [Fact]
         public void PostDataSenderGetsTheReplyAndRemovesTheRequest()
@@ -97,7 +97,7 @@ namespace Tests
             Assert.InRange(clock.Elapsed.TotalSeconds, 2.9, 3.8);
         }
 
-        // J7: a request to a port nothing listens on ends failed with curl's "couldn't connect".
+        // A request to a port nothing listens on ends failed with curl's "couldn't connect".
         [Fact]
         public void PostToAClosedPortEndsInAnError()
         {
@@ -116,7 +116,7 @@ namespace Tests
             public bool IsValid() => File.Exists(FilePath);
         }
 
-        // J8: a file uploaded; the server's reply reaches the response.
+        // A file uploaded; the server's reply reaches the response.
         [Fact]
         public void PostFileSenderUploadsAFile()
         {
@@ -137,7 +137,7 @@ namespace Tests
             public string Uri { get; set; }
         }
 
-        // J9: a file under the document root downloaded from /download/ with the same bytes; a
+        // A file under the document root downloaded from /download/ with the same bytes; a
         // missing one fails with 404.
         [Fact]
         public void GetFileSenderDownloadsAFile()
@@ -157,7 +157,7 @@ namespace Tests
             Assert.False(sender.IsSuccess(missing));
         }
 
-        // J7-J10 from the start: the boot runs Web on its port setting and sets the senders going
+        // From the start: the boot runs Web on its port setting and sets the senders going
         // with the server setting (and stays idle without it).
         [Fact]
         public void BootStartsTheServerAndTheSenders()
@@ -170,7 +170,7 @@ namespace Tests
             Assert.Contains("Http: no httpserver setting", Player.Run("--frames 1 --fast").output);
         }
 
-        // J10: the server serves files under its document root (not outside it) and answers a POST;
+        // The server serves files under its document root (not outside it) and answers a POST;
         // other paths and methods get an error status.
         [Fact]
         public void WebServesFilesAndAnswersPost()

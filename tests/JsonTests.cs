@@ -25,7 +25,7 @@ namespace Tests
             return Resolver.GetFormatterWithVerify<T>().Deserialize(ref reader, Resolver);
         }
 
-        // J49: the server list and the maintenance messages go to JSON under their own names and back.
+        // The server list and the maintenance messages go to JSON under their own names and back.
         [Fact]
         public void ServerListAndMaintenanceMessagesRoundTrip()
         {
@@ -50,7 +50,7 @@ namespace Tests
             Assert.Null(server.Game);
         }
 
-        // J49: a protocol response, with its time, bytes and nested list, goes to JSON and back.
+        // A protocol response, with its time, bytes and nested list, goes to JSON and back.
         [Fact]
         public void ProtocolResponseRoundTrips()
         {

@@ -9,7 +9,7 @@ namespace Tests
 {
     public class LogTests
     {
-        // J14: logs are collected and handed to listeners, forwarded to the console when asked,
+        // Logs are collected and handed to listeners, forwarded to the console when asked,
         // and the collected list round-trips through MessagePack.
         [Fact]
         public void LogsAreCollectedListenedForwardedAndSerialized()

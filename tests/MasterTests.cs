@@ -23,7 +23,7 @@ namespace Tests
             return pack;
         }
 
-        // J46: tables are built from a pack and rows are found by ID; a missing ID gives null and
+        // Tables are built from a pack and rows are found by ID; a missing ID gives null and
         // is reported through NotFoundCallback.
         [Fact]
         public void TablesBuiltFromPackAreLookedUpById()
@@ -46,7 +46,7 @@ namespace Tests
             Assert.Equal(new[] { (typeof(MstCharacterRecord), 4L) }, missing);
         }
 
-        // J46: a table's version is the SHA-512 of its packed bytes, the list's that of the versions joined.
+        // A table's version is the SHA-512 of its packed bytes, the list's that of the versions joined.
         [Fact]
         public void HashVersionsAreSha512Hex()
         {
@@ -61,7 +61,7 @@ namespace Tests
             Assert.Equal(Convert.ToHexString(SHA512.HashData(Encoding.ASCII.GetBytes("ABCD"))), algorithm.CalcHashListVersion(sha, hashes));
         }
 
-        // J46: the descriptor check finds a reference to a missing row and an undefined enum value,
+        // The descriptor check finds a reference to a missing row and an undefined enum value,
         // and passes clean data.
         [Fact]
         public void DescriptorCheckerFindsDanglingReferences()

@@ -1,4 +1,4 @@
-// J40-J43: 011's Http2Manager, WebApi, NetworkManager and DebugLogSendServer against the web API
+// 011's Http2Manager, WebApi, NetworkManager and DebugLogSendServer against the web API
 // server stand-in (stubs/ApiServer), frames driven by the engine stand-in.
 using System.Collections;
 using System.Collections.Generic;

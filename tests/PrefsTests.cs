@@ -6,7 +6,7 @@ namespace Tests
 {
     public class PrefsTests
     {
-        // J24: a pref switched in the Option tab is saved when the menu closes and read back by the
+        // A pref switched in the Option tab is saved when the menu closes and read back by the
         // next run of the program.
         [Fact]
         public void PrefSavedByOneRunIsReadByTheNext()
@@ -28,7 +28,7 @@ namespace Tests
             finally { File.Delete(config); }
         }
 
-        // J24: a URL scheme is stored and found by its scheme name.
+        // A URL scheme is stored and found by its scheme name.
         [Fact]
         public void UrlSchemeIsSetAndFound()
         {

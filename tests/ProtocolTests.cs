@@ -38,7 +38,7 @@ namespace Tests
             Messages = new[] { new LoginMessageInfo { TypeId = 1, Message = "hello", MessageId = 5 } },
         };
 
-        // J44: a request and a response go through LZ4 MessagePack, as their own type and as the
+        // A request and a response go through LZ4 MessagePack, as their own type and as the
         // IProtocolCmd union, and come back as the same concrete type with the same fields.
         [Fact]
         public void CommandsRoundTripThroughLz4AndTheUnion()
@@ -75,7 +75,7 @@ namespace Tests
             BlockSize = 128, Key = CryptToolOptions.ToBytes("000102030405060708090a0b0c0d0e0f"), IV = CryptToolOptions.ToBytes("0f0e0d0c0b0a09080706050403020100"),
         });
 
-        // J45: a frame is [length][hash][payload]; a type without SecurityOption goes plain, one
+        // A frame is [length][hash][payload]; a type without SecurityOption goes plain, one
         // marked (the echo request) goes encrypted; both read back to the payload.
         [Fact]
         public void SecureFrameSendsAndReceivesPlainAndEncrypted()
@@ -113,7 +113,7 @@ namespace Tests
             Assert.Null(ProtocolByteBuffer.RecvSecurityProcess(typeof(ProtocolCmdAmLoginRequest), new ArraySegment<byte>(frame, 0, frame.Length - 1), hash, null));
         }
 
-        // J45: the secure ID is the upper-case hex MD5 of the account ID twice and the salt.
+        // The secure ID is the upper-case hex MD5 of the account ID twice and the salt.
         [Fact]
         public void SecureIdIsMd5OfIdTwiceAndSalt()
         {

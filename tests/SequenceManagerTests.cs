@@ -9,7 +9,7 @@ namespace Tests
 {
     public class SequenceManagerTests : WorldTest
     {
-        // J22: the program's loading screen loads a scene in place of the current one, adds one,
+        // The program's loading screen loads a scene in place of the current one, adds one,
         // and unloads it, calling back each time.
         [Fact]
         public void LoadsAddsAndUnloadsScenesThroughTheLoadingScreen()

@@ -35,7 +35,7 @@ namespace Tests
             return (effect, bone, tip);
         }
 
-        // J15: a gravity force makes the tip sag and the bone turn toward it at its length.
+        // A gravity force makes the tip sag and the bone turn toward it at its length.
         [Fact]
         public void GravityForceSagsTheTipAndTurnsTheBone()
         {

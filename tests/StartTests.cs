@@ -4,7 +4,7 @@ namespace Tests
 {
     public class StartTests
     {
-        // J0: the player runs the boot and the frames, prints the GUI text and exits cleanly.
+        // The player runs the boot and the frames, prints the GUI text and exits cleanly.
         [Fact]
         public void PlayerRunsBootAndFramesThenExits()
         {

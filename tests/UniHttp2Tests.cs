@@ -1,4 +1,4 @@
-// J39: UniHttp2 (014) on the sghttp2 stand-in against a small local HTTP server.
+// UniHttp2 (014) on the sghttp2 stand-in against a small local HTTP server.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -8,7 +8,7 @@ namespace Tests
 {
     public class UtilTests
     {
-        // J26: the geometry rules (distances, crossings, inside tests) and the string rules.
+        // The geometry rules (distances, crossings, inside tests) and the string rules.
         [Fact]
         public void GeometryAndStringRules()
         {

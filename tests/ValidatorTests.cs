@@ -8,7 +8,7 @@ namespace Tests
 {
     public class ValidatorTests
     {
-        // J25: master data passes only with its own SHA-512 hash, written exactly (upper-case hex).
+        // Master data passes only with its own SHA-512 hash, written exactly (upper-case hex).
         [Fact]
         public void DefaultValidatorAcceptsOnlyTheRightHash()
         {

@@ -5,7 +5,7 @@ namespace Tests
 {
     public class WordCheckTests
     {
-        // J47: a listed word is found in the other kana (and in half-width); clean text passes.
+        // A listed word is found in the other kana (and in half-width); clean text passes.
         [Fact]
         public void ListedWordIsRejectedInEitherKana()
         {
