@@ -19,8 +19,8 @@ namespace ZALBETRO.CheckCondition
         {
             // Threshold is Values[0] and is inclusive: with a threshold of 10, a TotalMatchAll of
             // 10 passes.
-            _funcTable[StatsType.TotalMatchAll] = (stats, reward) => stats.TotalMatchAll >= reward.Values[0];
-            _funcTable[StatsType.TotalWinWide] = (stats, reward) => stats.TotalWinWide >= reward.Values[0];
+            _funcTable[StatsType.TotalMatchAll] = (stats, param) => stats.TotalMatchAll >= param.Values[0];
+            _funcTable[StatsType.TotalWinWide] = (stats, param) => stats.TotalWinWide >= param.Values[0];
         }
 
         // 到達したAchievementDataのリストを返す
