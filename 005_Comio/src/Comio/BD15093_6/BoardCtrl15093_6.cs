@@ -25,8 +25,7 @@ namespace Comio.BD15093_6
 
         public override byte getLength()
         {
-            // This must stay equal to Req.size.
-            return 0x07;
+            return Req.size;
         }
 
         public override PacketReqHeader createReq()
@@ -562,7 +561,7 @@ namespace Comio.BD15093_6
             if (_modeTimer.ElapsedMilliseconds >= _boardCtrl.getLedInterval())
             {
                 // 9-6ボードコマンド用の情報に更新
-                for (byte i = 0; i < 66; i++)
+                for (byte i = 0; i < SetLedDirectCommand.LedCount; i++)
                 {
                     _setLedDirectCommand.setColor(i, _ledData.getColor(i));
                 }
@@ -616,10 +615,10 @@ namespace Comio.BD15093_6
     public class LedData
     {
         /// <summary>
-        /// The board always has exactly 66 LEDs. Every loop and range check in this file uses the
-        /// literal 66 rather than color.Length.
+        /// The board always has exactly SetLedDirectCommand.LedCount (66) LEDs. The range checks
+        /// and copyFrom use that count rather than color.Length.
         /// </summary>
-        private LedColor[] color = new LedColor[66];
+        private LedColor[] color = new LedColor[SetLedDirectCommand.LedCount];
 
         public LedData()
         {
@@ -644,7 +643,7 @@ namespace Comio.BD15093_6
         /// </summary>
         public void setColorGRB(byte ledPos, byte green, byte red, byte blue)
         {
-            if (66 > ledPos)
+            if (SetLedDirectCommand.LedCount > ledPos)
             {
                 color[ledPos].e0 = adjustColorElement(green);
                 color[ledPos].e1 = adjustColorElement(red);
@@ -654,7 +653,7 @@ namespace Comio.BD15093_6
 
         public void setColorRGB(byte ledPos, byte red, byte green, byte blue)
         {
-            if (66 > ledPos)
+            if (SetLedDirectCommand.LedCount > ledPos)
             {
                 color[ledPos].e0 = adjustColorElement(red);
                 color[ledPos].e1 = adjustColorElement(green);
@@ -667,7 +666,7 @@ namespace Comio.BD15093_6
         /// </summary>
         public LedColor getColor(byte ledPos)
         {
-            if (66 > ledPos)
+            if (SetLedDirectCommand.LedCount > ledPos)
             {
                 return color[ledPos];
             }
@@ -677,7 +676,7 @@ namespace Comio.BD15093_6
 
         public void copyFrom(LedData src)
         {
-            for (int i = 0; i < 66; i++)
+            for (int i = 0; i < SetLedDirectCommand.LedCount; i++)
             {
                 color[i] = src.color[i];
             }
