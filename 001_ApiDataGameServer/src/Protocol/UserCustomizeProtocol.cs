@@ -13,8 +13,8 @@ namespace ApiData.GameServer.Protocol
         {
             return base.IsValid() 
                 && this.UserId > 0
-                && this.CustomizeInfo?.FavoriteGeneralList?.Count <= 10
-                && this.CustomizeInfo?.BattleBgmFavoriteList?.Count <= 10;
+                && this.CustomizeInfo?.FavoriteGeneralList?.Count <= ApiDefine.FavoriteGeneralMax
+                && this.CustomizeInfo?.BattleBgmFavoriteList?.Count <= ApiDefine.BattleBgmFavoriteMax;
         }
     }
 
