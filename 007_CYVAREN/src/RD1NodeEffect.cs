@@ -159,24 +159,24 @@ namespace CYVAREN {
                 RD1NodeForceBase.ApplyForce(this);
 
 
-                // Despite the name this is the squared time ratio; at 30 fps under Flexible60,
+                // The squared time ratio; at 30 fps under Flexible60,
                 // (1/30)^2 / (1/60)^2 = 4.
-                var sqrtDt = 1f;
+                var sqrDt = 1f;
                 switch (deltaTimeType) {
                     case DeltaTimeType.Fixed:
-                        sqrtDt = 1.0f;
+                        sqrDt = 1.0f;
                         break;
                     case DeltaTimeType.Flexible30:
-                        sqrtDt = ((Time.deltaTime * Time.deltaTime) / ( (1.0f / 30.0f) * (1.0f / 30.0f) ) );
+                        sqrDt = ((Time.deltaTime * Time.deltaTime) / ( (1.0f / 30.0f) * (1.0f / 30.0f) ) );
                         break;
                     case DeltaTimeType.Flexible60:
-                        sqrtDt = ((Time.deltaTime * Time.deltaTime) / ((1.0f / 60.0f) * (1.0f / 60.0f)));
+                        sqrDt = ((Time.deltaTime * Time.deltaTime) / ((1.0f / 60.0f) * (1.0f / 60.0f)));
                         break;
                 }
 
 
                 // 更新
-                System.Array.ForEach(links, link => link.UpdateNode(this, sqrtDt));
+                System.Array.ForEach(links, link => link.UpdateNode(this, sqrDt));
             }
         }
 
