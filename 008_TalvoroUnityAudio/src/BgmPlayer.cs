@@ -39,12 +39,12 @@ namespace Talvoro.Unity.Audio
             Assert.Force("not supported");
             return null;
         }
-        public override IAudioStatus CrossFade(string cueName, float duration = 1)
+        public override IAudioStatus CrossFade(string cueName, float duration = DefaultDuration)
         {
             Assert.Force("not supported");
             return null;
         }
-        public override IAudioStatus CrossFade(int cueId, float duration = 1)
+        public override IAudioStatus CrossFade(int cueId, float duration = DefaultDuration)
         {
             Assert.Force("not supported");
             return null;
@@ -76,7 +76,7 @@ namespace Talvoro.Unity.Audio
             return status;
         }
 
-        public override IAudioStatus CrossFade(string cueSheetName, string cueName, float duration = 1)
+        public override IAudioStatus CrossFade(string cueSheetName, string cueName, float duration = DefaultDuration)
         {
             if (_playInfo.IsSamePlay(cueSheetName, cueName))
                 return _playInfo.AudioStatus;
@@ -86,7 +86,7 @@ namespace Talvoro.Unity.Audio
             return status;
         }
 
-        public override IAudioStatus CrossFade(string cueSheetName, int cueId, float duration = 1)
+        public override IAudioStatus CrossFade(string cueSheetName, int cueId, float duration = DefaultDuration)
         {
             if (_playInfo.IsSamePlay(cueSheetName, cueId))
                 return _playInfo.AudioStatus;
@@ -100,7 +100,7 @@ namespace Talvoro.Unity.Audio
         /// The info is cleared before stopping, so a replay of the same cue right after Stop starts
         /// it again even while the old one is still fading out.
         /// </summary>
-        public override void Stop(bool fade = false, float duration = 1)
+        public override void Stop(bool fade = false, float duration = DefaultDuration)
         {
             _playInfo.Clear();
             base.Stop(fade, duration);

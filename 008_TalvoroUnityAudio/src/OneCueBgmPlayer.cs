@@ -39,7 +39,7 @@ namespace Talvoro.Unity.Audio
             return ret;
         }
 
-        public override IAudioStatus CrossFade(string cueName, float duration = 1.0f)
+        public override IAudioStatus CrossFade(string cueName, float duration = DefaultDuration)
         {
             if (cueName.Equals(_currentBgm))
                 return _prevAudioStatus;
@@ -53,7 +53,7 @@ namespace Talvoro.Unity.Audio
             return ret;
         }
 
-        public override void Stop(bool fade = false, float duration = 1.0f)
+        public override void Stop(bool fade = false, float duration = DefaultDuration)
         {
             base.Stop(fade, duration);
             _currentBgm = string.Empty;
