@@ -62,9 +62,8 @@ namespace Talvoro.Unity.Audio
         {
             get
             {
-                var cueInfo = GetCueInfo();
                 // With no ACB the default cue info gives a length of 0.
-                return cueInfo.length / 1000f;
+                return GetCueInfo().length / 1000f;
             }
         }
 

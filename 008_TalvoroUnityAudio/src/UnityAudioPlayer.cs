@@ -65,8 +65,7 @@ namespace Talvoro.Unity.Audio
         public IAudioStatus Play(string cueName)
         {
             // The name is a Resources path relative to AssetPath, not a StreamingAssets file.
-            var streamingAssetsPath = Path.Combine(AssetPath, cueName);
-            var clip = Resources.Load(streamingAssetsPath) as AudioClip;
+            var clip = Resources.Load(Path.Combine(AssetPath, cueName)) as AudioClip;
             if (clip == null)
             {
                 Debug.LogWarning($"sound file {cueName} is not found");
