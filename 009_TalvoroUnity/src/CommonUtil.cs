@@ -38,8 +38,7 @@ namespace Talvoro.Unity
 			var hash = GetHash<T>(data);
 			// Gives uppercase hex with no separators. For example, the bytes 0x0A, 0xFF give
 			// "0AFF" instead of "0A-FF".
-			var hashCode = BitConverter.ToString(hash).Replace("-", string.Empty);
-			return hashCode;
+			return BitConverter.ToString(hash).Replace("-", string.Empty);
 		}
 		#region 非推奨にしたやつ
 

@@ -68,8 +68,7 @@ namespace Talvoro.Unity
                 for (int i = 0; i < SceneManager.sceneCount; ++i)
                 {
                     var sc = SceneManager.GetSceneAt(i);
-                    var rgo = sc.GetRootGameObjects();
-                    var childCount = rgo.Length;
+                    var childCount = sc.GetRootGameObjects().Length;
 
                     using (new GUILayout.HorizontalScope())
                     {

@@ -79,8 +79,7 @@ namespace Talvoro.Unity
                 Point = point0;
                 var vec0 = point1 - point0;
                 var vec1 = point2 - point0;
-                var cross = Vector3.Cross(vec0, vec1);
-                Normal = cross.normalized;
+                Normal = Vector3.Cross(vec0, vec1).normalized;
             }
         }
 
@@ -123,33 +122,25 @@ namespace Talvoro.Unity
         // 点と点の距離を求める
         public static float MagnitudePointPoint(Vector3 point0, Vector3 point1)
         {
-            Vector3 vec = point0 - point1;
-            float mag = vec.magnitude;
-            return mag;
+            return (point0 - point1).magnitude;
         }
 
         // 点と点の距離を求める
         public static float MagnitudePointPoint(Vector2 point0, Vector2 point1)
         {
-            Vector2 vec = point0 - point1;
-            float mag = vec.magnitude;
-            return mag;
+            return (point0 - point1).magnitude;
         }
 
         // 点と点の距離(2乗)を求める
         public static float SqrMagnitudePointPoint(Vector3 point0, Vector3 point1)
         {
-            Vector3 vec = point0 - point1;
-            float mag = vec.sqrMagnitude;
-            return mag;
+            return (point0 - point1).sqrMagnitude;
         }
 
         // 点と点の距離(2乗)を求める
         public static float SqrMagnitudePointPoint(Vector2 point0, Vector2 point1)
         {
-            Vector2 vec = point0 - point1;
-            float mag = vec.sqrMagnitude;
-            return mag;
+            return (point0 - point1).sqrMagnitude;
         }
 
         // 線と点の距離
@@ -167,8 +158,7 @@ namespace Talvoro.Unity
             // Foot of the perpendicular. Example: Point (0,0,0), Vec (1,0,0) and point0 (3,4,0)
             // give dot 3, foot (3,0,0) and distance 4.
             Vector3 pos0 = line0.Point + dot * line0.Vec;
-            float result = MagnitudePointPoint(point0, pos0);
-            return result;
+            return MagnitudePointPoint(point0, pos0);
         }
 
         // 線と点の距離
@@ -182,8 +172,7 @@ namespace Talvoro.Unity
             float dot = mag0 * Vector2.Dot(vec1, vec2);
 
             Vector2 pos0 = line0.Point + dot * line0.Vec;
-            float result = MagnitudePointPoint(point0, pos0);
-            return result;
+            return MagnitudePointPoint(point0, pos0);
         }
 
         // 線と点の距離(2乗)
@@ -198,8 +187,7 @@ namespace Talvoro.Unity
             // The squared result avoids the square root, so compare it only with squared
             // thresholds.
             Vector3 pos0 = line0.Point + dot * line0.Vec;
-            float result = SqrMagnitudePointPoint(point0, pos0);
-            return result;
+            return SqrMagnitudePointPoint(point0, pos0);
         }
 
         // 線と点の距離(2乗)
@@ -212,8 +200,7 @@ namespace Talvoro.Unity
             float dot = mag0 * Vector2.Dot(vec1, vec2);
 
             Vector2 pos0 = line0.Point + dot * line0.Vec;
-            float result = SqrMagnitudePointPoint(point0, pos0);
-            return result;
+            return SqrMagnitudePointPoint(point0, pos0);
         }
 
         // 平面と点の距離
@@ -226,8 +213,7 @@ namespace Talvoro.Unity
 
             // The result is signed: positive on the side Normal points to and negative on the
             // other. Take the absolute value for a plain distance.
-            float dot = mag0 * Vector3.Dot(vec1, vec2);
-            return dot;
+            return mag0 * Vector3.Dot(vec1, vec2);
         }
 
         // 線分と点の距離
@@ -251,22 +237,19 @@ namespace Talvoro.Unity
             if (dot < 0f)
             {
                 // (点と線の始点との距離を求める)
-                float result = MagnitudePointPoint(point0, line0.Point);
-                return result;
+                return MagnitudePointPoint(point0, line0.Point);
             }
             else if (dot > line0.Vec.magnitude)
             {
                 // (点と線の終点との距離を求める)
-                float result = MagnitudePointPoint(point0, line0.Point + line0.Vec);
-                return result;
+                return MagnitudePointPoint(point0, line0.Point + line0.Vec);
             }
 
             // (垂線と交差する座標を求める)
             Vector3 pos0 = line0.Point + dot * vec2;
 
             // (点と線の垂線との距離を求める)
-            float result_ = MagnitudePointPoint(point0, pos0);
-            return result_;
+            return MagnitudePointPoint(point0, pos0);
         }
 
         // 線分と点の距離
@@ -288,22 +271,19 @@ namespace Talvoro.Unity
             if (dot < 0f)
             {
                 // (点と線の始点との距離を求める)
-                float result = MagnitudePointPoint(point0, line0.Point);
-                return result;
+                return MagnitudePointPoint(point0, line0.Point);
             }
             else if (dot > line0.Vec.magnitude)
             {
                 // (点と線の終点との距離を求める)
-                float result = MagnitudePointPoint(point0, line0.Point + line0.Vec);
-                return result;
+                return MagnitudePointPoint(point0, line0.Point + line0.Vec);
             }
 
             // (垂線と交差する座標を求める)
             Vector2 pos0 = line0.Point + dot * vec2;
 
             // (点と線の垂線との距離を求める)
-            float result_ = MagnitudePointPoint(point0, pos0);
-            return result_;
+            return MagnitudePointPoint(point0, pos0);
         }
 
         // 線に垂直に交差する点の座標を求める
@@ -317,8 +297,7 @@ namespace Talvoro.Unity
             float dot = mag0 * Vector3.Dot(vec1, vec2);
 
             // Unclamped foot, which may lie anywhere on the infinite line.
-            Vector3 pos0 = line0.Point + dot * vec2;
-            return pos0;
+            return line0.Point + dot * vec2;
         }
 
         // 線に垂直に交差する点の座標を求める
@@ -331,8 +310,7 @@ namespace Talvoro.Unity
             Vector2 vec2 = line0.Vec;
             float dot = mag0 * Vector2.Dot(vec1, vec2);
 
-            Vector2 pos0 = line0.Point + dot * vec2;
-            return pos0;
+            return line0.Point + dot * vec2;
         }
 
         // 線分に垂直に交差する点の座標を求める
@@ -362,8 +340,7 @@ namespace Talvoro.Unity
             }
 
             // (垂線と交差する座標を求める)
-            Vector3 pos0 = line0.Point + dot * vec2;
-            return pos0;
+            return line0.Point + dot * vec2;
         }
 
         // 線と線が交差する座標を求める
@@ -413,8 +390,7 @@ namespace Talvoro.Unity
 
             // Moves the point back along the normal by its signed distance, so it lands on the
             // plane from either side.
-            Vector3 pos0 = point0 - dot * vec2;
-            return pos0;
+            return point0 - dot * vec2;
         }
 
         // 線が平面と交差する点の座標を求める
