@@ -114,7 +114,7 @@ namespace Talvoro.Unity
             // ログ表示
             _scrollPosition = GUILayout.BeginScrollView(_scrollPosition);
             int index = 0;
-            GUIStyle gUIStyle = new GUIStyle();
+            GUIStyle style = new GUIStyle();
 
             if (_logArray != null)
             {
@@ -140,8 +140,8 @@ namespace Talvoro.Unity
                         if ( !_searchText.IsNullOrEmpty()  &&  !data.Message.Contains(_searchText))
                             continue;
                     
-                        gUIStyle.normal.textColor = LogColor[(int)data.Type];
-                        GUILayout.Label(data.Message, gUIStyle);
+                        style.normal.textColor = LogColor[(int)data.Type];
+                        GUILayout.Label(data.Message, style);
                     }
                 
                     index++;

@@ -42,20 +42,20 @@ namespace Talvoro.Unity
         {
             // Scene-wide check: if any object already has T, nothing is added and null comes back
             // even when parent is that same object.
-            var scene = FindObjectOfType<T>();
-            if (scene != null)
+            var existing = FindObjectOfType<T>();
+            if (existing != null)
             {
-                Log.Warning("Talvoro", $"This component already exists in another game object :{typeof(T).Name} in {scene.name}");
+                Log.Warning("Talvoro", $"This component already exists in another game object :{typeof(T).Name} in {existing.name}");
                 return null;
             }
 
             // A null parent gives null without adding anything.
             if (parent != null)
             {
-                var fw = parent.GetComponent<T>();
-                if (fw != null)
+                var component = parent.GetComponent<T>();
+                if (component != null)
                 {
-                    return fw;
+                    return component;
                 }
 
                 return parent.AddComponent<T>();

@@ -160,8 +160,8 @@ namespace Talvoro.Unity
                         {
                             // Numbers are formatted and parsed with the current culture, so a
                             // comma decimal separator round-trips only on locales that use it.
-                            var old = GUILayout.TextField(property.GetValue(component).ToString());
-                            if (Int32.TryParse(old, out var value))
+                            var text = GUILayout.TextField(property.GetValue(component).ToString());
+                            if (Int32.TryParse(text, out var value))
                             {
                                 property.SetValue(component, value);
                             }
@@ -170,8 +170,8 @@ namespace Talvoro.Unity
                         
                         case Type type when type == typeof(Int64):
                         {
-                            var old = GUILayout.TextField(property.GetValue(component).ToString());
-                            if (Int64.TryParse(old, out var value))
+                            var text = GUILayout.TextField(property.GetValue(component).ToString());
+                            if (Int64.TryParse(text, out var value))
                             {
                                 property.SetValue(component, value);
                             }
@@ -180,8 +180,8 @@ namespace Talvoro.Unity
                         
                         case Type type when type == typeof(Single):
                         {
-                            var old = GUILayout.TextField(property.GetValue(component).ToString());
-                            if (Single.TryParse(old, out var value))
+                            var text = GUILayout.TextField(property.GetValue(component).ToString());
+                            if (Single.TryParse(text, out var value))
                             {
                                 property.SetValue(component, value);
                             }
@@ -190,8 +190,8 @@ namespace Talvoro.Unity
                         
                         case Type type when type == typeof(Double):
                         {
-                            var old = GUILayout.TextField(property.GetValue(component).ToString());
-                            if (Double.TryParse(old, out var value))
+                            var text = GUILayout.TextField(property.GetValue(component).ToString());
+                            if (Double.TryParse(text, out var value))
                             {
                                 property.SetValue(component, value);
                             }
@@ -200,8 +200,8 @@ namespace Talvoro.Unity
                         
                         case Type type when type == typeof(String):
                         {
-                            var old = GUILayout.TextField(property.GetValue(component).ToString());
-                            property.SetValue(component, old);
+                            var text = GUILayout.TextField(property.GetValue(component).ToString());
+                            property.SetValue(component, text);
                             break;
                         }
                         
@@ -210,19 +210,19 @@ namespace Talvoro.Unity
                         case Type type when type == typeof(bool):
                         {
                             GUILayout.FlexibleSpace();
-                            var old = GUILayout.Toggle((bool)property.GetValue(component), String.Empty);
-                            property.SetValue(component, old);
+                            var value = GUILayout.Toggle((bool)property.GetValue(component), String.Empty);
+                            property.SetValue(component, value);
                             break;
                         }
                         
                         case Type type when type == typeof(Vector2):
                         {
                             var old = (Vector2)property.GetValue(component);
-                            var oldX = GUILayout.TextField(old.x.ToString());
-                            var oldY = GUILayout.TextField(old.y.ToString());
+                            var textX = GUILayout.TextField(old.x.ToString());
+                            var textY = GUILayout.TextField(old.y.ToString());
                             // All components must parse before any is written; one bad entry keeps
                             // the whole vector as it was.
-                            if (Single.TryParse(oldX, out var valueX) && Single.TryParse(oldY, out var valueY))
+                            if (Single.TryParse(textX, out var valueX) && Single.TryParse(textY, out var valueY))
                             {
                                 property.SetValue(component, new Vector2(valueX, valueY));
                             }
@@ -232,12 +232,12 @@ namespace Talvoro.Unity
                         case Type type when type == typeof(Vector3):
                         {
                             var old = (Vector3)property.GetValue(component);
-                            var oldX = GUILayout.TextField(old.x.ToString());
-                            var oldY = GUILayout.TextField(old.y.ToString());
-                            var oldZ = GUILayout.TextField(old.z.ToString());
-                            if (Single.TryParse(oldX, out var valueX) &&
-                                Single.TryParse(oldY, out var valueY) &&
-                                Single.TryParse(oldZ, out var valueZ))
+                            var textX = GUILayout.TextField(old.x.ToString());
+                            var textY = GUILayout.TextField(old.y.ToString());
+                            var textZ = GUILayout.TextField(old.z.ToString());
+                            if (Single.TryParse(textX, out var valueX) &&
+                                Single.TryParse(textY, out var valueY) &&
+                                Single.TryParse(textZ, out var valueZ))
                             {
                                 property.SetValue(component, new Vector3(valueX, valueY, valueZ));
                             }
@@ -247,14 +247,14 @@ namespace Talvoro.Unity
                         case Type type when type == typeof(Vector4):
                         {
                             var old = (Vector4)property.GetValue(component);
-                            var oldX = GUILayout.TextField(old.x.ToString());
-                            var oldY = GUILayout.TextField(old.y.ToString());
-                            var oldZ = GUILayout.TextField(old.z.ToString());
-                            var oldW = GUILayout.TextField(old.w.ToString());
-                            if (Single.TryParse(oldX, out var valueX) &&
-                                Single.TryParse(oldY, out var valueY) &&
-                                Single.TryParse(oldZ, out var valueZ) &&
-                                Single.TryParse(oldW, out var valueW))
+                            var textX = GUILayout.TextField(old.x.ToString());
+                            var textY = GUILayout.TextField(old.y.ToString());
+                            var textZ = GUILayout.TextField(old.z.ToString());
+                            var textW = GUILayout.TextField(old.w.ToString());
+                            if (Single.TryParse(textX, out var valueX) &&
+                                Single.TryParse(textY, out var valueY) &&
+                                Single.TryParse(textZ, out var valueZ) &&
+                                Single.TryParse(textW, out var valueW))
                             {
                                 property.SetValue(component, new Vector4(valueX, valueY, valueZ, valueW));
                             }
@@ -266,14 +266,14 @@ namespace Talvoro.Unity
                         case Type type when type == typeof(Quaternion):
                         {
                             var old = (Quaternion)property.GetValue(component);
-                            var oldX = GUILayout.TextField(old.x.ToString());
-                            var oldY = GUILayout.TextField(old.y.ToString());
-                            var oldZ = GUILayout.TextField(old.z.ToString());
-                            var oldW = GUILayout.TextField(old.w.ToString());
-                            if (Single.TryParse(oldX, out var valueX) &&
-                                Single.TryParse(oldY, out var valueY) &&
-                                Single.TryParse(oldZ, out var valueZ) &&
-                                Single.TryParse(oldW, out var valueW))
+                            var textX = GUILayout.TextField(old.x.ToString());
+                            var textY = GUILayout.TextField(old.y.ToString());
+                            var textZ = GUILayout.TextField(old.z.ToString());
+                            var textW = GUILayout.TextField(old.w.ToString());
+                            if (Single.TryParse(textX, out var valueX) &&
+                                Single.TryParse(textY, out var valueY) &&
+                                Single.TryParse(textZ, out var valueZ) &&
+                                Single.TryParse(textW, out var valueW))
                             {
                                 property.SetValue(component, new Quaternion(valueX, valueY, valueZ, valueW));
                             }
@@ -333,8 +333,8 @@ namespace Talvoro.Unity
                     {
                         case Type type when type == typeof(Int32):
                         {
-                            var old = GUILayout.TextField(field.GetValue(component).ToString());
-                            if (Int32.TryParse(old, out var value))
+                            var text = GUILayout.TextField(field.GetValue(component).ToString());
+                            if (Int32.TryParse(text, out var value))
                             {
                                 field.SetValue(component, value);
                             }
@@ -343,8 +343,8 @@ namespace Talvoro.Unity
                         
                         case Type type when type == typeof(Int64):
                         {
-                            var old = GUILayout.TextField(field.GetValue(component).ToString());
-                            if (Int64.TryParse(old, out var value))
+                            var text = GUILayout.TextField(field.GetValue(component).ToString());
+                            if (Int64.TryParse(text, out var value))
                             {
                                 field.SetValue(component, value);
                             }
@@ -353,8 +353,8 @@ namespace Talvoro.Unity
                         
                         case Type type when type == typeof(Single):
                         {
-                            var old = GUILayout.TextField(field.GetValue(component).ToString());
-                            if (Single.TryParse(old, out var value))
+                            var text = GUILayout.TextField(field.GetValue(component).ToString());
+                            if (Single.TryParse(text, out var value))
                             {
                                 field.SetValue(component, value);
                             }
@@ -363,8 +363,8 @@ namespace Talvoro.Unity
                         
                         case Type type when type == typeof(Double):
                         {
-                            var old = GUILayout.TextField(field.GetValue(component).ToString());
-                            if (Double.TryParse(old, out var value))
+                            var text = GUILayout.TextField(field.GetValue(component).ToString());
+                            if (Double.TryParse(text, out var value))
                             {
                                 field.SetValue(component, value);
                             }
@@ -373,25 +373,25 @@ namespace Talvoro.Unity
                         
                         case Type type when type == typeof(String):
                         {
-                            var old = GUILayout.TextField(field.GetValue(component).ToString());
-                            field.SetValue(component, old);
+                            var text = GUILayout.TextField(field.GetValue(component).ToString());
+                            field.SetValue(component, text);
                             break;
                         }
                         
                         case Type type when type == typeof(bool):
                         {
                             GUILayout.FlexibleSpace();
-                            var old = GUILayout.Toggle((bool)field.GetValue(component), String.Empty);
-                            field.SetValue(component, old);
+                            var value = GUILayout.Toggle((bool)field.GetValue(component), String.Empty);
+                            field.SetValue(component, value);
                             break;
                         }
                         
                         case Type type when type == typeof(Vector2):
                         {
                             var old = (Vector2)field.GetValue(component);
-                            var oldX = GUILayout.TextField(old.x.ToString());
-                            var oldY = GUILayout.TextField(old.y.ToString());
-                            if (Single.TryParse(oldX, out var valueX) && Single.TryParse(oldY, out var valueY))
+                            var textX = GUILayout.TextField(old.x.ToString());
+                            var textY = GUILayout.TextField(old.y.ToString());
+                            if (Single.TryParse(textX, out var valueX) && Single.TryParse(textY, out var valueY))
                             {
                                 field.SetValue(component, new Vector2(valueX, valueY));
                             }
@@ -401,12 +401,12 @@ namespace Talvoro.Unity
                         case Type type when type == typeof(Vector3):
                         {
                             var old = (Vector3)field.GetValue(component);
-                            var oldX = GUILayout.TextField(old.x.ToString());
-                            var oldY = GUILayout.TextField(old.y.ToString());
-                            var oldZ = GUILayout.TextField(old.z.ToString());
-                            if (Single.TryParse(oldX, out var valueX) &&
-                                Single.TryParse(oldY, out var valueY) &&
-                                Single.TryParse(oldZ, out var valueZ))
+                            var textX = GUILayout.TextField(old.x.ToString());
+                            var textY = GUILayout.TextField(old.y.ToString());
+                            var textZ = GUILayout.TextField(old.z.ToString());
+                            if (Single.TryParse(textX, out var valueX) &&
+                                Single.TryParse(textY, out var valueY) &&
+                                Single.TryParse(textZ, out var valueZ))
                             {
                                 field.SetValue(component, new Vector3(valueX, valueY, valueZ));
                             }
@@ -416,14 +416,14 @@ namespace Talvoro.Unity
                         case Type type when type == typeof(Vector4):
                         {
                             var old = (Vector4)field.GetValue(component);
-                            var oldX = GUILayout.TextField(old.x.ToString());
-                            var oldY = GUILayout.TextField(old.y.ToString());
-                            var oldZ = GUILayout.TextField(old.z.ToString());
-                            var oldW = GUILayout.TextField(old.w.ToString());
-                            if (Single.TryParse(oldX, out var valueX) &&
-                                Single.TryParse(oldY, out var valueY) &&
-                                Single.TryParse(oldZ, out var valueZ) &&
-                                Single.TryParse(oldW, out var valueW))
+                            var textX = GUILayout.TextField(old.x.ToString());
+                            var textY = GUILayout.TextField(old.y.ToString());
+                            var textZ = GUILayout.TextField(old.z.ToString());
+                            var textW = GUILayout.TextField(old.w.ToString());
+                            if (Single.TryParse(textX, out var valueX) &&
+                                Single.TryParse(textY, out var valueY) &&
+                                Single.TryParse(textZ, out var valueZ) &&
+                                Single.TryParse(textW, out var valueW))
                             {
                                 field.SetValue(component, new Vector4(valueX, valueY, valueZ, valueW));
                             }
@@ -433,14 +433,14 @@ namespace Talvoro.Unity
                         case Type type when type == typeof(Quaternion):
                         {
                             var old = (Quaternion)field.GetValue(component);
-                            var oldX = GUILayout.TextField(old.x.ToString());
-                            var oldY = GUILayout.TextField(old.y.ToString());
-                            var oldZ = GUILayout.TextField(old.z.ToString());
-                            var oldW = GUILayout.TextField(old.w.ToString());
-                            if (Single.TryParse(oldX, out var valueX) &&
-                                Single.TryParse(oldY, out var valueY) &&
-                                Single.TryParse(oldZ, out var valueZ) &&
-                                Single.TryParse(oldW, out var valueW))
+                            var textX = GUILayout.TextField(old.x.ToString());
+                            var textY = GUILayout.TextField(old.y.ToString());
+                            var textZ = GUILayout.TextField(old.z.ToString());
+                            var textW = GUILayout.TextField(old.w.ToString());
+                            if (Single.TryParse(textX, out var valueX) &&
+                                Single.TryParse(textY, out var valueY) &&
+                                Single.TryParse(textZ, out var valueZ) &&
+                                Single.TryParse(textW, out var valueW))
                             {
                                 field.SetValue(component, new Quaternion(valueX, valueY, valueZ, valueW));
                             }

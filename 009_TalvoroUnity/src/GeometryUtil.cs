@@ -432,9 +432,9 @@ namespace Talvoro.Unity
             // 外積の判定
             vecA = point0 - triangle0.Point1;
             vecB = triangle0.Point1 - triangle0.Point0;
-            float vec0 = vecA.x * vecB.y - vecA.y * vecB.x;
+            float cross0 = vecA.x * vecB.y - vecA.y * vecB.x;
 
-            if (-Mathf.Epsilon <= vec0 && vec0 <= Mathf.Epsilon)
+            if (-Mathf.Epsilon <= cross0 && cross0 <= Mathf.Epsilon)
             {
                 // Passes the offset from Point1 and the edge from Point1 toward Point0, so the
                 // helper checks that the point lies between them.
@@ -443,27 +443,27 @@ namespace Talvoro.Unity
 
             vecA = point0 - triangle0.Point2;
             vecB = triangle0.Point2 - triangle0.Point1;
-            float vec1 = vecA.x * vecB.y - vecA.y * vecB.x;
+            float cross1 = vecA.x * vecB.y - vecA.y * vecB.x;
 
-            if (-Mathf.Epsilon <= vec1 && vec1 <= Mathf.Epsilon)
+            if (-Mathf.Epsilon <= cross1 && cross1 <= Mathf.Epsilon)
             {
                 return SubCollisionPointTriangle(vecA, -vecB);
             }
 
             // The third edge is tested only when the first two agree, because differing signs
             // already place the point outside.
-            if ((0f < vec0 && 0f < vec1) || (vec0 < 0f && vec1 < 0f))
+            if ((0f < cross0 && 0f < cross1) || (cross0 < 0f && cross1 < 0f))
             {
                 vecA = point0 - triangle0.Point0;
                 vecB = triangle0.Point0 - triangle0.Point2;
-                float vec2 = vecA.x * vecB.y - vecA.y * vecB.x;
+                float cross2 = vecA.x * vecB.y - vecA.y * vecB.x;
 
-                if (-Mathf.Epsilon <= vec2 && vec2 <= Mathf.Epsilon)
+                if (-Mathf.Epsilon <= cross2 && cross2 <= Mathf.Epsilon)
                 {
                     return SubCollisionPointTriangle(vecA, -vecB);
                 }
 
-                if ((0 < vec0 && 0 < vec2) || (vec0 < 0 && vec2 < 0))
+                if ((0 < cross0 && 0 < cross2) || (cross0 < 0 && cross2 < 0))
                 {
                     return true;
                 }

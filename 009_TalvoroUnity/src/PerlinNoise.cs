@@ -58,47 +58,47 @@ namespace Talvoro.Unity
         /// </summary>
         public float GetPerlinNoiseOctaves(float param, int octaves)
         {
-            var num1 = 0.0f;
-            var num2 = 1f;
-            var num3 = 0;
+            var total = 0.0f;
+            var amplitude = 1f;
+            var octave = 0;
             do
             {
-                num1 += GetPerlinNoise(param) * num2;
+                total += GetPerlinNoise(param) * amplitude;
                 param *= 2f;
-                num2 *= 0.5f;
-                ++num3;
-            } while (num3 <= octaves);
-            return num1;
+                amplitude *= 0.5f;
+                ++octave;
+            } while (octave <= octaves);
+            return total;
         }
 
         public float GetPerlinNoiseOctaves(Vector2 vec, int octaves)
         {
-            var num1 = 0.0f;
-            var num2 = 1f;
-            var num3 = 0;
+            var total = 0.0f;
+            var amplitude = 1f;
+            var octave = 0;
             do
             {
-                num1 += GetPerlinNoise(vec) * num2;
+                total += GetPerlinNoise(vec) * amplitude;
                 vec *= 2f;
-                num2 *= 0.5f;
-                ++num3;
-            } while (num3 <= octaves);
-            return num1;
+                amplitude *= 0.5f;
+                ++octave;
+            } while (octave <= octaves);
+            return total;
         }
 
         public float GetPerlinNoiseOctaves(Vector3 vec, int octaves)
         {
-            var num1 = 0.0f;
-            var num2 = 1f;
-            var num3 = 0;
+            var total = 0.0f;
+            var amplitude = 1f;
+            var octave = 0;
             do
             {
-                num1 += GetPerlinNoise(vec) * num2;
+                total += GetPerlinNoise(vec) * amplitude;
                 vec *= 2f;
-                num2 *= 0.5f;
-                ++num3;
-            } while (num3 <= octaves);
-            return num1;
+                amplitude *= 0.5f;
+                ++octave;
+            } while (octave <= octaves);
+            return total;
         }
 
         /// <summary>
@@ -109,12 +109,12 @@ namespace Talvoro.Unity
         [Il2CppSetOption(Option.ArrayBoundsChecks, false)]
         public float GetPerlinNoise(float param)
         {
-            var num1 = Mathf.Floor(param);
+            var cell = Mathf.Floor(param);
             // Masking wraps the cell to 0..255, so the noise repeats every 256 units. Bitwise AND
             // also maps negative cells into range.
-            var index1 = (int)num1 & byte.MaxValue;
+            var index1 = (int)cell & byte.MaxValue;
             // param now holds the fractional position in [0,1) within the cell.
-            param -= num1;
+            param -= cell;
             var t = Fade(param);
             var hash1 = _randomTable[index1];
             var hash2 = _randomTable[hash1];
@@ -131,10 +131,10 @@ namespace Talvoro.Unity
         [Il2CppSetOption(Option.ArrayBoundsChecks, false)]
         public float GetPerlinNoise(Vector2 vec)
         {
-            var vector2 = new Vector2(Mathf.Floor(vec.x), Mathf.Floor(vec.y));
-            var index1 = (int)vector2.x & byte.MaxValue;
-            var index2 = (int)vector2.y & byte.MaxValue;
-            vec -= vector2;
+            var cell = new Vector2(Mathf.Floor(vec.x), Mathf.Floor(vec.y));
+            var index1 = (int)cell.x & byte.MaxValue;
+            var index2 = (int)cell.y & byte.MaxValue;
+            vec -= cell;
             var t1 = Fade(vec.x);
             var t2 = Fade(vec.y);
             // Hash chain: the table value for x plus y picks the row. The +1 reads reach
@@ -157,22 +157,22 @@ namespace Talvoro.Unity
         [Il2CppSetOption(Option.ArrayBoundsChecks, false)]
         public float GetPerlinNoise(Vector3 vec)
         {
-            var vector3 = new Vector3(Mathf.Floor(vec.x), Mathf.Floor(vec.y), Mathf.Floor(vec.z));
-            var index1 = (int)vector3.x & byte.MaxValue;
-            var index2 = (int)vector3.y & byte.MaxValue;
-            var num1 = (int)vector3.z & byte.MaxValue;
-            vec -= vector3;
+            var cell = new Vector3(Mathf.Floor(vec.x), Mathf.Floor(vec.y), Mathf.Floor(vec.z));
+            var index1 = (int)cell.x & byte.MaxValue;
+            var index2 = (int)cell.y & byte.MaxValue;
+            var zIndex = (int)cell.z & byte.MaxValue;
+            vec -= cell;
             var t1 = Fade(vec.x);
             var t2 = Fade(vec.y);
             var t3 = Fade(vec.z);
             // Same chaining over three axes. index3 and index6 reach 510, and the +1 reads reach
             // 511.
             var index3 = _randomTable[index1] + index2;
-            var index4 = _randomTable[index3] + num1;
-            var index5 = _randomTable[index3 + 1] + num1;
+            var index4 = _randomTable[index3] + zIndex;
+            var index5 = _randomTable[index3 + 1] + zIndex;
             var index6 = _randomTable[index1 + 1] + index2;
-            var index7 = _randomTable[index6] + num1;
-            var index8 = _randomTable[index6 + 1] + num1;
+            var index7 = _randomTable[index6] + zIndex;
+            var index8 = _randomTable[index6 + 1] + zIndex;
             var hash1 = _randomTable[index4];
             var hash2 = _randomTable[index7];
             var hash3 = _randomTable[index5];

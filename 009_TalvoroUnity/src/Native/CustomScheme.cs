@@ -26,21 +26,21 @@ namespace Talvoro.Unity.Native
 
 		public static string[] GetUrlSchemes()
 		{
-			var jsonString = PlayerPrefs.GetString(PrefsKey, string.Empty);
+			var joinedSchemes = PlayerPrefs.GetString(PrefsKey, string.Empty);
 			// Returns null, not an empty array, when nothing is stored. Empty entries are dropped.
-			return jsonString.IsNullOrEmpty()? null : jsonString.Split(new []{ SchemeDelimiter }, StringSplitOptions.RemoveEmptyEntries);
+			return joinedSchemes.IsNullOrEmpty()? null : joinedSchemes.Split(new []{ SchemeDelimiter }, StringSplitOptions.RemoveEmptyEntries);
 		}
 
 		public static void SetUrlSchemes(string[] urlStrings)
 		{
-			var jsonString = string.Empty;
+			var joinedSchemes = string.Empty;
 			// Null or empty input stores an empty string, which reads back as null.
 			if (urlStrings != null && urlStrings.Length > 0)
 			{
-				jsonString = string.Join(SchemeDelimiter, urlStrings);
+				joinedSchemes = string.Join(SchemeDelimiter, urlStrings);
 			}
 			
-			PlayerPrefs.SetString(PrefsKey, jsonString);
+			PlayerPrefs.SetString(PrefsKey, joinedSchemes);
 		}
 
 		public static void RemoveUrlScheme(string urlScheme)
