@@ -43,9 +43,9 @@ namespace Talvoro.Unity.Gfx
                 var clip = c.asset as AudioPlayableClip;
                 for (int i = 0; i < inputCount; ++i)
                 {
-                    var p = (ScriptPlayable<AudioPlayableBehaviour>)playable.GetInput( i );
-                    var r = p.GetBehaviour();
-                    if (clip!= r.Clip){continue;}
+                    var inputPlayable = (ScriptPlayable<AudioPlayableBehaviour>)playable.GetInput( i );
+                    var inputBehaviour = inputPlayable.GetBehaviour();
+                    if (clip!= inputBehaviour.Clip){continue;}
                         
                     // Both ends are inclusive, so for two adjacent clips both can be live at the
                     // shared boundary time.
@@ -53,15 +53,15 @@ namespace Talvoro.Unity.Gfx
                     {
                         // Only in play mode, so editor scrubbing never triggers sounds, and
                         // IsPlayed is not set then either.
-                        if (!r.IsPlayed && Application.isPlaying)
+                        if (!inputBehaviour.IsPlayed && Application.isPlaying)
                         {
                             OnPlayAction?.Invoke(clip);
-                            r.IsPlayed = true;
+                            inputBehaviour.IsPlayed = true;
                         }
                     }
                     else
                     {
-                        r.IsPlayed = false;
+                        inputBehaviour.IsPlayed = false;
                     }
                 }
             }

@@ -36,11 +36,11 @@ namespace Talvoro.Unity.Gfx {
                 }
             }
 
-            var copy = new EndlessAnimationPlayableBehaviour();
+            var behaviour = new EndlessAnimationPlayableBehaviour();
             // The Animator comes from the track's generic binding on the director, so an unbound
             // track passes null.
-            copy.Init(graph, playableDirector, timelineClip, playable, playableDirector.GetGenericBinding(trackAsset) as Animator);
-            var scriptPlayable = ScriptPlayable<EndlessAnimationPlayableBehaviour>.Create(graph, copy, 1);
+            behaviour.Init(graph, playableDirector, timelineClip, playable, playableDirector.GetGenericBinding(trackAsset) as Animator);
+            var scriptPlayable = ScriptPlayable<EndlessAnimationPlayableBehaviour>.Create(graph, behaviour, 1);
             graph.Connect(playable, 0, scriptPlayable, 0);
             scriptPlayable.SetInputWeight(0, 1);
             // Paused so the clip does not advance on its own timeline time.

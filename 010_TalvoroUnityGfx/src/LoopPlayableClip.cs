@@ -36,12 +36,12 @@ namespace Talvoro.Unity.Gfx
         public override Playable CreatePlayable(PlayableGraph graph, GameObject owner)
         {
             var sPlayable = ScriptPlayable<LoopPlayableBehaviour>.Create(graph, _template);
-            var b = sPlayable.GetBehaviour();
+            var behaviour = sPlayable.GetBehaviour();
             // Start and end are copied at graph build, so moving the clip needs a graph rebuild to
             // take effect.
-            b.StartTime = Clip.start;
-            b.EndTime = Clip.end;
-            b.LoopType = _loopType;
+            behaviour.StartTime = Clip.start;
+            behaviour.EndTime = Clip.end;
+            behaviour.LoopType = _loopType;
             return sPlayable;
         }
     }

@@ -21,7 +21,7 @@ namespace Talvoro.Unity.Gfx
             var time = _director.time;
             // Jump target; stays 0 when no LoopStart precedes the playhead, so a LoopEnd then
             // rewinds to the timeline start.
-            var endTime = 0d;
+            var jumpTime = 0d;
             // Inputs are walked in order, so only LoopStart clips listed before a LoopEnd set its
             // target; the last one passed wins.
             for (var i = 0; i < inputCount; i++) {
@@ -30,7 +30,7 @@ namespace Talvoro.Unity.Gfx
 
                 if (inputBehavior.LoopType == LoopPlayableClip.Type.LoopStart) {
                     if (inputBehavior.StartTime <= time) {
-                        endTime = inputBehavior.StartTime;
+                        jumpTime = inputBehavior.StartTime;
                     }
                 }
                 else {
@@ -38,7 +38,7 @@ namespace Talvoro.Unity.Gfx
                     // make any time in 5–6 s jump to 2 s.
                     if (inputBehavior.StartTime <= time && time <= inputBehavior.EndTime) {
                         if (!inputBehavior.LoopCancel) {
-                            _director.time = endTime;
+                            _director.time = jumpTime;
                         }
                     }
                 }

@@ -18,21 +18,21 @@ namespace Talvoro.Unity.Gfx {
   
             var list = GetClips();
 
-            foreach (var tlcp in list) {
+            foreach (var timelineClip in list) {
 
-                var s = tlcp.asset as LoopPlayableClip;
-                if (s != null) {
+                var loopClip = timelineClip.asset as LoopPlayableClip;
+                if (loopClip != null) {
                     // Without this link LoopPlayableClip.CreatePlayable fails on a null Clip.
-                    s.Clip = tlcp;
+                    loopClip.Clip = timelineClip;
 
-                    switch (s.LoopType) {
+                    switch (loopClip.LoopType) {
                         case LoopPlayableClip.Type.LoopStart:
                             // Labels show repeat signs so start and end markers are told apart in
                             // the editor.
-                            tlcp.displayName = $"||:";
+                            timelineClip.displayName = $"||:";
                             break;
                         case LoopPlayableClip.Type.LoopEnd:
-                            tlcp.displayName = $":||";
+                            timelineClip.displayName = $":||";
                             break;
                     }
                 }

@@ -94,12 +94,12 @@ namespace Talvoro.Unity.Gfx
 		{
 			// Changes the muted flag on the asset itself, so every director sharing this timeline
 			// is affected. The graph normally needs rebuilding before it shows.
-			if (!(self.playableAsset is TimelineAsset timelineAssetList)) { return; }
+			if (!(self.playableAsset is TimelineAsset timelineAsset)) { return; }
 
-			var track =
-				timelineAssetList.GetOutputTracks().Where( t => t.name == trackName );
+			var tracks =
+				timelineAsset.GetOutputTracks().Where( t => t.name == trackName );
 
-			foreach (var t in track)
+			foreach (var t in tracks)
 			{
 				t.muted = mute;
 			}
@@ -139,10 +139,10 @@ namespace Talvoro.Unity.Gfx
 		{
 			// Only root tracks are matched by name. Their direct children are muted too, but
 			// grandchildren are not.
-			if (!(self.playableAsset is TimelineAsset timelineAssetList)) { return; }
+			if (!(self.playableAsset is TimelineAsset timelineAsset)) { return; }
 
 			var tracks =
-				timelineAssetList.GetRootTracks().Where( t => t.name == trackName );
+				timelineAsset.GetRootTracks().Where( t => t.name == trackName );
 
 			foreach (var track in tracks)
 			{
@@ -163,9 +163,9 @@ namespace Talvoro.Unity.Gfx
 		public static void SetMuteTrackGroupAll(this PlayableDirector self, bool mute)
 		{
 			// Applies the mute to every root track and its direct children only.
-			if (!(self.playableAsset is TimelineAsset timelineAssetList)) { return; }
+			if (!(self.playableAsset is TimelineAsset timelineAsset)) { return; }
 
-			var tracks = timelineAssetList.GetRootTracks();
+			var tracks = timelineAsset.GetRootTracks();
 
 			foreach (var track in tracks)
 			{
@@ -189,11 +189,11 @@ namespace Talvoro.Unity.Gfx
 		public static void SetControlObject<T>( this PlayableDirector self, string trackName, string clipName, T obj )
 			where T : UnityEngine.Object
 		{
-			if (!(self.playableAsset is TimelineAsset timelineAssetList)) { return; }
+			if (!(self.playableAsset is TimelineAsset timelineAsset)) { return; }
 
 			// The first track and the first clip with matching names are used; any miss returns
 			// silently.
-			var track = timelineAssetList.GetOutputTracks().FirstOrDefault( c => c.name == trackName );
+			var track = timelineAsset.GetOutputTracks().FirstOrDefault( c => c.name == trackName );
 			if (track == null) { return; }
 
 			var clip = track.GetClips().FirstOrDefault( c => c.displayName == clipName );
@@ -220,9 +220,9 @@ namespace Talvoro.Unity.Gfx
 		/// <param name="animationClip"></param>
 		public static void SetAnimationClip(this PlayableDirector self, string trackName, string clipName, AnimationClip animationClip)
 		{
-			if (!(self.playableAsset is TimelineAsset timelineAssetList)) { return; }
+			if (!(self.playableAsset is TimelineAsset timelineAsset)) { return; }
 
-			var track = timelineAssetList.GetOutputTracks().FirstOrDefault( c => c.name == trackName );
+			var track = timelineAsset.GetOutputTracks().FirstOrDefault( c => c.name == trackName );
 			if (track == null) { return; }
 
 			var clip = track.GetClips().FirstOrDefault( c => c.displayName == clipName );
@@ -262,20 +262,20 @@ namespace Talvoro.Unity.Gfx
 
 				for (int j = 0; j < playable.GetInputCount(); j++)
 				{
-					Playable tmp = playable.GetInput(j);
+					Playable mixer = playable.GetInput(j);
 
 					// Only mixer inputs of the root playable are checked, so loop tracks nested
 					// deeper are not reached.
-					if (typeof(LoopPlayableMixerBehaviour) != tmp.GetPlayableType())
+					if (typeof(LoopPlayableMixerBehaviour) != mixer.GetPlayableType())
 					{
 						continue;
 					}
 
-					for (int k = 0; k < tmp.GetInputCount(); k++)
+					for (int k = 0; k < mixer.GetInputCount(); k++)
 					{
 						// An explicit cast; a mixer input of another behaviour type would throw
 						// here.
-						ScriptPlayable<LoopPlayableBehaviour> input = (ScriptPlayable<LoopPlayableBehaviour>)tmp.GetInput(k);
+						ScriptPlayable<LoopPlayableBehaviour> input = (ScriptPlayable<LoopPlayableBehaviour>)mixer.GetInput(k);
 						if (!input.IsValid())
 						{
 							continue;

@@ -485,39 +485,39 @@ namespace Talvoro.Unity.Gfx
             
             for (int i = _crossFades.Count - 1; i >= 0; i--)
             {
-                var top = _crossFades[i];
-                var oldPlayable = top.Playable;
+                var crossFade = _crossFades[i];
+                var newPlayable = crossFade.Playable;
                 
                 // A fade does not advance while its incoming clip is paused.
-                if (!oldPlayable.IsValid() || oldPlayable.GetPlayState() == PlayState.Paused)
+                if (!newPlayable.IsValid() || newPlayable.GetPlayState() == PlayState.Paused)
                 {
                     continue;
                 }
                 
                 // Matches the Animator's update mode so a fade in unscaled time keeps going while
                 // time is scaled to 0.
-                top.FadeTime -= _animator.updateMode == AnimatorUpdateMode.UnscaledTime ? Time.unscaledDeltaTime : Time.deltaTime;
-                top.FadeTime = Mathf.Max(top.FadeTime, 0.0f);
+                crossFade.FadeTime -= _animator.updateMode == AnimatorUpdateMode.UnscaledTime ? Time.unscaledDeltaTime : Time.deltaTime;
+                crossFade.FadeTime = Mathf.Max(crossFade.FadeTime, 0.0f);
 
                 // Incoming weight grows linearly; e.g. MaxFadeTime 0.3 with 0.1 left gives
                 // (0.3-0.1)/0.3 ≈ 0.67.
-                float fadeWeight = Mathf.Clamp01((top.MaxFadeTime - top.FadeTime) / top.MaxFadeTime);
+                float fadeWeight = Mathf.Clamp01((crossFade.MaxFadeTime - crossFade.FadeTime) / crossFade.MaxFadeTime);
 
-                _mixer.SetInputWeight(top.Layer, fadeWeight);
-                var oldClip = GetPlayable(top.FadeLayer);
+                _mixer.SetInputWeight(crossFade.Layer, fadeWeight);
+                var oldClip = GetPlayable(crossFade.FadeLayer);
 
                 // The outgoing weight is read once, on the first fading frame, and then scaled
                 // down to 0 from that value.
-                if (top.OriginalWeight < 0.0f)
+                if (crossFade.OriginalWeight < 0.0f)
                 {
-                    top.OriginalWeight = _mixer.GetInputWeight(top.FadeLayer);
+                    crossFade.OriginalWeight = _mixer.GetInputWeight(crossFade.FadeLayer);
                 }
                 
-                _mixer.SetInputWeight(top.FadeLayer, top.OriginalWeight * (1.0f - fadeWeight));
+                _mixer.SetInputWeight(crossFade.FadeLayer, crossFade.OriginalWeight * (1.0f - fadeWeight));
 
                 // The faded-out clip is paused, not destroyed, and stays on its fade input until
                 // that slot is used again.
-                if (top.FadeTime <= 0.0f)
+                if (crossFade.FadeTime <= 0.0f)
                 {
                     oldClip.Pause();
                     _crossFades.RemoveAt(i);

@@ -64,11 +64,11 @@ namespace Talvoro.Unity.Gfx
 				// system's simulation space.
 				if (time < 1f)
 				{
-					var sqTime = 1 - time;
+					var remainingTime = 1 - time;
 					// 中心に向かうか
 					var vec = Vector3.zero - position;
 					// 距離 d = v*t + a*t^2/2 より a = 2(d - v*t)/t^2
-					var time_vec = (vec - velocity * sqTime) * 2 / (sqTime * sqTime);
+					var time_vec = (vec - velocity * remainingTime) * 2 / (remainingTime * remainingTime);
 					// 張付が起きるから
 					if (time_vec.magnitude > _accelerationMax)
 					{

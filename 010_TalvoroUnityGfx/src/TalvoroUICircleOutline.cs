@@ -82,28 +82,28 @@ namespace Talvoro.Unity.Gfx
 
 			int start = 0;
 			int sample = _firstSample;
-			float xxx = EffectSize.x / CircleCount;
-			float yyy = EffectSize.y / CircleCount;
+			float stepX = EffectSize.x / CircleCount;
+			float stepY = EffectSize.y / CircleCount;
 			// Circle i sits at i/CircleCount of EffectSize, so the outermost circle reaches the
 			// full EffectSize.
 			for (int i = 1; i <= _circleCount; ++i)
 			{
-				float xx = xxx * i;
-				float yy = yyy * i;
+				float radiusX = stepX * i;
+				float radiusY = stepY * i;
 
-				float atanHalf = Mathf.PI * 2 / sample;
+				float angleStep = Mathf.PI * 2 / sample;
 
 				// Odd circles start half a step round, so their samples fall between those of the
 				// neighbouring circles.
-				float angle = ((i % 2) * atanHalf) * .5f;
+				float angle = ((i % 2) * angleStep) * .5f;
 				for (int t = 0; t < sample; ++t)
 				{
 					// Each sample works on the next block of extraStart vertices.
 					int end = start + extraStart;
 					// 値は、本来の影のエフェクトを使いまわしているので、正直合っているかどうかはわからない。
-					ApplyShadow(verts, effectColor, start, end, (effectDistance.x + xx * Mathf.Cos(angle)), (effectDistance.y + yy * Mathf.Sin(angle)));
+					ApplyShadow(verts, effectColor, start, end, (effectDistance.x + radiusX * Mathf.Cos(angle)), (effectDistance.y + radiusY * Mathf.Sin(angle)));
 					start = end;
-					angle += atanHalf;
+					angle += angleStep;
 				}
 				sample += _sampleIncrement;
 			}

@@ -315,7 +315,7 @@ namespace Talvoro.Unity.Gfx
             float uvUnitY = 1.0f / texHeight;
 
             //Calc no padding uv
-            Vector4 cno = GetNoPaddingOuterUV(sprite, uvUnitX, uvUnitY);
+            Vector4 outerUV = GetNoPaddingOuterUV(sprite, uvUnitX, uvUnitY);
 
             // Left edge of the next quad. Every case below advances it.
             float baseLPosX = (-offset.x);
@@ -406,10 +406,10 @@ namespace Talvoro.Unity.Gfx
                 }
 
                 //Get current UV
-                Vector4 cuv = GetNormalizedUV(_figures[i], zeroPadOtherUV);
+                Vector4 normalizedUV = GetNormalizedUV(_figures[i], zeroPadOtherUV);
 
                 //Convert to local uv
-                uv = ToLocalUV(cno, cuv, uvUnitX, uvUnitY);
+                uv = ToLocalUV(outerUV, normalizedUV, uvUnitX, uvUnitY);
 
                 // Vertices 0 and 1 take the top edge with uv.w, and 2 and 3 the bottom edge with
                 // uv.y. Left uses uv.x and right uses uv.z.

@@ -102,21 +102,21 @@ namespace Talvoro.Unity.Gfx
         {
             get
             {
-                var num = 1;
+                var count = 1;
                 if (vertical)
                 {
                     var height = RectTrans.rect.height;
                     // Rounds up so a partly visible row counts, e.g. height 500 and row pitch 120
                     // gives 5 rows times _maxElementX.
-                    num = _maxElementX * Mathf.CeilToInt(height / ItemSizeWithSpace.y);
+                    count = _maxElementX * Mathf.CeilToInt(height / ItemSizeWithSpace.y);
                 }
                 else
                 {
                     var width = RectTrans.rect.width;
-                    num = _maxElementY * Mathf.CeilToInt(width / ItemSizeWithSpace.x);
+                    count = _maxElementY * Mathf.CeilToInt(width / ItemSizeWithSpace.x);
                 }
 
-                return num;
+                return count;
             }
         }
 
@@ -277,9 +277,9 @@ namespace Talvoro.Unity.Gfx
                           -ItemSizeWithSpace.y * (index % _maxElementY));
             }
 
-            var b = content.anchoredPosition;
-            pos.x += b.x;
-            pos.y += b.y;
+            var contentPosition = content.anchoredPosition;
+            pos.x += contentPosition.x;
+            pos.y += contentPosition.y;
             return pos;
         }
 
@@ -331,22 +331,22 @@ namespace Talvoro.Unity.Gfx
 
         private void CalcCacheSize()
         {
-            var num = DispItemCount;
+            var count = DispItemCount;
             if (vertical)
             {
                 // One extra line covers the partly visible line at both edges during scrolling.
-                num += _maxElementX;
+                count += _maxElementX;
             }
             else
             {
-                num += _maxElementY;
+                count += _maxElementY;
             }
 
             // Looping always needs a full screen of views; otherwise there are never more views
             // than items.
-            if (_loop || num < MaxItemCount)
+            if (_loop || count < MaxItemCount)
             {
-                CachedItemCount = num;
+                CachedItemCount = count;
             }
             else
             {
@@ -359,11 +359,11 @@ namespace Talvoro.Unity.Gfx
             var sizeDelta = content.sizeDelta;
             if (vertical)
             {
-                var num = MaxItemCount / _maxElementX;
+                var lineCount = MaxItemCount / _maxElementX;
                 // Rounds up so a partly filled last line still gets space, e.g. 10 items in lines
                 // of 3 gives 4 lines.
-                num += MaxItemCount % _maxElementX > 0 ? 1 : 0;
-                sizeDelta.y = ItemLengthWithSpace * num;
+                lineCount += MaxItemCount % _maxElementX > 0 ? 1 : 0;
+                sizeDelta.y = ItemLengthWithSpace * lineCount;
 
                 sizeDelta.y += Mathf.Abs(_padding.y);
                 sizeDelta.y += Mathf.Abs(_paddingEnd.y);
@@ -372,9 +372,9 @@ namespace Talvoro.Unity.Gfx
             }
             else
             {
-                var num2 = MaxItemCount / _maxElementY;
-                num2 += MaxItemCount % _maxElementY > 0 ? 1 : 0;
-                sizeDelta.x = ItemLengthWithSpace * num2;
+                var lineCount = MaxItemCount / _maxElementY;
+                lineCount += MaxItemCount % _maxElementY > 0 ? 1 : 0;
+                sizeDelta.x = ItemLengthWithSpace * lineCount;
 
                 sizeDelta.x += Mathf.Abs(_padding.x);
                 sizeDelta.x += Mathf.Abs(_paddingEnd.x);
@@ -392,31 +392,31 @@ namespace Talvoro.Unity.Gfx
         {
             if (vertical)
             {
-                var num = 0;
-                var num2 = 0;
+                var column = 0;
+                var row = 0;
                 if (index >= 0)
                 {
-                    num = index % _maxElementX;
-                    num2 = index / _maxElementX;
+                    column = index % _maxElementX;
+                    row = index / _maxElementX;
                 }
                 else
                 {
-                    var num3 = Mathf.Abs(index) % _maxElementX;
-                    if (num3 == 0)
+                    var columnFromEnd = Mathf.Abs(index) % _maxElementX;
+                    if (columnFromEnd == 0)
                     {
-                        num = 0;
+                        column = 0;
                     }
                     else
                     {
-                        num = _maxElementX - num3;
+                        column = _maxElementX - columnFromEnd;
                     }
 
                     // Floor division for negatives, e.g. _maxElementX 3 and index -1 gives row -1
                     // and column 2; -3 gives row -1 and column 0.
-                    num2 = -1 - Mathf.Abs(index + 1) / _maxElementX;
+                    row = -1 - Mathf.Abs(index + 1) / _maxElementX;
                 }
 
-                var vector = new Vector2(size.x * num, -size.y * num2);
+                var position = new Vector2(size.x * column, -size.y * row);
                 switch (_childAlignment)
                 {
                 case TextAnchor.UpperLeft:
@@ -424,48 +424,48 @@ namespace Talvoro.Unity.Gfx
                 case TextAnchor.UpperCenter:
                     // Centres the row under the top-centre anchor, e.g. 3 columns shift left by
                     // one item pitch.
-                    vector.x -= size.x * (_maxElementX - 1) / 2;
+                    position.x -= size.x * (_maxElementX - 1) / 2;
                     break;
                 }
 
-                item.anchoredPosition = vector + _padding;
+                item.anchoredPosition = position + _padding;
             }
             else
             {
-                var num4 = 0;
-                var num5 = 0;
+                var column = 0;
+                var row = 0;
                 if (index >= 0)
                 {
-                    num4 = index / _maxElementY;
-                    num5 = index % _maxElementY;
+                    column = index / _maxElementY;
+                    row = index % _maxElementY;
                 }
                 else
                 {
-                    var num6 = Mathf.Abs(index) % _maxElementY;
-                    if (num6 == 0)
+                    var rowFromEnd = Mathf.Abs(index) % _maxElementY;
+                    if (rowFromEnd == 0)
                     {
-                        num5 = 0;
+                        row = 0;
                     }
                     else
                     {
-                        num5 = _maxElementY - num6;
+                        row = _maxElementY - rowFromEnd;
                     }
 
-                    num4 = -1 - Mathf.Abs(index + 1) / _maxElementY;
+                    column = -1 - Mathf.Abs(index + 1) / _maxElementY;
                 }
 
-                var vector2 = new Vector2(size.x * num4, -size.y * num5);
+                var position = new Vector2(size.x * column, -size.y * row);
                 switch (_childAlignment)
                 {
                 case TextAnchor.UpperLeft:
                     break;
                 case TextAnchor.MiddleLeft:
-                    vector2.y -= size.y * (_maxElementY - 1) / 2;
-                    vector2.x += size.x * (_maxElementY - 1) / 2;
+                    position.y -= size.y * (_maxElementY - 1) / 2;
+                    position.x += size.x * (_maxElementY - 1) / 2;
                     break;
                 }
 
-                item.anchoredPosition = vector2 + _padding;
+                item.anchoredPosition = position + _padding;
             }
         }
 
@@ -507,14 +507,14 @@ namespace Talvoro.Unity.Gfx
             {
                 for (var i = 0; i < elmNum; i++)
                 {
-                    var tmp = _itemList.First.Value;
+                    var item = _itemList.First.Value;
                     _itemList.RemoveFirst();
-                    _itemList.AddLast(tmp);
+                    _itemList.AddLast(item);
                     // The back of the list shows index _lastItemNo + Count before the increment,
                     // e.g. first 6 and 12 views gives 18.
-                    var i2 = _itemList.Count + _lastItemNo;
-                    SetPosition(i2, itemSize, tmp);
-                    UpdateItem(i2, tmp.gameObject);
+                    var index = _itemList.Count + _lastItemNo;
+                    SetPosition(index, itemSize, item);
+                    UpdateItem(index, item.gameObject);
                     _lastItemNo++;
                 }
             }
@@ -525,12 +525,12 @@ namespace Talvoro.Unity.Gfx
             {
                 for (var i = 0; i < elmNum; i++)
                 {
-                    var tmp2 = _itemList.Last.Value;
+                    var item = _itemList.Last.Value;
                     _itemList.RemoveLast();
-                    _itemList.AddFirst(tmp2);
-                    var num = _lastItemNo - 1;
-                    SetPosition(num, itemSize, tmp2);
-                    UpdateItem(num, tmp2.gameObject);
+                    _itemList.AddFirst(item);
+                    var index = _lastItemNo - 1;
+                    SetPosition(index, itemSize, item);
+                    UpdateItem(index, item.gameObject);
                     _lastItemNo--;
                 }
             }
@@ -556,12 +556,12 @@ namespace Talvoro.Unity.Gfx
 
         private int GetCurrentItemNo()
         {
-            var num = AnchoredPosition + PaddingVal;
+            var scrollPosition = AnchoredPosition + PaddingVal;
             // Index of the first visible line times the line width, e.g. scrolled 250 down with
             // pitch 100 gives line 2.
-            var num2 = Mathf.FloorToInt(num / -ItemLengthWithSpace);
-            num2 *= GetLineElementNum();
-            return num2;
+            var itemNo = Mathf.FloorToInt(scrollPosition / -ItemLengthWithSpace);
+            itemNo *= GetLineElementNum();
+            return itemNo;
         }
 
         private void UpdateItem(int index, GameObject go)
