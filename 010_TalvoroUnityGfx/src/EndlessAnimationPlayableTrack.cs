@@ -14,8 +14,7 @@ namespace Talvoro.Unity.Gfx {
         /// its own.
         /// </summary>
         public override Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount) {
-            var scriptPlayable = ScriptPlayable<EndlessAnimationPlayableBehaviour>.Create(graph, inputCount);
-            return scriptPlayable;
+            return ScriptPlayable<EndlessAnimationPlayableBehaviour>.Create(graph, inputCount);
         }
     }
 }

@@ -11,8 +11,7 @@ namespace Talvoro.Unity.Gfx {
         // トラック生成時の処理
         public override Playable CreateTrackMixer(PlayableGraph graph, GameObject go, int inputCount) {
             // The mixer carries no particle or clip data, so its own ProcessFrame returns early.
-            var scriptPlayable = ScriptPlayable<EndlessControlPlayableBehaviour>.Create(graph, inputCount);
-            return scriptPlayable;
+            return ScriptPlayable<EndlessControlPlayableBehaviour>.Create(graph, inputCount);
         }
     }
 }

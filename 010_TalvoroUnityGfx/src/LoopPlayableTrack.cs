@@ -16,9 +16,7 @@ namespace Talvoro.Unity.Gfx {
             var returnPlayble = ScriptPlayable<LoopPlayableMixerBehaviour>.Create(graph, inputCount);
             returnPlayble.GetBehaviour().PlayableTrack = this;
   
-            var list = GetClips();
-
-            foreach (var timelineClip in list) {
+            foreach (var timelineClip in GetClips()) {
 
                 var loopClip = timelineClip.asset as LoopPlayableClip;
                 if (loopClip != null) {

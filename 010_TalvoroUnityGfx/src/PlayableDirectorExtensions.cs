@@ -206,8 +206,7 @@ namespace Talvoro.Unity.Gfx
 			}
 			// Overrides the exposed reference on this director only, so the shared timeline asset
 			// stays unchanged.
-			PropertyName cc = controlPlayableAsset.sourceGameObject.exposedName;
-			self.SetReferenceValue( cc, obj );
+			self.SetReferenceValue( controlPlayableAsset.sourceGameObject.exposedName, obj );
 		}
 
 

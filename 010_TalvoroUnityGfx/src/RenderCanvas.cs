@@ -174,8 +174,7 @@ namespace Talvoro.Unity.Gfx
                         }
                         break;
                     case RenderType.RectTransformBased:
-                        var size = rectTransform.sizeDelta;
-                        tr.sizeDelta = size;
+                        tr.sizeDelta = rectTransform.sizeDelta;
                         break;
                 }
             }

@@ -16,9 +16,8 @@ namespace Talvoro.Unity.Gfx {
         // プレイアブル生成時の処理
         public override Playable CreatePlayable(PlayableGraph graph, UnityEngine.GameObject owner) {
             var playable = ScriptPlayable<SkipPlayableBehaviour>.Create(graph, Behaviour);
-            var behaviour = playable.GetBehaviour();
             // The mixer pairs inputs with clips by this reference.
-            behaviour.Clip = this;
+            playable.GetBehaviour().Clip = this;
             return playable;
         }
     }

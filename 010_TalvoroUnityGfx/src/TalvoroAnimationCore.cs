@@ -253,7 +253,7 @@ namespace Talvoro.Unity.Gfx
 
         private PlayQueue CreateQueue(float duration, int layer, int fadeLayer)
         {
-            var newQueue = new PlayQueue
+            return new PlayQueue
             {
                 MaxFadeTime = duration,
                 FadeTime = duration,
@@ -261,8 +261,6 @@ namespace Talvoro.Unity.Gfx
                 Layer = layer, 
                 FadeLayer = fadeLayer
             };
-
-            return newQueue;
         }
 
         /// <summary>

@@ -120,8 +120,7 @@ namespace Talvoro.Unity.Gfx
                     int q = absValue / 10;
                     // Same as absValue % 10.
                     int r = absValue - q * 10;
-                    byte rb = (byte)r;
-                    PushFigure(rb);
+                    PushFigure((byte)r);
                     absValue = q;
                     ++digit;
 

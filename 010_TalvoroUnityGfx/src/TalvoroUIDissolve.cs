@@ -143,8 +143,7 @@ namespace Talvoro.Unity.Gfx
                 var rot = Mathf.Deg2Rad * _dissolveRotation;
                 // Sin goes in x and cos in y, e.g. 90 degrees gives (1, 0); the shader reads the
                 // pair in that order.
-                var r = new Vector2(Mathf.Sin(rot), Mathf.Cos(rot));
-                material.SetVector(DisScale, r);
+                material.SetVector(DisScale, new Vector2(Mathf.Sin(rot), Mathf.Cos(rot)));
             }
             else
             {
