@@ -126,7 +126,7 @@ namespace Talvoro.Unity.Gfx {
                     return;
                 }
             }
-            // This rebuilds the mesh with its base colours first. Step 168 multiplies into the
+            // This rebuilds the mesh with its base colours first. The loop below multiplies into the
             // existing colour, so without this rebuild repeated calls would compound the tint.
             _tmpText.ForceMeshUpdate();
 
