@@ -75,10 +75,10 @@ namespace Talvoro.Unity.Network
             AccountId = GetDoubleCheckString(SaveEnvName + ".AccountId");
             Uuid = GetDoubleCheckString(SaveEnvName + ".Uuid");
             TransferId = GetDoubleCheckString(SaveEnvName + ".TransferId");
-            var transferCode = GetDoubleCheckString(SaveEnvName + ".FriendCode");
+            var friendCode = GetDoubleCheckString(SaveEnvName + ".FriendCode");
             // If the stored value does not parse as a number, FriendCode keeps whatever value it
             // had in memory.
-            if(Int64.TryParse(transferCode, out var val))
+            if(Int64.TryParse(friendCode, out var val))
             {
                 FriendCode = val;
             }
