@@ -60,7 +60,7 @@ namespace Talvoro.Unity.Network
         public void InitializeDefaultGroup()
         {
             // Group 0 is the library's built-in group, so it is used without creating one.
-            GroupId = 0;
+            GroupId = UniHttp2.DefaultGroupId;
 
             UniHttp2.SetFailedCallback(FailedCallback, GroupId);
             UniHttp2.SetProgressCallback(ProgressCallback, GroupId);

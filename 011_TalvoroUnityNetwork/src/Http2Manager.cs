@@ -158,7 +158,7 @@ namespace Talvoro.Unity.Network
                 Log.Error("Talvoro", $"Http2Manager Update:{e}");
                 // Group 0 is read because a critical error belongs to the whole library, not to
                 // one request group.
-                var errorCode = UniHttp2.GetErrorDetails(0);
+                var errorCode = UniHttp2.GetErrorDetails(UniHttp2.DefaultGroupId);
                 var error = new NetworkError((int)errorCode, $"UniHttp2 CriticalError:{e}");
                 ErrorManager.Instance.RequestError(error);
                 return;

@@ -59,7 +59,7 @@ namespace Talvoro.Unity.Network
         public int RetryCount { get; set; } = 0;
 
         /// <summary> Get </summary>
-        public void Download(string uri, string output, int groupId = 0, UniHttp2.PriorityLevel priority = UniHttp2.PriorityLevel.Low)
+        public void Download(string uri, string output, int groupId = UniHttp2.DefaultGroupId, UniHttp2.PriorityLevel priority = UniHttp2.PriorityLevel.Low)
         {
             Clear();
 
@@ -81,7 +81,7 @@ namespace Talvoro.Unity.Network
         }
 
         /// <summary> Get </summary>
-        public void Get(string uri, int groupId = 0, UniHttp2.PriorityLevel priority = UniHttp2.PriorityLevel.High)
+        public void Get(string uri, int groupId = UniHttp2.DefaultGroupId, UniHttp2.PriorityLevel priority = UniHttp2.PriorityLevel.High)
         {
             Clear();
 
@@ -104,7 +104,7 @@ namespace Talvoro.Unity.Network
         }
 
         /// <summary> POST </summary>
-        public void Post(string uri, byte[] bytes, int groupId = 0, UniHttp2.PriorityLevel priority = UniHttp2.PriorityLevel.High)
+        public void Post(string uri, byte[] bytes, int groupId = UniHttp2.DefaultGroupId, UniHttp2.PriorityLevel priority = UniHttp2.PriorityLevel.High)
         {
             Clear();
 
