@@ -113,8 +113,7 @@ namespace LANRELIX {
 		private float CalcFps() {
 			// Averages all 120 slots, including unfilled zeros. After 60 frames at 1/60 s the mean
 			// is 1/120, reading 120 FPS. Before any Update the mean is 0, and 1/0f gives Infinity.
-			var k = 1 / deltaTimeLog.Average();
-			return k;
+			return 1 / deltaTimeLog.Average();
 		}
 	}
 }
