@@ -74,7 +74,7 @@ namespace LANRELIX {
 
 		protected override void DrawWindow(Rect rect) {
 			// One counter per level, matching the five levels before DebugLogLevel.Max.
-			int[] logCount = new int[5];
+			int[] logCount = new int[(int)DebugLogLevel.Max];
 			fontSize = (int)GUI.HorizontalSlider(new Rect(rect.width - 64, 4, 58, 14), fontSize, 8, 32);
 
 			int TagEnable = 0;
