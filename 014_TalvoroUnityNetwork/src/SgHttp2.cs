@@ -542,11 +542,11 @@ namespace Talvoro.Unity.Network
             // Overwritten by the out parameter of sgGet; this assignment only satisfies definite
             // assignment before the call.
             result = SgHttp2Result.Ng;
-            var actual = sgGet(uri, groupId, saveFile, priority, dependHandle, failedOption, useUniHttp2Header, out result);
+            var handle = sgGet(uri, groupId, saveFile, priority, dependHandle, failedOption, useUniHttp2Header, out result);
             // CheckResult records only a CriticalError. Other failures such as Ng or NetworkError
             // reach the caller only through result.
             CheckResult(result, SgHttp2ErrorOccurredFunc.Get);
-            return actual;
+            return handle;
         }
         /// <summary>
         /// 指定したリクエストグループに対してPOSTリクエストを登録する
@@ -568,10 +568,10 @@ namespace Talvoro.Unity.Network
             result = SgHttp2Result.Ng;
             // The byte array is marshalled as a pointer together with size, so size must not
             // exceed data.Length.
-            var actual = sgPost(uri, groupId, data, size, priority, dependHandle, failedOption, useUniHttp2Header,
+            var handle = sgPost(uri, groupId, data, size, priority, dependHandle, failedOption, useUniHttp2Header,
                 out result);
             CheckResult(result, SgHttp2ErrorOccurredFunc.Post);
-            return actual;
+            return handle;
         }
         /// <summary>
         /// SGHTTP2を進行する
@@ -621,9 +621,9 @@ namespace Talvoro.Unity.Network
         public static int RenameFile(string src, string dst)
         {
             // The native call returns an errno-style code, where 0 means success.
-            var actual = sgRenameFile(src, dst);
+            var errno = sgRenameFile(src, dst);
 
-            switch (actual)
+            switch (errno)
             {
                 case 0:
                     return 0; // 正常終了
@@ -632,7 +632,7 @@ namespace Talvoro.Unity.Network
                 // caller can treat them as transient and retry.
                 case 16: // EBUSY
                 case 24:
-                    return actual;
+                    return errno;
             }
 
             // Every other nonzero code is recorded as a critical rename failure. Unlike
@@ -642,11 +642,11 @@ namespace Talvoro.Unity.Network
                 ErrorOccurredFunc = SgHttp2ErrorOccurredFunc.RenameFile;
                 // Example: errno 2 gives "[UniHttp2 Exception]Failed rename file(errno=2)".
                 _sghttp2StackTrace =
-                    string.Format("{0}Failed rename file(errno={1})", "[UniHttp2 Exception]", actual);
+                    string.Format("{0}Failed rename file(errno={1})", "[UniHttp2 Exception]", errno);
                 ErrorCause = UniHttp2.Error.CriticalError;
             }
 
-            return actual;
+            return errno;
         }
         /// <summary>
         /// メモリを移動する
@@ -905,9 +905,9 @@ namespace Talvoro.Unity.Network
             // Handle 0 asks for the last error that is not tied to a particular request.
             const uint handle = 0;
             IntPtr pszErrorMessage = IntPtr.Zero;
-            var actual = sgGetLastError(handle, ref pszErrorMessage);
+            var lastError = sgGetLastError(handle, ref pszErrorMessage);
             // A null message pointer becomes an empty string, so the recorded trace is never null.
-            var exceptionCode = pszErrorMessage != IntPtr.Zero
+            var errorMessage = pszErrorMessage != IntPtr.Zero
                 ? Marshal.PtrToStringAnsi(pszErrorMessage)
                 : string.Empty;
             // Write all three fields under the lock so GetSghttp2StackTrace and ClearError never
@@ -915,8 +915,8 @@ namespace Talvoro.Unity.Network
             lock (_lockObj)
             {
                 ErrorOccurredFunc = func;
-                _sghttp2StackTrace = exceptionCode;
-                ErrorCause = actual;
+                _sghttp2StackTrace = errorMessage;
+                ErrorCause = lastError;
             }
         }
     }
