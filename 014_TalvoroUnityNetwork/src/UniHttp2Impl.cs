@@ -151,8 +151,7 @@ namespace Talvoro.Unity.Network
                     isShutdown = _requestShutdownEventHashComputeThread.WaitOne(0);
 
                     HashCalcRequest hashRequest;
-                    bool isBreak = _hashCalcRequestQueue.TryDequeue(out hashRequest);
-                    if (!isBreak)
+                    if (!_hashCalcRequestQueue.TryDequeue(out hashRequest))
                     {
                         // When the queue is empty the thread polls every 16 ms instead of blocking
                         // on an event.
@@ -170,8 +169,7 @@ namespace Talvoro.Unity.Network
                     // Work for requests whose group was aborted after they were queued is skipped
                     // entirely. The hash counters are then not updated for them here, and
                     // ExecuteAbort zeroes those counters instead.
-                    bool isEffective = CheckEffectiveRequest(request);
-                    if (!isEffective)
+                    if (!CheckEffectiveRequest(request))
                     {
                         continue;
                     }
@@ -218,8 +216,7 @@ namespace Talvoro.Unity.Network
                     Interlocked.Decrement(ref group.RequestProps.HashComputing);
 
 
-                    var executeTime = _executeTimer.ElapsedMilliseconds;
-                    Interlocked.Add(ref _hashCalculationTotalTime, executeTime);
+                    Interlocked.Add(ref _hashCalculationTotalTime, _executeTimer.ElapsedMilliseconds);
                 }
             }
         }
@@ -379,20 +376,17 @@ namespace Talvoro.Unity.Network
 
         public static void SetProgresCallback(int id, UniHttp2.ProgressCallback callback)
         {
-            RequestGroup group = _requestGroups[id];
-            group.ProgressCallback = callback;
+            _requestGroups[id].ProgressCallback = callback;
         }
 
         public static void SetSuccessedCallback(int id, UniHttp2.SuccessedCallback callback)
         {
-            RequestGroup group = _requestGroups[id];
-            group.SuccessedCallback = callback;
+            _requestGroups[id].SuccessedCallback = callback;
         }
 
         public static void SetFailedCallback(int id, UniHttp2.FailedCallback callback)
         {
-            RequestGroup group = _requestGroups[id];
-            group.FailedCallback = callback;
+            _requestGroups[id].FailedCallback = callback;
         }
 
         /// <summary>
@@ -1148,8 +1142,7 @@ namespace Talvoro.Unity.Network
 
         public static void SetConnectionTimeoutForTest(int groupId, int requestTimeout)
         {
-            var timeoutVal = (long)requestTimeout;
-            SgHttp2.SetConnectionTimeout(groupId, timeoutVal);
+            SgHttp2.SetConnectionTimeout(groupId, (long)requestTimeout);
         }
 
         public static void SetForceHostNetworkErrorMode(int groupId, int mode)
@@ -1210,8 +1203,7 @@ namespace Talvoro.Unity.Network
             /// </summary>
             public long GetDeltaOriginalSize()
             {
-                var receivedDelta = ReceivedOriginalSize - FailedOriginalSize;
-                return receivedDelta;
+                return ReceivedOriginalSize - FailedOriginalSize;
             }
 
             public void Reset()
@@ -1711,8 +1703,7 @@ namespace Talvoro.Unity.Network
         {
             if (item == null) return;
             
-            var groupId = item.RequestGroupId;
-            _requestGroups[groupId].RequestProps.Finished++;
+            _requestGroups[item.RequestGroupId].RequestProps.Finished++;
 
             _completeList.Produced.Add(item);
         }
@@ -1728,8 +1719,7 @@ namespace Talvoro.Unity.Network
 
         private static void StartHashComputeThreads()
         {
-            var count = HASH_COMPUTE_THREAD_COUNT;
-            for (var i = 0; i < count; i++)
+            for (var i = 0; i < HASH_COMPUTE_THREAD_COUNT; i++)
             {
                 _hashComputeThreads.Add(new Thread((new HashComputeThread(i)).HashComputeProc) { IsBackground = true });
             }
@@ -1776,8 +1766,7 @@ namespace Talvoro.Unity.Network
             while (!_hashCalcCompletedQueue.IsEmpty)
             {
                 HashCalcRequest hashCalc;
-                bool isBreak = _hashCalcCompletedQueue.TryDequeue(out hashCalc);
-                if (!isBreak)
+                if (!_hashCalcCompletedQueue.TryDequeue(out hashCalc))
                 {
                     continue; //ここに入るのはenqueue, dequeue処理を分割しているからであって、根本原因は別
                 }
@@ -2023,8 +2012,7 @@ namespace Talvoro.Unity.Network
                     var success = true;
                     if (getFileRequest != null)
                     {
-                        var ret = RenameFile(handle, getFileRequest);
-                        success = ret == 0;
+                        success = RenameFile(handle, getFileRequest) == 0;
                     }
 
 
@@ -2069,8 +2057,7 @@ namespace Talvoro.Unity.Network
 
         private static int RenameFile(uint handle, UniHttp2.GetFileRequest request)
         {
-            var chachePath = $"{_downloadTemporaryPath}/{handle}";
-            return SgHttp2.RenameFile(chachePath, request.SavePath);
+            return SgHttp2.RenameFile($"{_downloadTemporaryPath}/{handle}", request.SavePath);
         }
 
         private static UniHttp2.RequestStatus ConvertRequestStatus(SgHttp2.SgHttp2Result result)
@@ -2322,8 +2309,7 @@ namespace Talvoro.Unity.Network
 
         private static void ExecuteSetDebugCallback(SetDebugCallbackPayload payload)
         {
-            var func = payload?.CallbackFunction;
-            SgHttp2.SetDebugLogCallback(func);
+            SgHttp2.SetDebugLogCallback(payload?.CallbackFunction);
         }
 
         /// <summary>
@@ -2341,9 +2327,8 @@ namespace Talvoro.Unity.Network
             }
             else
             {
-                var path = caList.caListFilePath;
                 //ファイルの存在チェックをしても、TOCTTOU Attacks らしいので諦める.
-                SgHttp2.SetCaListPath(path);
+                SgHttp2.SetCaListPath(caList.caListFilePath);
             }
         }
 
