@@ -259,8 +259,8 @@ namespace Talvoro.Unity.Network
             }
 
             //グループIDが0のものはデフォルトとして予約する
-            _requestGroups[0].Used = true;
-            _requestGroups[0].Name = "default";
+            _requestGroups[UniHttp2.DefaultGroupId].Used = true;
+            _requestGroups[UniHttp2.DefaultGroupId].Name = "default";
 
             _networkPropertyMainThread.Initialize(groupCount);
             _networkThreadProgressInfo.Initialize(groupCount);
@@ -284,7 +284,7 @@ namespace Talvoro.Unity.Network
             });
 
             // オプションの初期化
-            SetOption(0, options);
+            SetOption(UniHttp2.DefaultGroupId, options);
 
             SgHttp2.SetCallback(new SgHttp2.SghttpCallbacks
             {
@@ -349,7 +349,7 @@ namespace Talvoro.Unity.Network
         {
             if (_isCriticalError)
             {
-                return 0; //この関数ではエラーが起きないので、エラーとして取り得る値をデフォルトグループで返却
+                return UniHttp2.DefaultGroupId; //この関数ではエラーが起きないので、エラーとして取り得る値をデフォルトグループで返却
             }
 
             var groupId = SgHttp2.CreateRequestGroup(authority, httpVersion);
@@ -360,7 +360,7 @@ namespace Talvoro.Unity.Network
 
             if (groupId == -1)
             {
-                return 0;
+                return UniHttp2.DefaultGroupId;
             }
 
             if (groupId >= _requestGroups.Length)
@@ -401,7 +401,7 @@ namespace Talvoro.Unity.Network
                     return i;
                 }
             }
-            return 0;
+            return UniHttp2.DefaultGroupId;
         }
 
         public static UniHttp2.UniHttp2Status GetGroupStatus(int groupId)
@@ -1354,7 +1354,7 @@ namespace Talvoro.Unity.Network
             public uint NativeHandle
             {
                 get; set;
-            } = 0;
+            } = INVALID_NATIVE_HANDLE;
 
             public string HashComputed
             {
@@ -1369,7 +1369,7 @@ namespace Talvoro.Unity.Network
             public void ResetForRetry()
             {
                 ProgressParameter.Reset();
-                NativeHandle = 0;
+                NativeHandle = INVALID_NATIVE_HANDLE;
 
                 HashComputed = string.Empty;
             }
@@ -1382,7 +1382,7 @@ namespace Talvoro.Unity.Network
         /// </summary>
         private static UniHttp2.Request TakeoutRequestFromExecQueue(uint nativeHandle)
         {
-            Debug.Assert(nativeHandle != 0U, $"{UNIHTTP2_DEBUG_ASSERT_PREFIX}nativeHandle is INVALID_NATIVE_HANDLE.");
+            Debug.Assert(nativeHandle != INVALID_NATIVE_HANDLE, $"{UNIHTTP2_DEBUG_ASSERT_PREFIX}nativeHandle is INVALID_NATIVE_HANDLE.");
             Debug.Assert(ExecQueue.ContainsKey(nativeHandle), $"{UNIHTTP2_DEBUG_ASSERT_PREFIX}nativeHandle is not contains.");
 
             return ExecQueue[nativeHandle];
@@ -1690,7 +1690,7 @@ namespace Talvoro.Unity.Network
 
         private static void EnableRequestFlags(UniHttp2.Request request)
         {
-            if (request.RequestImpl.NativeHandle == 0) return;
+            if (request.RequestImpl.NativeHandle == INVALID_NATIVE_HANDLE) return;
 
             if (request.RequestParameter.EnableRequestRawHeader) SgHttp2.EnableGetRequestHeader(request.RequestImpl.NativeHandle);
             if (request.RequestParameter.EnableRequestRawBody) SgHttp2.EnableGetRequestBody(request.RequestImpl.NativeHandle);
