@@ -82,8 +82,7 @@ namespace DRAVILOR
         /// </summary>
         public CardInfo Clone()
         {
-            CardInfo info = (CardInfo)this.MemberwiseClone();
-            return info;
+            return (CardInfo)this.MemberwiseClone();
         }
 
         // カード判定.
