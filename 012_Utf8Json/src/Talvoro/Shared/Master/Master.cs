@@ -241,19 +241,19 @@ namespace Talvoro.Shared.Master
                     var attr = Attribute.GetCustomAttribute(p, typeof(DescriptorAttribute)) as DescriptorAttribute;
                     if (attr != null)
                     {
-                        var ok = false;
+                        var notFound = false;
                         var value = p.GetValue(r);
                         if (attr.Name.Contains("Enum"))
                         {
-                            ok = !Enum.IsDefined(value.GetType(), value);
+                            notFound = !Enum.IsDefined(value.GetType(), value);
                         }
                         else if (!attr.Name.Contains("Flags"))
                         {
                             var subRecords = accessor.GetRecords(attr.Name);
                             var subId = Convert.ToInt64(value);
-                            ok = subRecords.All(a => a.Id != subId);
+                            notFound = subRecords.All(a => a.Id != subId);
                         }
-                        if (ok)
+                        if (notFound)
                         {
                             messages.Add($"id:{r.Id} name:{p.Name} val:{value} is not found");
                         }

@@ -110,7 +110,7 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
                 // exact and case-sensitive.
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
                 // An unknown name maps to -1 and falls to the default branch.
-                switch (____keyMapping.TryGetValueSafe(__key__, out var __keyMapping__) ? __keyMapping__ : -1)
+                switch (____keyMapping.TryGetValueSafe(__key__, out var key) ? key : -1)
                 {
                     case 0:
                         // A repeated key is not rejected. The last occurrence wins because each
@@ -357,7 +357,7 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                switch (____keyMapping.TryGetValueSafe(__key__, out var __keyMapping__) ? __keyMapping__ : -1)
+                switch (____keyMapping.TryGetValueSafe(__key__, out var key) ? key : -1)
                 {
                     case 0:
                         __Timestamp__ = formatterResolver.GetFormatterWithVerify<System.DateTimeOffset>().Deserialize(ref reader, formatterResolver);
@@ -474,7 +474,7 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                switch (____keyMapping.TryGetValueSafe(__key__, out var __keyMapping__) ? __keyMapping__ : -1)
+                switch (____keyMapping.TryGetValueSafe(__key__, out var key) ? key : -1)
                 {
                     case 0:
                         __ServerTime__ = formatterResolver.GetFormatterWithVerify<System.DateTimeOffset>().Deserialize(ref reader, formatterResolver);
@@ -603,7 +603,7 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                switch (____keyMapping.TryGetValueSafe(__key__, out var __keyMapping__) ? __keyMapping__ : -1)
+                switch (____keyMapping.TryGetValueSafe(__key__, out var key) ? key : -1)
                 {
                     case 0:
                         __AccountId__ = reader.ReadString();

@@ -190,16 +190,16 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __key__hash;
+                int key;
                 // A key not in the map has its whole value skipped, nested objects and arrays
                 // included, so new server fields do not break older clients.
-                if (!____keyMapping.TryGetValueSafe(__key__, out __key__hash))
+                if (!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__key__hash)
+                switch (key)
                 {
                     case 0:
                         // An explicit JSON null here sets the flag too, so the member is
@@ -388,15 +388,15 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __key__hash;
+                int key;
                 // Unrecognised keys are skipped with their full value.
-                if (!____keyMapping.TryGetValueSafe(__key__, out __key__hash))
+                if (!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__key__hash)
+                switch (key)
                 {
                     case 0:
                         __Birthday__ = formatterResolver.GetFormatterWithVerify<global::System.DateTimeOffset>().Deserialize(ref reader, formatterResolver);
@@ -544,15 +544,15 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __key__hash;
+                int key;
                 // Unknown keys are skipped together with their whole value.
-                if (!____keyMapping.TryGetValueSafe(__key__, out __key__hash))
+                if (!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__key__hash)
+                switch (key)
                 {
                     case 0:
                         __Age__ = reader.ReadInt64();
@@ -703,15 +703,15 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __key__hash;
+                int key;
                 // Unknown keys are skipped along with any nested value.
-                if (!____keyMapping.TryGetValueSafe(__key__, out __key__hash))
+                if (!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__key__hash)
+                switch (key)
                 {
                     case 0:
                         __AccountId__ = reader.ReadString();

@@ -121,16 +121,16 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var ____keyName = reader.ReadPropertyNameSegmentRaw();
-                int ____hash;
+                int key;
                 // Unknown keys are skipped whole, nested objects and arrays included, so newer
                 // servers can add fields without breaking older clients.
-                if (!____keyMapping.TryGetValueSafe(____keyName, out ____hash))
+                if (!____keyMapping.TryGetValueSafe(____keyName, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (____hash)
+                switch (key)
                 {
                     case 0:
                         __ActionId__ = reader.ReadString();
@@ -277,14 +277,14 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var ____keyName = reader.ReadPropertyNameSegmentRaw();
-                int ____hash;
-                if (!____keyMapping.TryGetValueSafe(____keyName, out ____hash))
+                int key;
+                if (!____keyMapping.TryGetValueSafe(____keyName, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (____hash)
+                switch (key)
                 {
                     case 0:
                         __ServerTime__ = global::Utf8Json.JsonFormatterResolverExtensions.GetFormatterWithVerify<global::System.DateTimeOffset>(formatterResolver).Deserialize(ref reader, formatterResolver);
@@ -400,14 +400,14 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var ____keyName = reader.ReadPropertyNameSegmentRaw();
-                int ____hash;
-                if (!____keyMapping.TryGetValueSafe(____keyName, out ____hash))
+                int key;
+                if (!____keyMapping.TryGetValueSafe(____keyName, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (____hash)
+                switch (key)
                 {
                     case 0:
                         __PresentId__ = reader.ReadInt64();
@@ -511,14 +511,14 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var ____keyName = reader.ReadPropertyNameSegmentRaw();
-                int ____hash;
-                if (!____keyMapping.TryGetValueSafe(____keyName, out ____hash))
+                int key;
+                if (!____keyMapping.TryGetValueSafe(____keyName, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (____hash)
+                switch (key)
                 {
                     case 0:
                         __Timestamp__ = global::Utf8Json.JsonFormatterResolverExtensions.GetFormatterWithVerify<global::System.DateTimeOffset>(formatterResolver).Deserialize(ref reader, formatterResolver);
@@ -625,14 +625,14 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var ____keyName = reader.ReadPropertyNameSegmentRaw();
-                int ____hash;
-                if (!____keyMapping.TryGetValueSafe(____keyName, out ____hash))
+                int key;
+                if (!____keyMapping.TryGetValueSafe(____keyName, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (____hash)
+                switch (key)
                 {
                     case 0:
                         // An explicit null for PresentDatas sets the flag and stores null, unlike

@@ -91,16 +91,16 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __keyHash__;
+                int key;
                 // Skipping the whole unknown value, nested objects included, keeps the next
                 // property name readable.
-                if (!____keyMapping.TryGetValueSafe(__key__, out __keyHash__))
+                if (!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__keyHash__)
+                switch (key)
                 {
                     case 0:
                         __Cid__ = reader.ReadString();

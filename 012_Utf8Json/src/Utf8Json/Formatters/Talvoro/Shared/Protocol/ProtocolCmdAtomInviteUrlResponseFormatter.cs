@@ -98,15 +98,15 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __keyHash__;
+                int key;
                 // An unknown property's value is skipped whole before the next name is read.
-                if (!____keyMapping.TryGetValueSafe(__key__, out __keyHash__))
+                if (!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__keyHash__)
+                switch (key)
                 {
                     case 0:
                         __Url__ = reader.ReadString();

@@ -99,16 +99,16 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __keyHash__;
+                int key;
                 // Unknown names have their whole value skipped so that extra fields sent by the
                 // server do no harm.
-                if (!____keyMapping.TryGetValueSafe(__key__, out __keyHash__))
+                if (!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__keyHash__)
+                switch (key)
                 {
                     case 0:
                         __UrlScheme__ = reader.ReadString();

@@ -111,16 +111,16 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __keyHash__;
+                int key;
                 // An unknown key has its whole value skipped, including nested objects or arrays,
                 // so newer server fields do not break older clients.
-                if(!____keyMapping.TryGetValueSafe(__key__, out __keyHash__))
+                if(!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__keyHash__)
+                switch (key)
                 {
                     case 0:
                         // If a key is repeated, the value read last wins.

@@ -88,15 +88,15 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __keyHash__;
+                int key;
                 // Keys not in the mapping are skipped whole, value and all.
-                if(!____keyMapping.TryGetValueSafe(__key__, out __keyHash__))
+                if(!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__keyHash__)
+                switch (key)
                 {
                     case 0:
                         __CheckCode__ = reader.ReadString();

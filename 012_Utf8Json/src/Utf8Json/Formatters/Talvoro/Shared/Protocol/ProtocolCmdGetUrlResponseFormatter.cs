@@ -129,16 +129,16 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __keyHash__;
+                int key;
                 // A key that is not mapped has its value skipped, so extra server fields are
                 // tolerated.
-                if(!____keyMapping.TryGetValueSafe(__key__, out __keyHash__))
+                if(!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__keyHash__)
+                switch (key)
                 {
                     case 0:
                         __CheckCode__ = reader.ReadString();

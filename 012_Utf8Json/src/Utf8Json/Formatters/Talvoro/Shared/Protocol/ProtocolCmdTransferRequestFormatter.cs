@@ -114,16 +114,16 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             while (!reader.ReadIsEndObjectWithSkipValueSeparator(ref ____count))
             {
                 var __key__ = reader.ReadPropertyNameSegmentRaw();
-                int __keyHash__;
+                int key;
                 // Unknown names have their whole value skipped, nested objects included, so newer
                 // server fields do not break reading.
-                if (!____keyMapping.TryGetValueSafe(__key__, out __keyHash__))
+                if (!____keyMapping.TryGetValueSafe(__key__, out key))
                 {
                     reader.ReadNextBlock();
                     continue;
                 }
 
-                switch (__keyHash__)
+                switch (key)
                 {
                     case 0:
                         // A field that appears twice keeps its last value.
