@@ -45,9 +45,8 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Master
 			// The output has the shape {"Id":n,"Name":"..."} no matter which concrete type is
 			// behind the interface.
 			writer.WriteRaw(this.____stringByteKeys[0]);
-			// Id is cast to long, so any integral Id up to Int64 range is written as a plain JSON
-			// number.
-			writer.WriteInt64((long)value.Id);
+			// Id is a long and is written as a plain JSON number.
+			writer.WriteInt64(value.Id);
 			writer.WriteRaw(this.____stringByteKeys[1]);
 			writer.WriteString(value.Name);
 

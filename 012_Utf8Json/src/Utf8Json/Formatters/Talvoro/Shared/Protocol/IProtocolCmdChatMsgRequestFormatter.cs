@@ -42,9 +42,8 @@ namespace Utf8Json.Formatters.Talvoro.Shared.Protocol
             }
 
             writer.WriteRaw(this.____stringByteKeys[0]);
-            // LastMsgIdx is cast to long and written as a JSON integer, so whatever its declared
-            // type, it goes out as a 64-bit number.
-            writer.WriteInt64((long)value.LastMsgIdx);
+            // LastMsgIdx is a long and goes out as a 64-bit JSON integer.
+            writer.WriteInt64(value.LastMsgIdx);
 
             writer.WriteRaw(this.____stringByteKeys[1]);
             writer.WriteString(value.Msg);
