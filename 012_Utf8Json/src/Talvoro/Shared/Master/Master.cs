@@ -222,8 +222,7 @@ namespace Talvoro.Shared.Master
 
         protected virtual CheckResultTable RunTable(IMasterdataAccessor accessor, string recordTypeName)
         {
-            var records = accessor.GetRecords(recordTypeName);
-            var result = RunRecords(accessor, recordTypeName, records);
+            var result = RunRecords(accessor, recordTypeName, accessor.GetRecords(recordTypeName));
             return (result == null || result.Count == 0) ? null : new CheckResultTable { RecordTypeName = recordTypeName, Records = result };
         }
     }

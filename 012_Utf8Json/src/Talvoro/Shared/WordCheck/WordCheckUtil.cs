@@ -53,9 +53,8 @@ namespace Talvoro.Shared.WordCheck
             }
 
             //　禁止ワードで比較
-            bool isArray = ngWordMasters.Any();
             // An empty ngWordMasters rejects every input; a null array throws from Any().
-            if (isArray) {
+            if (ngWordMasters.Any()) {
                 //  一致検索
                 foreach (var word in ngWordMasters) {
                     //  NGワードと一致した.

@@ -207,9 +207,7 @@ namespace Talvoro.Shared.Common.Protocol
                 return null;
             }
 
-            int securityOptipon = GetSecurityOption(type);
-
-            if (securityOptipon == -1)
+            if (GetSecurityOption(type) == -1)
             {
                 cryptTool = null;
             }
@@ -246,9 +244,7 @@ namespace Talvoro.Shared.Common.Protocol
                 return null;
             }
 
-            int securityOptipon = GetSecurityOption(type);
-
-            if (securityOptipon == -1)
+            if (GetSecurityOption(type) == -1)
             {
                 cryptTool = null;
             }

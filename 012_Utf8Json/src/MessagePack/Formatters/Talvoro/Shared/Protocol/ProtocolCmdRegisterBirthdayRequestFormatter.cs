@@ -68,8 +68,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
             for (int i = 0; i < length; i++)
             {
                 var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                var length2 = stringKey.Length;
-                switch (length2)
+                switch (stringKey.Length)
                 {
                     default:
                         reader.Skip();

@@ -74,8 +74,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
             for (int i = 0; i < length; i++)
             {
                 var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                var length2 = stringKey.Length;
-                switch (length2)
+                switch (stringKey.Length)
                 {
                     default:
                         reader.Skip();
@@ -133,10 +132,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
                             continue;
                         }
 
-                        {
-                            var bytes = reader.ReadBytes();
-                            ____result.ExtraObject = bytes?.ToArray();
-                        }
+                        ____result.ExtraObject = reader.ReadBytes()?.ToArray();
 
                         break;
                     case 5:

@@ -77,8 +77,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
                 // The key is read as raw UTF-8 bytes without building a string. Its byte length
                 // picks the switch branch before any content is compared.
                 var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                var keyHash = stringKey.Length;
-                switch (keyHash)
+                switch (stringKey.Length)
                 {
                     case 5:
                         // GetKey packs up to eight key bytes into one ulong and advances stringKey
@@ -232,8 +231,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
             for (int i = 0; i < length; i++)
             {
                 var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                var keyHash = stringKey.Length;
-                switch (keyHash)
+                switch (stringKey.Length)
                 {
                     case 5:
                         if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 474147942228UL)
@@ -375,8 +373,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
             for (int i = 0; i < length; i++)
             {
                 var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                var keyHash = stringKey.Length;
-                switch (keyHash)
+                switch (stringKey.Length)
                 {
                     case 5:
                         if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 474147942228UL)
@@ -575,8 +572,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
             for (int i = 0; i < length; i++)
             {
                 var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                var keyHash = stringKey.Length;
-                switch (keyHash)
+                switch (stringKey.Length)
                 {
                     case 3:
                         if (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey) == 6779725UL)

@@ -112,8 +112,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
                     case 7:
                         // Two keys share length 7. GetKey packs the seven bytes into one ulong, so
                         // a single compare tells them apart.
-                        var ____key_7_0 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
-                        switch (____key_7_0)
+                        switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
                         {
                             default: reader.Skip(); continue;
                             case 28539401683559762UL: // ResCode
@@ -222,8 +221,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
                         // Both nine-byte keys start with eight bytes that GetKey packs into the
                         // ulong, and GetKey moves the span past them. After the call, stringKey[0]
                         // is the ninth byte.
-                        var ____key_0 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
-                        switch (____key_0)
+                        switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
                         {
                             default: reader.Skip(); continue;
                             case 5291289110906103123UL:
@@ -347,8 +345,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
                     case 7:
                         // ResCode and Message are both seven bytes long and are told apart by
                         // their packed ulong.
-                        var ____key_7_0 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
-                        switch (____key_7_0)
+                        switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
                         {
                             default: reader.Skip(); continue;
                             case 28539401683559762UL: // ResCode
@@ -458,8 +455,7 @@ namespace MessagePack.Formatters.Talvoro.Shared.Protocol
                         __UniqIdList__ = formatterResolver.GetFormatterWithVerify<long[]>().Deserialize(ref reader, options);
                         continue;
                     case 9:
-                        var ____key_0 = global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey);
-                        switch (____key_0)
+                        switch (global::MessagePack.Internal.AutomataKeyGen.GetKey(ref stringKey))
                         {
                             default: reader.Skip(); continue;
                             case 5291289110906103123UL:

@@ -85,10 +85,9 @@ namespace MessagePack.Formatters.Talvoro.Shared.Constants.Common
             {
                 // The key is read as raw UTF-8 bytes without allocating a string.
                 var stringKey = global::MessagePack.Internal.CodeGenHelpers.ReadStringSpan(ref reader);
-                var length3 = stringKey.Length;
                 // Keys are grouped by byte length first, so each one is checked against only the
                 // candidates of that length.
-                switch (length3)
+                switch (stringKey.Length)
                 {
                     case 3:
                         // Compares the key bytes packed into an integer. This works only together
