@@ -40,16 +40,16 @@ namespace DB
 		/// Out-of-range reads trip a debug assertion and then fall back to 0; the row-reading
 		/// properties below behave the same way.
 		/// </summary>
-		public int enum_value { get { if ( IsValid() ) { return (int)DB.Base.DBSingleton<BattleEffectControlTypeData>.Instance.Records [ (int)_value ].enumValue ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (int)0 ; } } 
+		public int enum_value { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectControlTypeData>.Instance.Records [ (int)_value ].enumValue ; } Debug.Assert ( false , "Invalid Record Access" ) ; return 0 ; } } 
 		public int GetEnumValue() { return enum_value ; }
-		public string enum_name { get { if ( IsValid() ) { return (string)DB.Base.DBSingleton<BattleEffectControlTypeData>.Instance.Records [ (int)_value ].enumName ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (string)"" ; } } 
+		public string enum_name { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectControlTypeData>.Instance.Records [ (int)_value ].enumName ; } Debug.Assert ( false , "Invalid Record Access" ) ; return "" ; } } 
 		public string GetEnumName() { return enum_name ; }
-		public string name { get { if ( IsValid() ) { return (string)DB.Base.DBSingleton<BattleEffectControlTypeData>.Instance.Records [ (int)_value ].name ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (string)"" ; } } 
+		public string name { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectControlTypeData>.Instance.Records [ (int)_value ].name ; } Debug.Assert ( false , "Invalid Record Access" ) ; return "" ; } } 
 		public string GetName() { return name ; }
 		/// <summary>
 		/// This reads the table's row count on every call, so the singleton must already be loaded.
 		/// </summary>
-		public static int getEnd() { return (int)DB.Base.DBSingleton<BattleEffectControlTypeData>.Instance.Records.Count ; }
+		public static int getEnd() { return DB.Base.DBSingleton<BattleEffectControlTypeData>.Instance.Records.Count ; }
 		public bool IsValid() { return 0 <= (int)_value && (int)_value < getEnd(); }
 		/// <summary>
 		/// Excludes 0, so Standard is valid but never active.

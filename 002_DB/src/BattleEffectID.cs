@@ -192,20 +192,20 @@ namespace DB
 		/// For an out-of-range id, a debug assertion fires and then a fallback is returned: 0, an
 		/// empty name, or false.
 		/// </summary>
-		public int enum_value { get { if ( IsValid() ) { return (int)DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].enumValue ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (int)0 ; } } 
+		public int enum_value { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].enumValue ; } Debug.Assert ( false , "Invalid Record Access" ) ; return 0 ; } } 
 		public int GetEnumValue() { return enum_value ; }
-		public string enum_name { get { if ( IsValid() ) { return (string)DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].enumName ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (string)"" ; } } 
+		public string enum_name { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].enumName ; } Debug.Assert ( false , "Invalid Record Access" ) ; return "" ; } } 
 		public string GetEnumName() { return enum_name ; }
-		public string name { get { if ( IsValid() ) { return (string)DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].name ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (string)"" ; } } 
+		public string name { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].name ; } Debug.Assert ( false , "Invalid Record Access" ) ; return "" ; } } 
 		public string GetName() { return name ; }
-		public string prefab_name { get { if ( IsValid() ) { return (string)DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].prefabName ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (string)"" ; } } 
+		public string prefab_name { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].prefabName ; } Debug.Assert ( false , "Invalid Record Access" ) ; return "" ; } } 
 		public string GetPrefabName() { return prefab_name ; }
 		/// <summary>
 		/// True only when the stored value is exactly 1; any other number reads as false.
 		/// </summary>
-		public bool loop_flag { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].loopFlag == 1 ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (bool)false ; } } 
+		public bool loop_flag { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].loopFlag == 1 ; } Debug.Assert ( false , "Invalid Record Access" ) ; return false ; } } 
 		public bool IsLoop() { return loop_flag ; }
-		public int default_pool_size { get { if ( IsValid() ) { return (int)DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].defaultPoolSize ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (int)0 ; } } 
+		public int default_pool_size { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].defaultPoolSize ; } Debug.Assert ( false , "Invalid Record Access" ) ; return 0 ; } } 
 		public int GetDefaultPoolSize() { return default_pool_size ; }
 		/// <summary>
 		/// Unlike the other row properties, this one does not assert; an invalid id yields an
@@ -217,7 +217,7 @@ namespace DB
 		/// <summary>
 		/// True only when the stored value is exactly 1.
 		/// </summary>
-		public bool disable_stopmode_pause_flag { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].disableStopmodePauseFlag == 1 ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (bool)false ; } } 
+		public bool disable_stopmode_pause_flag { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records [ (int)_value ].disableStopmodePauseFlag == 1 ; } Debug.Assert ( false , "Invalid Record Access" ) ; return false ; } } 
 		public bool IsDisableStopmodePause() { return disable_stopmode_pause_flag ; }
 		/// <summary>
 		/// No assertion here; an invalid id yields an Invalid control type, and the stored integer
@@ -228,7 +228,7 @@ namespace DB
 		/// <summary>
 		/// The row count of the loaded table is read on every call; all bounds checks depend on it.
 		/// </summary>
-		public static int getEnd() { return (int)DB.Base.DBSingleton<BattleEffectData>.Instance.Records.Count ; }
+		public static int getEnd() { return DB.Base.DBSingleton<BattleEffectData>.Instance.Records.Count ; }
 		public bool IsValid() { return 0 <= (int)_value && (int)_value < getEnd(); }
 		/// <summary>
 		/// 0 counts as valid but never active, so this is false for Cavalry.

@@ -39,13 +39,13 @@ namespace DB
 		/// <summary>
 		/// An invalid id asserts in debug builds and then returns 0.
 		/// </summary>
-		public int enum_value { get { if ( IsValid() ) { return (int)DB.Base.DBSingleton<BattleEffectPoolTypeData>.Instance.Records [ (int)_value ].enumValue ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (int)0 ; } } 
+		public int enum_value { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectPoolTypeData>.Instance.Records [ (int)_value ].enumValue ; } Debug.Assert ( false , "Invalid Record Access" ) ; return 0 ; } } 
 		public int GetEnumValue() { return enum_value ; }
-		public string enum_name { get { if ( IsValid() ) { return (string)DB.Base.DBSingleton<BattleEffectPoolTypeData>.Instance.Records [ (int)_value ].enumName ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (string)"" ; } } 
+		public string enum_name { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectPoolTypeData>.Instance.Records [ (int)_value ].enumName ; } Debug.Assert ( false , "Invalid Record Access" ) ; return "" ; } } 
 		public string GetEnumName() { return enum_name ; }
-		public string name { get { if ( IsValid() ) { return (string)DB.Base.DBSingleton<BattleEffectPoolTypeData>.Instance.Records [ (int)_value ].name ; } Debug.Assert ( false , "Invalid Record Access" ) ; return (string)"" ; } } 
+		public string name { get { if ( IsValid() ) { return DB.Base.DBSingleton<BattleEffectPoolTypeData>.Instance.Records [ (int)_value ].name ; } Debug.Assert ( false , "Invalid Record Access" ) ; return "" ; } } 
 		public string GetName() { return name ; }
-		public static int getEnd() { return (int)DB.Base.DBSingleton<BattleEffectPoolTypeData>.Instance.Records.Count ; }
+		public static int getEnd() { return DB.Base.DBSingleton<BattleEffectPoolTypeData>.Instance.Records.Count ; }
 		public bool IsValid() { return 0 <= (int)_value && (int)_value < getEnd(); }
 		/// <summary>
 		/// FIXED (0) is valid but not active.

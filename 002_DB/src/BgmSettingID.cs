@@ -514,7 +514,7 @@ namespace DB
 		/// This is the row count of the loaded table. IsValid, IsActive, Clamp and for_each all
 		/// measure against it, so it can differ from Def.End.
 		/// </summary>
-		public static int getEnd() { return (int)DBSingleton<DB.Base.BgmSettingData>.Instance.Records.Count; }
+		public static int getEnd() { return DBSingleton<DB.Base.BgmSettingData>.Instance.Records.Count; }
 		public bool IsValid() { return ((int)_value >= 0) && ((int)_value < getEnd()); }
 		/// <summary>
 		/// Like IsValid, but row 0 (Begin/Default) does not count as active.

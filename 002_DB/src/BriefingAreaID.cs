@@ -305,7 +305,7 @@ namespace DB
                 // is defined. In other builds an out-of-range ID quietly reads as 0, and the
                 // string getters return an empty string.
                 Debug.Assert( false, "Invalid Record Access" );
-                return (int)new int();
+                return new int();
             }
         }
 
@@ -353,7 +353,7 @@ namespace DB
                     return DBSingleton<BriefingAreaData>.Instance.Records[ (int)_value].requireExperience;
                 }                
                 Debug.Assert( false, "Invalid Record Access" );
-                return (int)new int();
+                return new int();
             }
         }
 
@@ -389,7 +389,7 @@ namespace DB
                     return DBSingleton<BriefingAreaData>.Instance.Records[ (int)_value].sectionChangeFlag == 1;
                 }                
                 Debug.Assert( false, "Invalid Record Access" );
-                return (bool)new bool();
+                return new bool();
             }
         }
 
@@ -405,7 +405,7 @@ namespace DB
                     return DBSingleton<BriefingAreaData>.Instance.Records[ (int)_value].requireConquestCount;
                 }                
                 Debug.Assert( false, "Invalid Record Access" );
-                return (int)new int();
+                return new int();
             }
         }
 
@@ -421,7 +421,7 @@ namespace DB
                     return DBSingleton<BriefingAreaData>.Instance.Records[ (int)_value].subExperienceConquestFail;
                 }                
                 Debug.Assert( false, "Invalid Record Access" );
-                return (int)new int();
+                return new int();
             }
         }
 
@@ -639,7 +639,7 @@ namespace DB
             if(result < 0) {
                 result = 0;
             }
-            if(result >= (int)getEnd()) {
+            if(result >= getEnd()) {
                 result = (int)Def.End - 1;
             }
             return result;

@@ -177,7 +177,7 @@ namespace DB
       {
          int val = (int)_value;
          if( val < 0 ) val = 0;
-         if( !(val < (int)getEnd()) ) val = (int)Def.End - 1;
+         if( !(val < getEnd()) ) val = (int)Def.End - 1;
          return val;
       }
 

@@ -110,7 +110,7 @@ namespace DB
         /// (IndoorDamageEnemyCastle), a fixed number rather than count minus one. With 3 records, 7
         /// becomes 2 and -4 becomes 0.
         /// </summary>
-        public void Clamp() { if(_value<0 ) _value = (Def)Begin; if(getEnd()<= (int)_value ) _value = Def.IndoorDamageEnemyCastle; }
+        public void Clamp() { if(_value<0 ) _value = Begin; if(getEnd()<= (int)_value ) _value = Def.IndoorDamageEnemyCastle; }
         public void SetClampValue(int value) { SetValue(value);Clamp(); }
         /// <summary>
         /// Uses the same limits as Clamp but only returns the result; the stored value is left as

@@ -133,7 +133,7 @@ namespace DB
         /// Negatives become 0. Values at or past the record count become 2 (Defensive), a fixed
         /// number rather than count minus one. With 3 records, 5 becomes 2 and -1 becomes 0.
         /// </summary>
-        public void Clamp() { if(_value<0 ) _value = (Def)Begin; if(getEnd()<= (int)_value ) _value = Def.Defensive; }
+        public void Clamp() { if(_value<0 ) _value = Begin; if(getEnd()<= (int)_value ) _value = Def.Defensive; }
         public void SetClampValue(int value) { SetValue(value);Clamp(); }
         /// <summary>
         /// Returns the clamped number without changing the stored value.

@@ -207,7 +207,7 @@ namespace DB
         /// Both out-of-range directions fall back to 0 (ComDefault), not to the last record. With
         /// one record, 1 and -3 both become 0, and with four records 9 also becomes 0.
         /// </summary>
-        public void Clamp() { if(_value<0 ) _value = (Def)Begin; if(getEnd()<= (int)_value ) _value = (Def)Begin; }
+        public void Clamp() { if(_value<0 ) _value = Begin; if(getEnd()<= (int)_value ) _value = Begin; }
         public void SetClampValue(int value) { SetValue(value);Clamp(); }
         /// <summary>
         /// Uses the same limits as Clamp but only returns the number; the stored value is

@@ -122,7 +122,7 @@ namespace DB
             get 
             {
                 if(IsValid())
-                    return (int)DBSingleton<CommonHeaderData>.Instance.Records[(int)this._value].enumValue;
+                    return DBSingleton<CommonHeaderData>.Instance.Records[(int)this._value].enumValue;
                 else 
                 {
                     Debug.Assert(false, "Invalid Record Access");
@@ -182,7 +182,7 @@ namespace DB
             get 
             {
                 if(IsValid())
-                    return (int)DBSingleton<CommonHeaderData>.Instance.Records[(int)this._value].timer;
+                    return DBSingleton<CommonHeaderData>.Instance.Records[(int)this._value].timer;
                 else 
                 {
                     Debug.Assert(false, "Invalid Record Access");

@@ -93,7 +93,7 @@ namespace DB
             get 
             {
                 if(IsValid())
-                    return (int)DBSingleton<CommonInputButtonData>.Instance.Records[(int)this._value].enumValue;
+                    return DBSingleton<CommonInputButtonData>.Instance.Records[(int)this._value].enumValue;
                 else 
                 {
                     Debug.Assert(false, "Invalid Record Access");

@@ -229,7 +229,7 @@ namespace DB
 		/// </summary>
 		public static implicit operator int(CommonWindowID id)
 		{
-			return (int)id.GetValue();
+			return id.GetValue();
 		}
 
 		#endregion
@@ -899,7 +899,7 @@ namespace DB
 				tmp = (int)CleaningCaution;
 			}
 
-			return (int)tmp;
+			return tmp;
 		}
 
 		public static void for_each(System.Action<CommonWindowID> act)

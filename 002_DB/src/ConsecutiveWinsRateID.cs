@@ -265,7 +265,7 @@ namespace DB {
 		/// each pass, and an empty table makes no calls.
 		/// </summary>
 		public static void for_each( Action<ConsecutiveWinsRateID> act ) {
-			for(var i = Begin; (int)i < getEnd(); i = (Def)(i + 1))
+			for(var i = Begin; (int)i < getEnd(); i = i + 1)
 				act(i);
 		}
 		

@@ -300,7 +300,7 @@ namespace DB {
 		/// empty table means no calls.
 		/// </summary>
 		public static void for_each( Action<CreditShopListID> act ) {
-			for(var i = Begin; (int)i < getEnd(); i = (Def)(i + 1))
+			for(var i = Begin; (int)i < getEnd(); i = i + 1)
 				act(i);
 		}
 		

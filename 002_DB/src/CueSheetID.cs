@@ -249,7 +249,7 @@ namespace DB {
 		/// Covers rows 0 to Records.Count - 1, BGM included, re-reading the count each time.
 		/// </summary>
 		public static void for_each( Action<CueSheetID> act ) {
-			for(var i = Begin; (int)i < getEnd(); i = (Def)(i + 1))
+			for(var i = Begin; (int)i < getEnd(); i = i + 1)
 				act(i);
 		}
 		

@@ -280,7 +280,7 @@ namespace DB {
 		/// empty table means no callbacks.
 		/// </summary>
 		public static void for_each( Action<CustomizeAvatarListID> act ) {
-			for(var i = Begin; (int)i < getEnd(); i = (Def)(i + 1))
+			for(var i = Begin; (int)i < getEnd(); i = i + 1)
 				act(i);
 		}
 		

@@ -41,7 +41,7 @@ public struct CustomizeSoldierListID : System.IEquatable<CustomizeSoldierListID>
 			// Out-of-range access asserts, which only fires in builds where Debug.Assert is
 			// compiled in. It then falls back to 0, an empty string or false.
 			Debug.Assert(false, "Invalid Record Access");
-			return (int)0;
+			return 0;
 		}
 	}
 
@@ -58,7 +58,7 @@ public struct CustomizeSoldierListID : System.IEquatable<CustomizeSoldierListID>
 		{
 			if (IsValid()) return DBSingleton<CustomizeSoldierListData>.Instance.Records[(int)_value].enumName;
 			Debug.Assert(false, "Invalid Record Access");
-			return (string)"";
+			return "";
 		}
 	}
 
@@ -75,7 +75,7 @@ public struct CustomizeSoldierListID : System.IEquatable<CustomizeSoldierListID>
 		{
 			if (IsValid()) return DBSingleton<CustomizeSoldierListData>.Instance.Records[(int)_value].name;
 			Debug.Assert(false, "Invalid Record Access");
-			return (string)"";
+			return "";
 		}
 	}
 
@@ -111,7 +111,7 @@ public struct CustomizeSoldierListID : System.IEquatable<CustomizeSoldierListID>
 			// Only a stored 1 counts as true; 0, 2 or any other value reads as false.
 			if (IsValid()) return DBSingleton<CustomizeSoldierListData>.Instance.Records[(int)_value].subCategoryFlag == 1;
 			Debug.Assert(false, "Invalid Record Access");
-			return (bool)false;
+			return false;
 		}
 	}
 
@@ -128,7 +128,7 @@ public struct CustomizeSoldierListID : System.IEquatable<CustomizeSoldierListID>
 		{
 			if (IsValid()) return DBSingleton<CustomizeSoldierListData>.Instance.Records[(int)_value].displayFlag == 1;
 			Debug.Assert(false, "Invalid Record Access");
-			return (bool)false;
+			return false;
 		}
 	}
 
@@ -343,7 +343,7 @@ public struct CustomizeSortID : System.IEquatable<CustomizeSortID> {
 		{
 			if (IsValid()) return DBSingleton<CustomizeSortData>.Instance.Records[(int)_value].enumValue;
 			Debug.Assert(false, "Invalid Record Access");
-			return (int)0;
+			return 0;
 		}
 	}
 
@@ -360,7 +360,7 @@ public struct CustomizeSortID : System.IEquatable<CustomizeSortID> {
 		{
 			if (IsValid()) return DBSingleton<CustomizeSortData>.Instance.Records[(int)_value].enumName;
 			Debug.Assert(false, "Invalid Record Access");
-			return (string)"";
+			return "";
 		}
 	}
 
@@ -377,7 +377,7 @@ public struct CustomizeSortID : System.IEquatable<CustomizeSortID> {
 		{
 			if (IsValid()) return DBSingleton<CustomizeSortData>.Instance.Records[(int)_value].name;
 			Debug.Assert(false, "Invalid Record Access");
-			return (string)"";
+			return "";
 		}
 	}
 
@@ -561,7 +561,7 @@ public struct CustomizeSystemvoiceListID : System.IEquatable<CustomizeSystemvoic
 		{
 			if (IsValid()) return DBSingleton<CustomizeSystemvoiceListData>.Instance.Records[(int)_value].enumValue;
 			Debug.Assert(false, "Invalid Record Access");
-			return (int)0;
+			return 0;
 		}
 	}
 
@@ -578,7 +578,7 @@ public struct CustomizeSystemvoiceListID : System.IEquatable<CustomizeSystemvoic
 		{
 			if (IsValid()) return DBSingleton<CustomizeSystemvoiceListData>.Instance.Records[(int)_value].enumName;
 			Debug.Assert(false, "Invalid Record Access");
-			return (string)"";
+			return "";
 		}
 	}
 
@@ -595,7 +595,7 @@ public struct CustomizeSystemvoiceListID : System.IEquatable<CustomizeSystemvoic
 		{
 			if (IsValid()) return DBSingleton<CustomizeSystemvoiceListData>.Instance.Records[(int)_value].name;
 			Debug.Assert(false, "Invalid Record Access");
-			return (string)"";
+			return "";
 		}
 	}
 
@@ -628,7 +628,7 @@ public struct CustomizeSystemvoiceListID : System.IEquatable<CustomizeSystemvoic
 		{
 			if (IsValid()) return DBSingleton<CustomizeSystemvoiceListData>.Instance.Records[(int)_value].subCategoryFlag == 1;
 			Debug.Assert(false, "Invalid Record Access");
-			return (bool)false;
+			return false;
 		}
 	}
 
@@ -645,7 +645,7 @@ public struct CustomizeSystemvoiceListID : System.IEquatable<CustomizeSystemvoic
 		{
 			if (IsValid()) return DBSingleton<CustomizeSystemvoiceListData>.Instance.Records[(int)_value].displayFlag == 1;
 			Debug.Assert(false, "Invalid Record Access");
-			return (bool)false;
+			return false;
 		}
 	}
 
@@ -823,7 +823,7 @@ public struct CustomizeTitleListID : System.IEquatable<CustomizeTitleListID>, IC
 		{
 			if (IsValid()) return DBSingleton<CustomizeTitleListData>.Instance.Records[(int)_value].enumValue;
 			Debug.Assert(false, "Invalid Record Access");
-			return (int)0;
+			return 0;
 		}
 	}
 
@@ -840,7 +840,7 @@ public struct CustomizeTitleListID : System.IEquatable<CustomizeTitleListID>, IC
 		{
 			if (IsValid()) return DBSingleton<CustomizeTitleListData>.Instance.Records[(int)_value].enumName;
 			Debug.Assert(false, "Invalid Record Access");
-			return (string)"";
+			return "";
 		}
 	}
 
@@ -857,7 +857,7 @@ public struct CustomizeTitleListID : System.IEquatable<CustomizeTitleListID>, IC
 		{
 			if (IsValid()) return DBSingleton<CustomizeTitleListData>.Instance.Records[(int)_value].name;
 			Debug.Assert(false, "Invalid Record Access");
-			return (string)"";
+			return "";
 		}
 	}
 
@@ -890,7 +890,7 @@ public struct CustomizeTitleListID : System.IEquatable<CustomizeTitleListID>, IC
 		{
 			if (IsValid()) return DBSingleton<CustomizeTitleListData>.Instance.Records[(int)_value].subCategoryFlag == 1;
 			Debug.Assert(false, "Invalid Record Access");
-			return (bool)false;
+			return false;
 		}
 	}
 
@@ -907,7 +907,7 @@ public struct CustomizeTitleListID : System.IEquatable<CustomizeTitleListID>, IC
 		{
 			if (IsValid()) return DBSingleton<CustomizeTitleListData>.Instance.Records[(int)_value].displayFlag == 1;
 			Debug.Assert(false, "Invalid Record Access");
-			return (bool)false;
+			return false;
 		}
 	}
 

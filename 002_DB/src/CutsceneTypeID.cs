@@ -168,7 +168,7 @@ namespace DB
 			{
 				val = 0;
 			}
-			if (!(val < (int)getEnd()))
+			if (!(val < getEnd()))
 			{
 				val = (int)Def.Equip;
 			}

@@ -142,7 +142,7 @@ namespace DB
 		}
 
         public TitleRankID(Def val) { _value = val; }
-        public TitleRankID(TitleRankID val) { _value = (Def)val._value; }
+        public TitleRankID(TitleRankID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
         public int GetValue() { return (int)_value; }
         public void SetEnum(Def value) { _value = value; }
@@ -178,7 +178,7 @@ namespace DB
 
         public bool Equals(TitleRankID id)
         {
-            return (_value == (Def)id.GetEnum());
+            return (_value == id.GetEnum());
         }
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace DB
 		}
 
         public TmlMainManuModeID(Def val) { _value = val; }
-        public TmlMainManuModeID(TmlMainManuModeID val) { _value = (Def)val._value; }
+        public TmlMainManuModeID(TmlMainManuModeID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
         public int GetValue() { return (int)_value; }
         public void SetEnum(Def value) { _value = value; }
@@ -131,7 +131,7 @@ namespace DB
 
         public bool Equals(TmlMainManuModeID id)
         {
-            return (_value == (Def)id.GetEnum());
+            return (_value == id.GetEnum());
         }
 
         public override int GetHashCode()

@@ -251,12 +251,12 @@ namespace DB {
 		/// records, indexes 0 to 3 pass and Invalid (-1) fails. A table with more rows than Def
 		/// names makes those extra indexes valid too.
 		/// </summary>
-		public bool IsValid() { return ( (int)_value >= (int)Def.Begin && (int)_value < (int)getEnd() ); }
+		public bool IsValid() { return ( (int)_value >= (int)Def.Begin && (int)_value < getEnd() ); }
 		/// <summary>
 		/// This also excludes Begin, so Loop0 (0) is valid but not active. A default-constructed ID
 		/// is therefore valid and not active.
 		/// </summary>
-		public bool IsActive() { return ( (int)_value > (int)Def.Begin && (int)_value < (int)getEnd() ); }
+		public bool IsActive() { return ( (int)_value > (int)Def.Begin && (int)_value < getEnd() ); }
 		public AdvertiseLoopID(Def val) { _value = val; }
 		public AdvertiseLoopID(AdvertiseLoopID val) { _value = val._value; }
 		/// <summary>
@@ -309,7 +309,7 @@ namespace DB {
 			if( (int)_value < (int)Def.Begin) {
 				_value = Def.Begin;
 			}
-			if( (int)_value >= (int)getEnd() ) {
+			if( (int)_value >= getEnd() ) {
 				_value = Def.Loop3;
 			}
 		}
@@ -322,7 +322,7 @@ namespace DB {
 			if( ret < (int)Def.Begin ) {
 				ret = (int)Def.Begin;
 			}
-			if( ret >= (int)getEnd() ) {
+			if( ret >= getEnd() ) {
 				ret = (int)Def.Loop3;
 			}
 			return ret;

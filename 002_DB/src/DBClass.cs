@@ -168,11 +168,11 @@ namespace DB
         /// Half-open range [0, Count). Invalid (-1) and any negative value fail, and with an empty
         /// table every value fails.
         /// </summary>
-        public bool IsValid() { return (int)Begin <= (int)_value && (int)_value < (int)getEnd(); }
+        public bool IsValid() { return (int)Begin <= (int)_value && (int)_value < getEnd(); }
         /// <summary>
         /// Like IsValid but excludes 0, so the Begin/TopSate row never counts as active.
         /// </summary>
-        public bool IsActive() { return (int)Begin < (int)_value && (int)_value < (int)getEnd(); }
+        public bool IsActive() { return (int)Begin < (int)_value && (int)_value < getEnd(); }
         public TestmodePageDataID(TestmodePageDataID.Def val) {
             _value = val;
         }
@@ -218,7 +218,7 @@ namespace DB
             // Below 0 snaps to 0. At or above the row count it snaps to 74 (FprFirmConfirm), the
             // last named page, not to Count-1. Example: with 75 rows, 100 becomes 74. With 60
             // rows, 70 also becomes 74, which still fails IsValid.
-            if( (int)_value < (int)Begin ){ _value=Def.Begin;} if( (int)_value >= (int)getEnd() ){ _value=Def.FprFirmConfirm;} }
+            if( (int)_value < (int)Begin ){ _value=Def.Begin;} if( (int)_value >= getEnd() ){ _value=Def.FprFirmConfirm;} }
         public void SetClampValue(int value){ SetValue(value); Clamp();}
         /// <summary>
         /// Same bounds as Clamp but leaves _value unchanged. Example: Invalid (-1) reports 0.
@@ -228,7 +228,7 @@ namespace DB
         /// Visits rows 0 through Count-1 in order, including Begin, and calls nothing on an empty
         /// table. getEnd is read again on every pass.
         /// </summary>
-        public static void for_each(System.Action<TestmodePageDataID> act){ for( TestmodePageDataID.Def i = Begin; (int)i < (int)getEnd(); i=(Def)((int)i+1) ){act((TestmodePageDataID)i);} }
+        public static void for_each(System.Action<TestmodePageDataID> act){ for( TestmodePageDataID.Def i = Begin; (int)i < getEnd(); i=(Def)((int)i+1) ){act((TestmodePageDataID)i);} }
         /// <summary>
         /// Exact, case-sensitive match on enumName. The first matching row wins, and -1 (Invalid's
         /// value) means no row matched.
@@ -390,8 +390,8 @@ namespace DB
         /// the enum.
         /// </summary>
         public static int getEnd() { return DB.Base.DBSingleton<DB.Base.TestmodeParameterData>.Instance.Records.Count; }
-        public bool IsValid() { return (int)Begin <= (int)_value && (int)_value < (int)getEnd(); }
-        public bool IsActive() { return (int)Begin < (int)_value && (int)_value < (int)getEnd(); }
+        public bool IsValid() { return (int)Begin <= (int)_value && (int)_value < getEnd(); }
+        public bool IsActive() { return (int)Begin < (int)_value && (int)_value < getEnd(); }
         public TestmodeParameterID(TestmodeParameterID.Def val) {
             _value = val;
         }
@@ -419,13 +419,13 @@ namespace DB
         public void Clamp(){
             // Out-of-range values above the row count snap to 17 (LedColorEx), the last named
             // member, whatever the row count is.
-            if( (int)_value < (int)Begin ){ _value=Def.Begin;} if( (int)_value >= (int)getEnd() ){ _value=Def.LedColorEx;} }
+            if( (int)_value < (int)Begin ){ _value=Def.Begin;} if( (int)_value >= getEnd() ){ _value=Def.LedColorEx;} }
         public void SetClampValue(int value){ SetValue(value); Clamp();}
         /// <summary>
         /// Does not modify _value. Example: 40 with 18 rows reports 17.
         /// </summary>
         public int GetClampValue(){ int ret = (int)_value; if(ret<0){ret=0;}if( ret>=getEnd() ){ret=(int)Def.LedColorEx;} return ret; }
-        public static void for_each(System.Action<TestmodeParameterID> act){ for( TestmodeParameterID.Def i = Begin; (int)i < (int)getEnd(); i=(Def)((int)i+1) ){act((TestmodeParameterID)i);} }
+        public static void for_each(System.Action<TestmodeParameterID> act){ for( TestmodeParameterID.Def i = Begin; (int)i < getEnd(); i=(Def)((int)i+1) ){act((TestmodeParameterID)i);} }
         /// <summary>
         /// Exact, case-sensitive match. The first match wins, and -1 means not found.
         /// </summary>

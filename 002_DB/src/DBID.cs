@@ -36,7 +36,7 @@ namespace DB {
 		/// rather than failing.
 		/// </summary>
 		public static implicit operator int(TestmodeBookkeep04TmlID id) {
-			return (int)id.GetValue();
+			return id.GetValue();
 		}
 
 		public int enum_value { 
@@ -517,7 +517,7 @@ namespace DB {
 		}
 
 		public static implicit operator int(TestmodeBookkeepID id) {
-			return (int)id.GetValue();
+			return id.GetValue();
 		}
 
 		public int enum_value { 
@@ -744,7 +744,7 @@ namespace DB {
 		}
 
 		public static implicit operator int(TestmodeCaptureID id) {
-			return (int)id.GetValue();
+			return id.GetValue();
 		}
 
 		public int enum_value { 

@@ -143,14 +143,14 @@ namespace DB
         {
             // Valid means 0 <= index < row count. With 15 rows, indexes 0 to 14 pass, and -1
             // (Invalid) or 15 fail. With an empty table nothing is valid.
-            return ((int)(0) <= (int)(_value))
+            return (0 <= (int)(_value))
             && ((int)(_value) < MapRatioID.getEnd());
         }
         public bool IsActive()
         {
             // Active uses a strict lower bound, so index 0 (MAP_10101) is valid but never active.
             // Use IsValid when the first row is a real entry.
-            return ((int)(0) < (int)(_value))
+            return (0 < (int)(_value))
             && ((int)(_value) < MapRatioID.getEnd());
         }
 
@@ -499,13 +499,13 @@ namespace DB
         //! 判定
         public bool IsValid()
         {
-            return ((int)(0) <= (int)(_value))
+            return (0 <= (int)(_value))
             && ((int)(_value) < MatchingDifferenceRateID.getEnd());
         }
         public bool IsActive()
         {
             // Index 0 (up5over) is valid but not active under the strict lower bound.
-            return ((int)(0) < (int)(_value))
+            return (0 < (int)(_value))
             && ((int)(_value) < MatchingDifferenceRateID.getEnd());
         }
 
@@ -764,13 +764,13 @@ namespace DB
         //! 判定
         public bool IsValid()
         {
-            return ((int)(0) <= (int)(_value))
+            return (0 <= (int)(_value))
             && ((int)(_value) < ModeSelectModeID.getEnd());
         }
         public bool IsActive()
         {
             // Index 0 (Wide) is valid but never active.
-            return ((int)(0) < (int)(_value))
+            return (0 < (int)(_value))
             && ((int)(_value) < ModeSelectModeID.getEnd());
         }
 
@@ -999,13 +999,13 @@ namespace DB
         //! 判定
         public bool IsValid()
         {
-            return ((int)(0) <= (int)(_value))
+            return (0 <= (int)(_value))
             && ((int)(_value) < ModeSelectWarningID.getEnd());
         }
         public bool IsActive()
         {
             // Index 0 (PrintLimit) is valid but never active.
-            return ((int)(0) < (int)(_value))
+            return (0 < (int)(_value))
             && ((int)(_value) < ModeSelectWarningID.getEnd());
         }
 

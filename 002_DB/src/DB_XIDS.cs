@@ -330,8 +330,8 @@ namespace DB {
 		/// </summary>
 		public int GetClampValue() { 
 			int v = (int)_value;
-			if (v < 0) v = (int)0; 
-			if (!(v < TestmodeTopSateID.getEnd())) v = (int)18; 
+			if (v < 0) v = 0; 
+			if (!(v < TestmodeTopSateID.getEnd())) v = 18; 
 			return v;
 		}
 		public static void for_each(Action<TestmodeTopSateID> act) {
@@ -663,8 +663,8 @@ namespace DB {
 		/// </summary>
 		public int GetClampValue() { 
 			int v = (int)_value;
-			if (v < 0) v = (int)0; 
-			if (!(v < TestmodeTopTmlID.getEnd())) v = (int)18; 
+			if (v < 0) v = 0; 
+			if (!(v < TestmodeTopTmlID.getEnd())) v = 18; 
 			return v;
 		}
 		public static void for_each(Action<TestmodeTopTmlID> act) {

@@ -59,7 +59,7 @@ namespace DB
 					// System.Diagnostics.Debug.Assert only fires in builds that define DEBUG.
 					// Elsewhere the getter quietly returns 0, or "" for strings.
 					Debug.Assert(false, "Invalid Record Access");
-					return (int)0;
+					return 0;
 				}
 			}
 		}
@@ -70,7 +70,7 @@ namespace DB
 					return DBSingleton<UnitAddHpTypeData>.Instance.Records[(int)_value].enumName;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (string)"";
+					return "";
 				}
 			}
 		}
@@ -81,7 +81,7 @@ namespace DB
 					return DBSingleton<UnitAddHpTypeData>.Instance.Records[(int)_value].name;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (string)"";
+					return "";
 				}
 			}
 		}
@@ -92,7 +92,7 @@ namespace DB
 					return DBSingleton<UnitAddHpTypeData>.Instance.Records[(int)_value].spiritHeal;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (int)0;
+					return 0;
 				}
 			}
 		}
@@ -105,7 +105,7 @@ namespace DB
 					return DBSingleton<UnitAddHpTypeData>.Instance.Records[(int)_value].damageFlag == 1;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (bool)false;;
+					return false;;
 				}
 			}
 		}
@@ -206,7 +206,7 @@ namespace DB
 		public static void for_each(Action<UnitAddHpTypeID> act){
 			// Visits 0 up to Count-1 in order, including NON. With an empty table the action is
 			// never called.
-			for(Def v =(Def)Begin; v <  (Def)getEnd(); v = v+1)
+			for(Def v =Begin; v <  (Def)getEnd(); v = v+1)
 			{
 				act((UnitAddHpTypeID)v);
 			}
@@ -255,7 +255,7 @@ namespace DB
 					return DBSingleton<UnitLoopEffectData>.Instance.Records[(int)_value].enumValue;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (int)0;
+					return 0;
 				}
 			}
 		}
@@ -266,7 +266,7 @@ namespace DB
 					return DBSingleton<UnitLoopEffectData>.Instance.Records[(int)_value].enumName;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (string)"";
+					return "";
 				}
 			}
 		}
@@ -277,7 +277,7 @@ namespace DB
 					return DBSingleton<UnitLoopEffectData>.Instance.Records[(int)_value].name;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (string)"";
+					return "";
 				}
 			}
 		}
@@ -291,7 +291,7 @@ namespace DB
 					return DBSingleton<UnitLoopEffectData>.Instance.Records[(int)_value].priority;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (int)0;
+					return 0;
 				}
 			}
 		}
@@ -385,7 +385,7 @@ namespace DB
 			return ret;
 		}
 		public static void for_each(Action<UnitLoopEffectID> act){
-			for(Def v =(Def)Begin; v <  (Def)getEnd(); v = v+1)
+			for(Def v =Begin; v <  (Def)getEnd(); v = v+1)
 			{
 				act((UnitLoopEffectID)v);
 			}
@@ -429,7 +429,7 @@ namespace DB
 					return DBSingleton<UnitTypeData>.Instance.Records[(int)_value].enumValue;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (int)0;
+					return 0;
 				}
 			}
 		}
@@ -440,7 +440,7 @@ namespace DB
 					return DBSingleton<UnitTypeData>.Instance.Records[(int)_value].enumName;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (string)"";
+					return "";
 				}
 			}
 		}
@@ -451,7 +451,7 @@ namespace DB
 					return DBSingleton<UnitTypeData>.Instance.Records[(int)_value].name;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (string)"";
+					return "";
 				}
 			}
 		}
@@ -463,7 +463,7 @@ namespace DB
 					return DBSingleton<UnitTypeData>.Instance.Records[(int)_value].alterName;
 				}else{
 					Debug.Assert(false, "Invalid Record Access");
-					return (string)"";
+					return "";
 				}
 			}
 		}
@@ -527,7 +527,7 @@ namespace DB
 			return ret;
 		}
 		public static void for_each(Action<UnitTypeID> act){
-			for(Def v =(Def)Begin; v <  (Def)getEnd(); v = v+1)
+			for(Def v =Begin; v <  (Def)getEnd(); v = v+1)
 			{
 				act((UnitTypeID)v);
 			}

@@ -49,7 +49,7 @@ namespace DB
 		public static readonly Def Invalid = Def.Invalid;
 		//readonly_field
 		//value_conv
-		public int enum_value { get { if (IsValid()) {return DB.Base.DBSingleton<DB.Base.VersionDataData>.Instance.Records[(int)_value].enumValue;} else {System.Diagnostics.Debug.Assert(false, "Invalid Record Access"); return (int)default;}}}
+		public int enum_value { get { if (IsValid()) {return DB.Base.DBSingleton<DB.Base.VersionDataData>.Instance.Records[(int)_value].enumValue;} else {System.Diagnostics.Debug.Assert(false, "Invalid Record Access"); return default;}}}
 		/// <summary>
 		/// For an invalid index the property asserts and then returns 0, or an empty string for the
 		/// text fields, wherever the assert does not halt execution.
@@ -211,7 +211,7 @@ namespace DB
 		public static readonly Def Invalid = Def.Invalid;
 		//readonly_field
 		//value_conv
-		public int enum_value { get { if (IsValid()) {return DB.Base.DBSingleton<DB.Base.VersionData>.Instance.Records[(int)_value].enumValue;} else {System.Diagnostics.Debug.Assert(false, "Invalid Record Access"); return (int)default;}}}
+		public int enum_value { get { if (IsValid()) {return DB.Base.DBSingleton<DB.Base.VersionData>.Instance.Records[(int)_value].enumValue;} else {System.Diagnostics.Debug.Assert(false, "Invalid Record Access"); return default;}}}
 		public int GetEnumValue() { return enum_value; }
 		//value_conv
 		//value_conv
@@ -361,7 +361,7 @@ namespace DB
 		public static Def Invalid = Def.Invalid;
 		//readonly_field
 		//value_conv
-		public int enum_value { get { if (IsValid()) {return DB.Base.DBSingleton<DB.Base.WeaponPrefabData>.Instance.Records[(int)_value].enumValue;} else {System.Diagnostics.Debug.Assert(false, "Invalid Record Access"); return (int)default;}}}
+		public int enum_value { get { if (IsValid()) {return DB.Base.DBSingleton<DB.Base.WeaponPrefabData>.Instance.Records[(int)_value].enumValue;} else {System.Diagnostics.Debug.Assert(false, "Invalid Record Access"); return default;}}}
 		public int GetEnumValue() { return enum_value; }
 		//value_conv
 		//value_conv

@@ -61,11 +61,11 @@ namespace DB {
         /// return same item of lua_code, if can access.
 		public string GetSubEffect() { return sub_effect;}
 		///unitEffect
-		public UnitLoopEffectID unit_effect { get { if (IsValid()) return (int)DBSingleton<EquipEffectColorData>.Instance.Records[(int)this._value].unitEffect; return UnitLoopEffectID.Invalid; } }
+		public UnitLoopEffectID unit_effect { get { if (IsValid()) return DBSingleton<EquipEffectColorData>.Instance.Records[(int)this._value].unitEffect; return UnitLoopEffectID.Invalid; } }
         /// return same item of lua_code, if can access.
 		public UnitLoopEffectID GetUnitEffect() { return unit_effect;}
 		///equipEffectTargetType
-		public EquipEffectTargetTypeID equip_effect_target_type { get { if (IsValid()) return (int)DBSingleton<EquipEffectColorData>.Instance.Records[(int)this._value].equipEffectTargetType; return EquipEffectTargetTypeID.Invalid; } }
+		public EquipEffectTargetTypeID equip_effect_target_type { get { if (IsValid()) return DBSingleton<EquipEffectColorData>.Instance.Records[(int)this._value].equipEffectTargetType; return EquipEffectTargetTypeID.Invalid; } }
         /// return same item of lua_code, if can access.
 		public EquipEffectTargetTypeID GetEquipEffectTargetType() { return equip_effect_target_type;}
 		///offset_frame
@@ -85,11 +85,11 @@ namespace DB {
         /// return same item of lua_code, if can access.
 		public string GetColorName() { return color_name;}
 		///mainEffectSe
-		public SeID main_effect_se { get { if (IsValid()) return (int)DBSingleton<EquipEffectColorData>.Instance.Records[(int)this._value].mainEffectSe; return SeID.Invalid; } }
+		public SeID main_effect_se { get { if (IsValid()) return DBSingleton<EquipEffectColorData>.Instance.Records[(int)this._value].mainEffectSe; return SeID.Invalid; } }
         /// return same item of lua_code, if can access.
 		public SeID GetMainEffectSe() { return main_effect_se;}
 		///subEffectSe
-		public SeID sub_effect_se { get { if (IsValid()) return (int)DBSingleton<EquipEffectColorData>.Instance.Records[(int)this._value].subEffectSe; return SeID.Invalid; } }
+		public SeID sub_effect_se { get { if (IsValid()) return DBSingleton<EquipEffectColorData>.Instance.Records[(int)this._value].subEffectSe; return SeID.Invalid; } }
         /// return same item of lua_code, if can access.
 		public SeID GetSubEffectSe() { return sub_effect_se;}
 		///ledColor
@@ -127,7 +127,7 @@ namespace DB {
         /// return same item of lua_code, if can access.
         public int GetValue() { return (int)this._value;}
         public void SetEnum(Def value) {
-            this._value = (Def)value; 
+            this._value = value; 
         }
         public Def GetEnum() { return this._value;}
 
@@ -136,8 +136,8 @@ namespace DB {
         /// minus one is -1 (Invalid), and stepping past the last row gives an id that fails
         /// IsValid.
         /// </summary>
-        public static EquipEffectColorID operator++(EquipEffectColorID v1) { v1.SetValue( (int)v1.GetValue() + 1); return v1; }
-		public static EquipEffectColorID operator--(EquipEffectColorID v1) { v1.SetValue( (int)v1.GetValue() - 1); return v1; }
+        public static EquipEffectColorID operator++(EquipEffectColorID v1) { v1.SetValue( v1.GetValue() + 1); return v1; }
+		public static EquipEffectColorID operator--(EquipEffectColorID v1) { v1.SetValue( v1.GetValue() - 1); return v1; }
 		/// <summary>
 		/// Equality, ordering and hashing all use the underlying int, so equal ids collide as
 		/// dictionary keys by design.
@@ -175,8 +175,8 @@ namespace DB {
             // Below 0 goes to 0. At or past the record count goes to the fixed EquipColor5 (5),
             // not to getEnd()-1. For example, 9 becomes 5 and -3 becomes 0. With an empty table
             // the first step leaves 0 and the second then sets 5.
-            if( (Def)this._value < EquipEffectColorID.Begin) this._value = EquipEffectColorID.Def.Begin;
-            if( !((Def)this._value < (Def)getEnd())) this._value = EquipEffectColorID.Def.EquipColor5;
+            if( this._value < EquipEffectColorID.Begin) this._value = EquipEffectColorID.Def.Begin;
+            if( !(this._value < (Def)getEnd())) this._value = EquipEffectColorID.Def.EquipColor5;
         }
         /// convert to int and Clamp
 		public void SetClampValue(int value) { this.SetValue(value); this.Clamp();}

@@ -74,15 +74,15 @@ namespace DB {
         /// return same item of lua_code, if can access.
         public int GetValue() { return (int)this._value;}
         public void SetEnum(Def value) {
-            this._value = (Def)value; 
+            this._value = value; 
         }
         public Def GetEnum() { return this._value;}
 
         /// <summary>
         /// Returns a stepped copy with no bound check. None minus one gives -1, the Invalid value.
         /// </summary>
-        public static EquipEffectTargetTypeID operator++(EquipEffectTargetTypeID v1) { v1.SetValue( (int)v1.GetValue() + 1); return v1; }
-		public static EquipEffectTargetTypeID operator--(EquipEffectTargetTypeID v1) { v1.SetValue( (int)v1.GetValue() - 1); return v1; }
+        public static EquipEffectTargetTypeID operator++(EquipEffectTargetTypeID v1) { v1.SetValue( v1.GetValue() + 1); return v1; }
+		public static EquipEffectTargetTypeID operator--(EquipEffectTargetTypeID v1) { v1.SetValue( v1.GetValue() - 1); return v1; }
 		public static bool operator==(EquipEffectTargetTypeID v1, EquipEffectTargetTypeID v2) { return v1.GetValue() == v2.GetValue(); }
 		public static bool operator!=(EquipEffectTargetTypeID v1, EquipEffectTargetTypeID v2) { return !(v1 == v2); }
         /// <summary>
@@ -109,8 +109,8 @@ namespace DB {
         public void Clamp() {
             // Negative values become 0. Values at or past the record count become the fixed Castle
             // (2). For example, 7 gives 2.
-            if( (Def)this._value < EquipEffectTargetTypeID.Begin) this._value = EquipEffectTargetTypeID.Def.Begin;
-            if( !((Def)this._value < (Def)getEnd())) this._value = EquipEffectTargetTypeID.Def.Castle;
+            if( this._value < EquipEffectTargetTypeID.Begin) this._value = EquipEffectTargetTypeID.Def.Begin;
+            if( !(this._value < (Def)getEnd())) this._value = EquipEffectTargetTypeID.Def.Castle;
         }
         /// convert to int and Clamp
 		public void SetClampValue(int value) { this.SetValue(value); this.Clamp();}

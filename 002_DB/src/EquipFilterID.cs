@@ -78,7 +78,7 @@ namespace DB {
         /// return same item of lua_code, if can access.
         public int GetValue() { return (int)this._value;}
         public void SetEnum(Def value) {
-            this._value = (Def)value; 
+            this._value = value; 
         }
         public Def GetEnum() { return this._value;}
 
@@ -86,8 +86,8 @@ namespace DB {
         /// Works on a copy with no bound check, so Other plus one is 7 and fails IsValid on a
         /// seven-row table.
         /// </summary>
-        public static EquipFilterID operator++(EquipFilterID v1) { v1.SetValue( (int)v1.GetValue() + 1); return v1; }
-		public static EquipFilterID operator--(EquipFilterID v1) { v1.SetValue( (int)v1.GetValue() - 1); return v1; }
+        public static EquipFilterID operator++(EquipFilterID v1) { v1.SetValue( v1.GetValue() + 1); return v1; }
+		public static EquipFilterID operator--(EquipFilterID v1) { v1.SetValue( v1.GetValue() - 1); return v1; }
 		public static bool operator==(EquipFilterID v1, EquipFilterID v2) { return v1.GetValue() == v2.GetValue(); }
 		public static bool operator!=(EquipFilterID v1, EquipFilterID v2) { return !(v1 == v2); }
         /// <summary>
@@ -117,8 +117,8 @@ namespace DB {
         public void Clamp() {
             // The low end goes to Revive (0). The high end goes to the fixed Other (6) whatever
             // the record count. For example, 10 gives 6 and -5 gives 0.
-            if( (Def)this._value < EquipFilterID.Begin) this._value = EquipFilterID.Def.Begin;
-            if( !((Def)this._value < (Def)getEnd())) this._value = EquipFilterID.Def.Other;
+            if( this._value < EquipFilterID.Begin) this._value = EquipFilterID.Def.Begin;
+            if( !(this._value < (Def)getEnd())) this._value = EquipFilterID.Def.Other;
         }
         /// convert to int and Clamp
 		public void SetClampValue(int value) { this.SetValue(value); this.Clamp();}

@@ -81,7 +81,7 @@ namespace DB {
         /// return same item of lua_code, if can access.
         public int GetValue() { return (int)this._value;}
         public void SetEnum(Def value) {
-            this._value = (Def)value; 
+            this._value = value; 
         }
         public Def GetEnum() { return this._value;}
 
@@ -89,8 +89,8 @@ namespace DB {
         /// Returns a changed copy. SuperRare plus one is 3, which fails IsValid on a three-row
         /// table.
         /// </summary>
-        public static EquipGachaID operator++(EquipGachaID v1) { v1.SetValue( (int)v1.GetValue() + 1); return v1; }
-		public static EquipGachaID operator--(EquipGachaID v1) { v1.SetValue( (int)v1.GetValue() - 1); return v1; }
+        public static EquipGachaID operator++(EquipGachaID v1) { v1.SetValue( v1.GetValue() + 1); return v1; }
+		public static EquipGachaID operator--(EquipGachaID v1) { v1.SetValue( v1.GetValue() - 1); return v1; }
 		public static bool operator==(EquipGachaID v1, EquipGachaID v2) { return v1.GetValue() == v2.GetValue(); }
 		public static bool operator!=(EquipGachaID v1, EquipGachaID v2) { return !(v1 == v2); }
         /// <summary>
@@ -116,8 +116,8 @@ namespace DB {
         public void Clamp() {
             // Negatives become Normal (0). Values at or past the record count become the fixed
             // SuperRare (2). For example, 4 gives 2.
-            if( (Def)this._value < EquipGachaID.Begin) this._value = EquipGachaID.Def.Begin;
-            if( !((Def)this._value < (Def)getEnd())) this._value = EquipGachaID.Def.SuperRare;
+            if( this._value < EquipGachaID.Begin) this._value = EquipGachaID.Def.Begin;
+            if( !(this._value < (Def)getEnd())) this._value = EquipGachaID.Def.SuperRare;
         }
         /// convert to int and Clamp
 		public void SetClampValue(int value) { this.SetValue(value); this.Clamp();}

@@ -169,7 +169,7 @@ namespace DB {
 
 		public void SetEnum(FlagClothBaseID.Def value)
 		{
-			_value = (FlagClothBaseID.Def)value;
+			_value = value;
 		}
 
 		public FlagClothBaseID.Def GetEnum()

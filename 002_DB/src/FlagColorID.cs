@@ -157,7 +157,7 @@ namespace DB {
 
 		public void SetEnum(FlagColorID.Def value)
 		{
-			_value = (FlagColorID.Def)value;
+			_value = value;
 		}
 
 		public FlagColorID.Def GetEnum()

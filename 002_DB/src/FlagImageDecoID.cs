@@ -93,8 +93,8 @@ namespace DB
         public FlagImageDecoID(FlagImageDecoID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
         public int GetValue() { return (int)_value; }
-        public void SetEnum(Def value) { _value = (Def)value; }
-        public Def GetEnum() { return (Def)_value; }
+        public void SetEnum(Def value) { _value = value; }
+        public Def GetEnum() { return _value; }
         /// <summary>
         /// Works on a copy and does not stop at the end, so stepping past the last record gives an
         /// id that IsValid rejects.

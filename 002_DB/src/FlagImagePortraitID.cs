@@ -98,8 +98,8 @@ namespace DB
         public FlagImagePortraitID(FlagImagePortraitID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
         public int GetValue() { return (int)_value; }
-        public void SetEnum(Def value) { _value = (Def)value; }
-        public Def GetEnum() { return (Def)_value; }
+        public void SetEnum(Def value) { _value = value; }
+        public Def GetEnum() { return _value; }
         /// <summary>
         /// The struct arrives by value and is returned stepped by one with no bounds check.
         /// Incrementing the last record gives the record count, which is invalid.

@@ -68,8 +68,8 @@ namespace DB
         public FlagImageResourceVariationID(FlagImageResourceVariationID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
         public int GetValue() { return (int)_value; }
-        public void SetEnum(Def value) { _value = (Def)value; }
-        public Def GetEnum() { return (Def)_value; }
+        public void SetEnum(Def value) { _value = value; }
+        public Def GetEnum() { return _value; }
         /// <summary>
         /// Steps a copy by one without bounds, so MASK stepped up gives 2, past the usual range.
         /// </summary>

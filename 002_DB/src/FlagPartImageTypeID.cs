@@ -90,8 +90,8 @@ namespace DB
         public FlagPartImageTypeID(FlagPartImageTypeID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
         public int GetValue() { return (int)_value; }
-        public void SetEnum(Def value) { _value = (Def)value; }
-        public Def GetEnum() { return (Def)_value; }
+        public void SetEnum(Def value) { _value = value; }
+        public Def GetEnum() { return _value; }
         /// <summary>
         /// Operates on a copy and ignores bounds: Portrait plus one gives 4, which IsValid rejects
         /// with four records.

@@ -91,7 +91,7 @@ namespace DB
         {
             var value = (int)this._value;
             if (value < (int)Def.Begin) { value = (int)Def.Begin; }
-            if (!(value < (int)getEnd())) { value = 4; }
+            if (!(value < getEnd())) { value = 4; }
             return value;
         }
 

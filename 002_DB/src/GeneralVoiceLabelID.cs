@@ -80,7 +80,7 @@ namespace DB
         {
             var value = (int)this._value;
             if (value < (int)Def.Begin) { value = (int)Def.Begin; }
-            if (!(value < (int)getEnd())) { value = 2; }
+            if (!(value < getEnd())) { value = 2; }
             return value;
         }
 

@@ -108,7 +108,7 @@ namespace DB
         {
             var value = (int)this._value;
             if (value < (int)Def.Begin) { value = (int)Def.Begin; }
-            if (!(value < (int)getEnd())) { value = 22; }
+            if (!(value < getEnd())) { value = 22; }
             return value;
         }
 

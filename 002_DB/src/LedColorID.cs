@@ -410,7 +410,7 @@ namespace DB {
 		{
 			int value = (int)_value;
 			if(value < (int)Def.Begin) { value = (int)Begin; }
-			if(value >= (int)getEnd()) { value = (int)Def.DebuffSenki_BoardLower; }
+			if(value >= getEnd()) { value = (int)Def.DebuffSenki_BoardLower; }
 			return value;
 		}
 	

@@ -13,7 +13,7 @@ namespace DB
 				return (LedColorID)LedColorID.Invalid;
 			}
 			
-			switch((LedPartsID.Def)partsId.GetEnum())
+			switch(partsId.GetEnum())
 			{
 				// The Begin part takes the circle colour; left and right parts of each pair share
 				// one colour.

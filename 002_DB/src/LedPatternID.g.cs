@@ -9,13 +9,13 @@ namespace DB
 		static public implicit operator LedPatternID(int  id) { return new LedPatternID((Def)id); }
 		static public implicit operator int(LedPatternID id) { return id.GetValue(); }
 
-		public int enum_value { get { if (IsValid()) return (int)DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].enumValue; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return 0; } } }
+		public int enum_value { get { if (IsValid()) return DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].enumValue; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return 0; } } }
 		public int GetEnumValue() { return enum_value; }
 
-		public string enum_name { get { if (IsValid()) return (string)DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].enumName; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return ""; } } }
+		public string enum_name { get { if (IsValid()) return DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].enumName; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return ""; } } }
 		public string GetEnumName() { return enum_name; }
 
-		public string name { get { if (IsValid()) return (string)DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].name; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return ""; } } }
+		public string name { get { if (IsValid()) return DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].name; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return ""; } } }
 		public string GetName() { return name; }
 		public LedBasePatternID led_base_pattern { get { if (IsValid()) return new LedBasePatternID((LedBasePatternID.Def)DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].ledBasePattern ); else return new LedBasePatternID(LedBasePatternID.Def.Invalid); } }
 		public LedBasePatternID GetLedBasePattern() { return led_base_pattern; }
@@ -24,10 +24,10 @@ namespace DB
 		public LedColorID led_color_1 { get { if (IsValid()) return new LedColorID((LedColorID.Def)DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].ledColor1 ); else return new LedColorID(LedColorID.Def.Invalid); } }
 		public LedColorID GetLedColor1() { return led_color_1; }
 
-		public int effect_frame { get { if (IsValid()) return (int)DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].effectFrame; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return 0; } } }
+		public int effect_frame { get { if (IsValid()) return DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].effectFrame; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return 0; } } }
 		public int GetEffectFrame() { return effect_frame; }
 
-		public float param_0 { get { if (IsValid()) return (float)DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].param0; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return 0f; } } }
+		public float param_0 { get { if (IsValid()) return DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records[(int)_value].param0; else { System.Diagnostics.Debug.Assert( false, "Invalid Record Access" ); return 0f; } } }
 		public float GetParam0() { return param_0; }
 
 		public static int getEnd()

@@ -217,7 +217,7 @@ namespace DB
 			// record count becomes PL. With an empty table, 0 is not below Count 0, so the result
 			// is PL (3), which IsValid still rejects.
 			if ( (int)_value < 0 ) _value = (NetAppendSortID.Def)0;
-			if ( !((int)_value < NetAppendSortID.getEnd() ) ) _value = (NetAppendSortID.Def)NetAppendSortID.Def.PL;
+			if ( !((int)_value < NetAppendSortID.getEnd() ) ) _value = NetAppendSortID.Def.PL;
 		}
 
 		//	設定時にClampをかけるアクセサ

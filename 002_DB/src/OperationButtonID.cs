@@ -218,7 +218,7 @@ namespace DB
 			// Example: 9 with four records becomes 3. With an empty table, the result 3 is still
 			// invalid.
 			if ( (int)_value < 0 ) _value = (OperationButtonID.Def)0;
-			if ( !((int)_value < OperationButtonID.getEnd() ) ) _value = (OperationButtonID.Def)OperationButtonID.Def.SW1SW2;
+			if ( !((int)_value < OperationButtonID.getEnd() ) ) _value = OperationButtonID.Def.SW1SW2;
 		}
 
 		//	設定時にClampをかけるアクセサ

@@ -65,7 +65,7 @@ public struct OperationButtonTextID : System.IEquatable<OperationButtonTextID>
         else
         {
             System.Diagnostics.Debug.Assert( false, "Invalid Record Access" );
-            return (int)0;
+            return 0;
         }
     }
 

@@ -56,7 +56,7 @@ public struct OperationModeID : System.IEquatable<OperationModeID>
         else
         {
             System.Diagnostics.Debug.Assert( false, "Invalid Record Access" );
-            return (int)0;
+            return 0;
         }
     }
 

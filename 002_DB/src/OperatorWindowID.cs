@@ -57,7 +57,7 @@ public struct OperatorWindowID : System.IEquatable<OperatorWindowID>
         else
         {
             System.Diagnostics.Debug.Assert( false, "Invalid Record Access" );
-            return (int)0;
+            return 0;
         }
     }
 
@@ -172,7 +172,7 @@ public struct OperatorWindowID : System.IEquatable<OperatorWindowID>
         else
         {
             System.Diagnostics.Debug.Assert( false, "Invalid Record Access" );
-            return (int)0;
+            return 0;
         }
     }
 

@@ -59,7 +59,7 @@ public struct PlayModeID : System.IEquatable<PlayModeID>
         else
         {
             System.Diagnostics.Debug.Assert( false, "Invalid Record Access" );
-            return (int)0;
+            return 0;
         }
     }
 

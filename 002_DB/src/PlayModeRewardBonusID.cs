@@ -81,22 +81,22 @@ namespace DB {
 		/// The operand is a copy, so the changed copy is returned; there is no bound, and stepping
 		/// past the last row gives an ID that fails IsValid.
 		/// </summary>
-		public static PlayModeRewardBonusID operator ++(PlayModeRewardBonusID v1) { v1.SetValue((int)v1.GetValue() + 1); return v1; }
-		public static PlayModeRewardBonusID operator --(PlayModeRewardBonusID v1) { v1.SetValue((int)v1.GetValue() - 1); return v1; }
-		public static bool operator ==(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return (int)v1.GetValue() == (int)v2.GetValue(); }
+		public static PlayModeRewardBonusID operator ++(PlayModeRewardBonusID v1) { v1.SetValue(v1.GetValue() + 1); return v1; }
+		public static PlayModeRewardBonusID operator --(PlayModeRewardBonusID v1) { v1.SetValue(v1.GetValue() - 1); return v1; }
+		public static bool operator ==(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return v1.GetValue() == v2.GetValue(); }
 		public static bool operator !=(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return (!(v1 == v2)); }
 		public override bool Equals(System.Object obj) {
 			// Exact type match only: a boxed Def or int with the same number compares unequal.
 			if (obj == null || GetType() != obj.GetType()) { return false; }
 			PlayModeRewardBonusID id = (PlayModeRewardBonusID)obj;
-			return (int)GetValue() == (int)id.GetValue();
+			return GetValue() == id.GetValue();
 		}
 		public bool Equals(PlayModeRewardBonusID id) { return _value == id.GetEnum(); }
-		public override int GetHashCode() { return (int)GetValue(); }
+		public override int GetHashCode() { return GetValue(); }
 		
-		public static bool operator <(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return (int)v1.GetValue() < (int)v2.GetValue(); }
+		public static bool operator <(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return v1.GetValue() < v2.GetValue(); }
 		public static bool operator >(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return v2 < v1; }
-		public static bool operator <=(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return (int)v1.GetValue() <= (int)v2.GetValue(); }
+		public static bool operator <=(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return v1.GetValue() <= v2.GetValue(); }
 		public static bool operator >=(PlayModeRewardBonusID v1, PlayModeRewardBonusID v2) { return v2 <= v1; }
 		
 		/// <summary>
@@ -104,7 +104,7 @@ namespace DB {
 		/// ends up as Increase (1). High values become the fixed Increase, not the last row.
 		/// </summary>
 		public void Clamp() { 
-			if ((int)_value < (int)0){ _value = Def.Begin; }
+			if ((int)_value < 0){ _value = Def.Begin; }
 			if (!((int)_value < getEnd())){ _value = Def.Increase; }
 		}
 		public void SetClampValue(int value) { SetValue(value); Clamp(); }
@@ -113,7 +113,7 @@ namespace DB {
 		/// </summary>
 		public int GetClampValue() {
 			int ret_value = (int)_value;
-			if (ret_value < (int)0){ ret_value = 0; }
+			if (ret_value < 0){ ret_value = 0; }
 			if (!(ret_value < getEnd())){ ret_value = 1; }
 			return ret_value;
 		}

@@ -106,22 +106,22 @@ namespace DB {
 		/// <summary>
 		/// Works on a copy with no bounds; decrementing from First gives -1, which is Invalid.
 		/// </summary>
-		public static PlayModeRewardID operator ++(PlayModeRewardID v1) { v1.SetValue((int)v1.GetValue() + 1); return v1; }
-		public static PlayModeRewardID operator --(PlayModeRewardID v1) { v1.SetValue((int)v1.GetValue() - 1); return v1; }
-		public static bool operator ==(PlayModeRewardID v1, PlayModeRewardID v2) { return (int)v1.GetValue() == (int)v2.GetValue(); }
+		public static PlayModeRewardID operator ++(PlayModeRewardID v1) { v1.SetValue(v1.GetValue() + 1); return v1; }
+		public static PlayModeRewardID operator --(PlayModeRewardID v1) { v1.SetValue(v1.GetValue() - 1); return v1; }
+		public static bool operator ==(PlayModeRewardID v1, PlayModeRewardID v2) { return v1.GetValue() == v2.GetValue(); }
 		public static bool operator !=(PlayModeRewardID v1, PlayModeRewardID v2) { return (!(v1 == v2)); }
 		public override bool Equals(System.Object obj) {
 			// Only a boxed PlayModeRewardID can be equal; a boxed int or Def never is.
 			if (obj == null || GetType() != obj.GetType()) { return false; }
 			PlayModeRewardID id = (PlayModeRewardID)obj;
-			return (int)GetValue() == (int)id.GetValue();
+			return GetValue() == id.GetValue();
 		}
 		public bool Equals(PlayModeRewardID id) { return _value == id.GetEnum(); }
-		public override int GetHashCode() { return (int)GetValue(); }
+		public override int GetHashCode() { return GetValue(); }
 		
-		public static bool operator <(PlayModeRewardID v1, PlayModeRewardID v2) { return (int)v1.GetValue() < (int)v2.GetValue(); }
+		public static bool operator <(PlayModeRewardID v1, PlayModeRewardID v2) { return v1.GetValue() < v2.GetValue(); }
 		public static bool operator >(PlayModeRewardID v1, PlayModeRewardID v2) { return v2 < v1; }
-		public static bool operator <=(PlayModeRewardID v1, PlayModeRewardID v2) { return (int)v1.GetValue() <= (int)v2.GetValue(); }
+		public static bool operator <=(PlayModeRewardID v1, PlayModeRewardID v2) { return v1.GetValue() <= v2.GetValue(); }
 		public static bool operator >=(PlayModeRewardID v1, PlayModeRewardID v2) { return v2 <= v1; }
 		
 		/// <summary>
@@ -129,7 +129,7 @@ namespace DB {
 		/// result is 3 and still fails IsValid.
 		/// </summary>
 		public void Clamp() { 
-			if ((int)_value < (int)0){ _value = Def.Begin; }
+			if ((int)_value < 0){ _value = Def.Begin; }
 			if (!((int)_value < getEnd())){ _value = Def.NoReward; }
 		}
 		public void SetClampValue(int value) { SetValue(value); Clamp(); }
@@ -138,7 +138,7 @@ namespace DB {
 		/// </summary>
 		public int GetClampValue() {
 			int ret_value = (int)_value;
-			if (ret_value < (int)0){ ret_value = 0; }
+			if (ret_value < 0){ ret_value = 0; }
 			if (!(ret_value < getEnd())){ ret_value = 3; }
 			return ret_value;
 		}

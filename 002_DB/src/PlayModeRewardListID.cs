@@ -183,22 +183,22 @@ namespace DB {
 		/// The operand is a copy; there is no wrap or bound, so ++ from the last row leaves the
 		/// table range.
 		/// </summary>
-		public static PlayModeRewardListID operator ++(PlayModeRewardListID v1) { v1.SetValue((int)v1.GetValue() + 1); return v1; }
-		public static PlayModeRewardListID operator --(PlayModeRewardListID v1) { v1.SetValue((int)v1.GetValue() - 1); return v1; }
-		public static bool operator ==(PlayModeRewardListID v1, PlayModeRewardListID v2) { return (int)v1.GetValue() == (int)v2.GetValue(); }
+		public static PlayModeRewardListID operator ++(PlayModeRewardListID v1) { v1.SetValue(v1.GetValue() + 1); return v1; }
+		public static PlayModeRewardListID operator --(PlayModeRewardListID v1) { v1.SetValue(v1.GetValue() - 1); return v1; }
+		public static bool operator ==(PlayModeRewardListID v1, PlayModeRewardListID v2) { return v1.GetValue() == v2.GetValue(); }
 		public static bool operator !=(PlayModeRewardListID v1, PlayModeRewardListID v2) { return (!(v1 == v2)); }
 		public override bool Equals(System.Object obj) {
 			// Type must match exactly: a boxed Def or int with the same number is not equal.
 			if (obj == null || GetType() != obj.GetType()) { return false; }
 			PlayModeRewardListID id = (PlayModeRewardListID)obj;
-			return (int)GetValue() == (int)id.GetValue();
+			return GetValue() == id.GetValue();
 		}
 		public bool Equals(PlayModeRewardListID id) { return _value == id.GetEnum(); }
-		public override int GetHashCode() { return (int)GetValue(); }
+		public override int GetHashCode() { return GetValue(); }
 		
-		public static bool operator <(PlayModeRewardListID v1, PlayModeRewardListID v2) { return (int)v1.GetValue() < (int)v2.GetValue(); }
+		public static bool operator <(PlayModeRewardListID v1, PlayModeRewardListID v2) { return v1.GetValue() < v2.GetValue(); }
 		public static bool operator >(PlayModeRewardListID v1, PlayModeRewardListID v2) { return v2 < v1; }
-		public static bool operator <=(PlayModeRewardListID v1, PlayModeRewardListID v2) { return (int)v1.GetValue() <= (int)v2.GetValue(); }
+		public static bool operator <=(PlayModeRewardListID v1, PlayModeRewardListID v2) { return v1.GetValue() <= v2.GetValue(); }
 		public static bool operator >=(PlayModeRewardListID v1, PlayModeRewardListID v2) { return v2 <= v1; }
 		
 		/// <summary>
@@ -207,7 +207,7 @@ namespace DB {
 		/// that fails IsValid.
 		/// </summary>
 		public void Clamp() { 
-			if ((int)_value < (int)0){ _value = Def.Begin; }
+			if ((int)_value < 0){ _value = Def.Begin; }
 			if (!((int)_value < getEnd())){ _value = Def.NoReward; }
 		}
 		public void SetClampValue(int value) { SetValue(value); Clamp(); }
@@ -216,7 +216,7 @@ namespace DB {
 		/// </summary>
 		public int GetClampValue() {
 			int ret_value = (int)_value;
-			if (ret_value < (int)0){ ret_value = 0; }
+			if (ret_value < 0){ ret_value = 0; }
 			if (!(ret_value < getEnd())){ ret_value = 9; }
 			return ret_value;
 		}

@@ -456,7 +456,7 @@ namespace DB
         /// </summary>
         public bool IsValid()
         {
-            return ((int)_value >= (int)Begin && (int)_value < (int)getEnd());
+            return ((int)_value >= (int)Begin && (int)_value < getEnd());
         }
 
         /// <summary>
@@ -465,7 +465,7 @@ namespace DB
         /// </summary>
         public bool IsActive()
         {
-            return ((int)_value > (int)Begin && (int)_value < (int)getEnd());
+            return ((int)_value > (int)Begin && (int)_value < getEnd());
         }
         #endregion
         //------------------------------------------------------------------
@@ -618,7 +618,7 @@ namespace DB
                 val = (int)Begin;
             }
 
-            if (val >= (int)getEnd())
+            if (val >= getEnd())
             {
                 // This mirrors Clamp without changing the stored value. The literal 4 equals
                 // ALPHA_MP, so the two must be kept in step. For example, -2 gives 0 and 12 gives

@@ -164,7 +164,7 @@ namespace DB
 	
 	    public void SetEnum(Def value)
 	    {
-	        _value = (Def)(value);
+	        _value = value;
 	    }
 	
 	    public Def GetEnum()

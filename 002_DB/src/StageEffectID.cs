@@ -77,7 +77,7 @@ namespace DB
 				// Debug.Assert only fires when DEBUG is defined. In other builds this getter
 				// quietly returns 0, and the string getters below return an empty string.
 				Debug.Assert(false, "Invalid Record Access");
-				return (int)new int();
+				return new int();
 			}
 		}}
 		public int GetEnumValue()

@@ -59,7 +59,7 @@ namespace DB
 				// The assert is compiled out without DEBUG, leaving a quiet 0 here and an empty
 				// string in the string getters.
 				Debug.Assert(false, "Invalid Record Access");
-				return (int)new int();
+				return new int();
 			}
 		}}
 		public int GetEnumValue()

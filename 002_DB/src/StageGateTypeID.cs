@@ -58,7 +58,7 @@ namespace DB
 				// Without DEBUG the assert disappears and this returns 0, while name and enum_name
 				// return an empty string.
 				Debug.Assert(false, "Invalid Record Access");
-				return (int)new int();
+				return new int();
 			}
 		}}
 		public int GetEnumValue()

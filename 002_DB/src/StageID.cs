@@ -84,7 +84,7 @@ namespace DB
 				// Debug.Assert runs only when DEBUG is defined. In other builds an invalid access
 				// quietly returns 0, an empty string or false.
 				Debug.Assert(false, "Invalid Record Access");
-				return (int)new int();
+				return new int();
 			}
 		}}
 		public int GetEnumValue()
@@ -155,7 +155,7 @@ namespace DB
 				return DBSingleton<StageData>.Instance.Records[(int)_value].indoorFlag == 1;
 			} else {
 				Debug.Assert(false, "Invalid Record Access");
-				return (bool)new bool();
+				return new bool();
 			}
 		}}
 		public bool IsIndoor()

@@ -382,7 +382,7 @@ namespace DB {
 				val = 0;
 			}
 
-			if (!((int)val < getEnd())) {
+			if (!(val < getEnd())) {
 				// 31 is the numeric value of Def.CheckTornamentRuleComment, which keeps this in
 				// step with Clamp. Renumbering Def means this literal has to change too.
 				val = 31;
@@ -860,7 +860,7 @@ namespace DB {
 				val = 0;
 			}
 
-			if (!((int)val < getEnd())) {
+			if (!(val < getEnd())) {
 				// 12 is the numeric value of Def.ErrorMessage, which matches Clamp. Renumbering
 				// Def means this literal has to change too.
 				val = 12;

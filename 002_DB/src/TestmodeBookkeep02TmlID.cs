@@ -351,7 +351,7 @@ namespace DB
             int ret = (int)_value;
             if (ret < (int)Def.Begin)
                 ret = (int)Def.Begin;
-            if (ret >= (int)getEnd())
+            if (ret >= getEnd())
                 ret = (int)Def.BattleBgmPurchaseCredits;
             return ret;
         }

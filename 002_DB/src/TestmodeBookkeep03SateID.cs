@@ -345,7 +345,7 @@ namespace DB
             int ret = (int)_value;
             if (ret < (int)Def.Begin)
                 ret = (int)Def.Begin;
-            if (ret >= (int)getEnd())
+            if (ret >= getEnd())
                 ret = (int)Def.Equip_3;
             return ret;
         }

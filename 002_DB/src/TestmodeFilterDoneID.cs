@@ -425,7 +425,7 @@ namespace DB{
 		/// count is re-read on each step.
 		/// </summary>
 		public static void for_each(Action<TestmodeFilterDoneID> act) {
-			for(Def i=(Def)(Begin);i<(Def)(getEnd());i++) {
+			for(Def i=Begin;i<(Def)(getEnd());i++) {
 				act( i );
 			}
 		}

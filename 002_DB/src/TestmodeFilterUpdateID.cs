@@ -454,7 +454,7 @@ namespace DB{
 		public static void for_each(Action<TestmodeFilterUpdateID> act) {
 			// Calls act for indices 0 to count - 1 in row order, re-reading the count each step.
 			// An empty table makes no calls.
-			for(Def i=(Def)(Begin);i<(Def)(getEnd());i++) {
+			for(Def i=Begin;i<(Def)(getEnd());i++) {
 				act( i );
 			}
 		}

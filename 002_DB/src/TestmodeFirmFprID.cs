@@ -168,7 +168,7 @@ public struct TestmodeFirmFprID : System.IEquatable<TestmodeFirmFprID>, ITestMod
 	}
 	public Def GetEnum()
 	{
-		return (Def) _value;
+		return _value;
 	}
 
 	/// <summary>

@@ -169,7 +169,7 @@ public struct TestmodeFirmStatusTmlID : System.IEquatable<TestmodeFirmStatusTmlI
 	}
 	public Def GetEnum()
 	{
-		return (Def) _value;
+		return _value;
 	}
 
 	/// <summary>

@@ -412,7 +412,7 @@ namespace DB
             // Anything at or past the row count becomes Exit (5), not the last row. That lands in
             // range only while the table has more than 5 rows. Example with 6 rows: 6 or 9 becomes
             // 5, and -3 becomes 0.
-            if ((int)getEnd() <= (int)this._value)
+            if (getEnd() <= (int)this._value)
                 this._value = Exit;
         }
         /// <summary>
@@ -431,7 +431,7 @@ namespace DB
             int val = (int)this._value;
             if (val < (int)Begin)
                 val = (int)Begin;
-            if ((int)getEnd() <= val)
+            if (getEnd() <= val)
                 val = (int)Exit;
             return val;
         }

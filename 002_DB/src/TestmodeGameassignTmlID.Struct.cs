@@ -415,7 +415,7 @@ namespace DB
             // Anything at or beyond the row count is set to Exit (9), not to Count-1. It stays in
             // range only while the table has more than 9 rows. Example with 10 rows: 10 or 12
             // becomes 9, and -1 becomes 0.
-            if ((int)getEnd() <= (int)this._value)
+            if (getEnd() <= (int)this._value)
                 this._value = Exit;
         }
         /// <summary>
@@ -434,7 +434,7 @@ namespace DB
             int val = (int)this._value;
             if (val < (int)Begin)
                 val = (int)Begin;
-            if ((int)getEnd() <= val)
+            if (getEnd() <= val)
                 val = (int)Exit;
             return val;
         }

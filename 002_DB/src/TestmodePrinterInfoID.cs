@@ -94,7 +94,7 @@ namespace DB
 				// defined. Other builds get 0 here and the empty string from the text accessors.
 				if (IsValid())
 				{
-					return (int)(DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].enumValue);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].enumValue;
 				}
 				else
 				{
@@ -112,7 +112,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (string)(DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].enumName);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].enumName;
 				}
 				else
 				{
@@ -130,7 +130,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (string)(DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].name);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].name;
 				}
 				else
 				{
@@ -164,7 +164,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (int)(DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].x);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].x;
 				}
 				else
 				{
@@ -182,7 +182,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (int)(DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].y);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].y;
 				}
 				else
 				{
@@ -244,7 +244,7 @@ namespace DB
 				{
 					// Only a stored 1 reads as true. A 2, or any other nonzero value, reads as
 					// false.
-					return ((int)DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].unselectFlag == 1);
+					return (DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].unselectFlag == 1);
 				}
 				else
 				{
@@ -262,7 +262,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return ((int)DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].defaultCursorFlag == 1);
+					return (DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].defaultCursorFlag == 1);
 				}
 				else
 				{
@@ -280,7 +280,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return ((int)DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].commentFlag == 1);
+					return (DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].commentFlag == 1);
 				}
 				else
 				{
@@ -298,7 +298,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (int)(DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].horizonalLayoutNum);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterInfoData>.Instance.Records[(int)(_value)].horizonalLayoutNum;
 				}
 				else
 				{

@@ -99,7 +99,7 @@ namespace DB
 				// Other builds return 0 here and the empty string from the text accessors.
 				if (IsValid())
 				{
-					return (int)(DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].enumValue);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].enumValue;
 				}
 				else
 				{
@@ -117,7 +117,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (string)(DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].enumName);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].enumName;
 				}
 				else
 				{
@@ -135,7 +135,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (string)(DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].name);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].name;
 				}
 				else
 				{
@@ -168,7 +168,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (int)(DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].x);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].x;
 				}
 				else
 				{
@@ -186,7 +186,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (int)(DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].y);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].y;
 				}
 				else
 				{
@@ -248,7 +248,7 @@ namespace DB
 				{
 					// A flag is true only when the stored value is exactly 1. Any other number,
 					// including 2, gives false.
-					return ((int)DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].unselectFlag == 1);
+					return (DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].unselectFlag == 1);
 				}
 				else
 				{
@@ -266,7 +266,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return ((int)DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].defaultCursorFlag == 1);
+					return (DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].defaultCursorFlag == 1);
 				}
 				else
 				{
@@ -284,7 +284,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return ((int)DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].commentFlag == 1);
+					return (DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].commentFlag == 1);
 				}
 				else
 				{
@@ -302,7 +302,7 @@ namespace DB
 			{
 				if (IsValid())
 				{
-					return (int)(DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].horizonalLayoutNum);
+					return DB.Base.DBSingleton<DB.Base.TestmodePrinterMainData>.Instance.Records[(int)(_value)].horizonalLayoutNum;
 				}
 				else
 				{

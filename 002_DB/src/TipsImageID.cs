@@ -259,7 +259,7 @@ namespace DB
 			// This applies the same rule as Clamp without changing _value.
 			int temp = (int)_value;
 			if (temp < (int)Def.Begin) { temp = (int)Def.Begin; }
-			if (temp >= (int)getEnd()) { temp = (int)Def.TutorialUnit; }
+			if (temp >= getEnd()) { temp = (int)Def.TutorialUnit; }
 			return temp;
 		}
 		/// <summary>

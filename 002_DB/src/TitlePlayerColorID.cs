@@ -135,12 +135,12 @@ namespace DB
         /// can differ from Def.End.
         /// </summary>
         public static int getEnd() { return DB.Base.DBSingleton<DB.Base.TitlePlayerColorData>.Instance.Records.Count; }
-        public bool IsValid() { return ((int)_value >= (int)0 && (int)_value < (int)getEnd()); }
+        public bool IsValid() { return ((int)_value >= 0 && (int)_value < getEnd()); }
         /// <summary>
         /// Like IsValid but excludes index 0 (Default). A default-initialised struct is therefore
         /// valid yet not active.
         /// </summary>
-        public bool IsActive() { return ((int)_value > (int)0 && (int)_value < (int)getEnd()); }
+        public bool IsActive() { return ((int)_value > 0 && (int)_value < getEnd()); }
         public TitlePlayerColorID(Def val) { _value = val; }
         public TitlePlayerColorID(TitlePlayerColorID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
@@ -191,7 +191,7 @@ namespace DB
             // This runs after the lower bound, so with no records loaded even 0 becomes ShojiLower
             // (24). The cap is fixed rather than getEnd() - 1, so the result stays below getEnd()
             // only while at least 25 records exist.
-            if ((int)_value >= (int)getEnd()) _value = Def.ShojiLower;
+            if ((int)_value >= getEnd()) _value = Def.ShojiLower;
         }
         public void SetClampValue(int value) { SetValue(value); Clamp(); }
         public int GetClampValue()
@@ -199,7 +199,7 @@ namespace DB
             int iValue = (int)_value;
             if (iValue < (int)Begin) iValue = (int)Begin;
             // 24 is ShojiLower, matching Clamp. Unlike Clamp, this leaves _value unchanged.
-            if (iValue >= (int)getEnd()) iValue = 24;
+            if (iValue >= getEnd()) iValue = 24;
             return iValue;
         }
         public static void for_each(System.Action<TitlePlayerColorID> act)

@@ -136,11 +136,11 @@ namespace DB
         public bool IsAvailable() { return available_flag; }
         
         public static int getEnd() { return DB.Base.DBSingleton<DB.Base.TitlePlayerGeneralData>.Instance.Records.Count; }
-        public bool IsValid() { return ((int)_value >= (int)0 && (int)_value < (int)getEnd()); }
+        public bool IsValid() { return ((int)_value >= 0 && (int)_value < getEnd()); }
         /// <summary>
         /// Excludes ENUM0000 at index 0.
         /// </summary>
-        public bool IsActive() { return ((int)_value > (int)0 && (int)_value < (int)getEnd()); }
+        public bool IsActive() { return ((int)_value > 0 && (int)_value < getEnd()); }
         public TitlePlayerGeneralID(Def val) { _value = val; }
         public TitlePlayerGeneralID(TitlePlayerGeneralID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
@@ -188,7 +188,7 @@ namespace DB
             if ((int)_value < (int)Begin) _value = Def.Begin;
             // Runs after the lower bound, so with no records 0 becomes ENUM0006 (6). The result
             // stays below getEnd() only while at least 7 records are loaded.
-            if ((int)_value >= (int)getEnd()) _value = Def.ENUM0006;
+            if ((int)_value >= getEnd()) _value = Def.ENUM0006;
         }
         public void SetClampValue(int value) { SetValue(value); Clamp(); }
         public int GetClampValue()
@@ -196,7 +196,7 @@ namespace DB
             int iValue = (int)_value;
             if (iValue < (int)Begin) iValue = (int)Begin;
             // 6 is ENUM0006, matching Clamp, but _value is left as it was.
-            if (iValue >= (int)getEnd()) iValue = 6;
+            if (iValue >= getEnd()) iValue = 6;
             return iValue;
         }
         public static void for_each(System.Action<TitlePlayerGeneralID> act)

@@ -107,11 +107,11 @@ namespace DB
         public string GetName() { return name; }
         
         public static int getEnd() { return DB.Base.DBSingleton<DB.Base.TitlePlayerGradeData>.Instance.Records.Count; }
-        public bool IsValid() { return ((int)_value >= (int)0 && (int)_value < (int)getEnd()); }
+        public bool IsValid() { return ((int)_value >= 0 && (int)_value < getEnd()); }
         /// <summary>
         /// Excludes F, the grade at index 0.
         /// </summary>
-        public bool IsActive() { return ((int)_value > (int)0 && (int)_value < (int)getEnd()); }
+        public bool IsActive() { return ((int)_value > 0 && (int)_value < getEnd()); }
         public TitlePlayerGradeID(Def val) { _value = val; }
         public TitlePlayerGradeID(TitlePlayerGradeID val) { _value = val._value; }
         public void SetValue(int value) { _value = (Def)value; }
@@ -158,7 +158,7 @@ namespace DB
             if ((int)_value < (int)Begin) _value = Def.Begin;
             // Runs after the lower bound, so with no records F becomes A (5). The result stays
             // below getEnd() only while at least 6 records exist.
-            if ((int)_value >= (int)getEnd()) _value = Def.A;
+            if ((int)_value >= getEnd()) _value = Def.A;
         }
         public void SetClampValue(int value) { SetValue(value); Clamp(); }
         public int GetClampValue()
@@ -166,7 +166,7 @@ namespace DB
             int iValue = (int)_value;
             if (iValue < (int)Begin) iValue = (int)Begin;
             // 5 is A, matching Clamp, but _value stays unchanged.
-            if (iValue >= (int)getEnd()) iValue = 5;
+            if (iValue >= getEnd()) iValue = 5;
             return iValue;
         }
         public static void for_each(System.Action<TitlePlayerGradeID> act)

@@ -102,7 +102,7 @@ namespace DB {
     /// Unlike IsValid, this excludes index 0, so OK (which shares 0 with Begin) counts as valid but
     /// never as active.
     /// </summary>
-    public bool IsActive() { return (Def)0 < _value && (Def)_value < (Def)getEnd(); }
+    public bool IsActive() { return (Def)0 < _value && _value < (Def)getEnd(); }
     /// <summary>
     /// コンストラクタ
     /// </summary>
@@ -205,7 +205,7 @@ namespace DB {
       // Applies the same rules as Clamp but leaves _value untouched.
       int val = (int)_value;
       if (val < (int)Def.Begin) { val = (int)Def.Begin; }
-      if (!(val < (int)getEnd())) { val = (int)Def.Start_Off; }
+      if (!(val < getEnd())) { val = (int)Def.Start_Off; }
       return val;
     }
     /// <summary>
@@ -269,7 +269,7 @@ namespace DB {
     /// The valid range runs from 0 up to the loaded row count, exclusive, and ignores Def.End.
     /// </summary>
     public bool IsValid() { return  0 <= _value && _value < (Def)getEnd(); }
-    public bool IsActive() { return (Def)0 < _value && (Def)_value < (Def)getEnd(); }
+    public bool IsActive() { return (Def)0 < _value && _value < (Def)getEnd(); }
     /// <summary>
     /// コンストラクタ
     /// </summary>
@@ -365,7 +365,7 @@ namespace DB {
       // Applies the same rules as Clamp without changing _value.
       int val = (int)_value;
       if (val < (int)Def.Begin) { val = (int)Def.Begin; }
-      if (!(val < (int)getEnd())) { val = (int)Def.Hand; }
+      if (!(val < getEnd())) { val = (int)Def.Hand; }
       return val;
     }
     /// <summary>
@@ -514,7 +514,7 @@ namespace DB {
     /// <summary>
     /// None (0) is valid but never active.
     /// </summary>
-    public bool IsActive() { return (Def)0 < _value && (Def)_value < (Def)getEnd(); }
+    public bool IsActive() { return (Def)0 < _value && _value < (Def)getEnd(); }
     /// <summary>
     /// コンストラクタ
     /// </summary>
@@ -615,7 +615,7 @@ namespace DB {
       // Applies the same rules as Clamp without changing _value.
       int val = (int)_value;
       if (val < (int)Def.Begin) { val = (int)Def.Begin; }
-      if (!(val < (int)getEnd())) { val = (int)Def.TML_Replay; }
+      if (!(val < getEnd())) { val = (int)Def.TML_Replay; }
       return val;
     }
     /// <summary>
