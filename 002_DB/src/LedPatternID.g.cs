@@ -32,8 +32,7 @@ namespace DB
 
 		public static int getEnd()
 		{
-			var v = DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records;
-			return v.Count;
+			return DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records.Count;
 		}
 
 		public bool IsValid()
@@ -433,8 +432,7 @@ namespace DB
 
 		public static int FindID(string enumname)
 		{
-			var vec = DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records;
-			return vec.FindIndex(x => x.enumName == enumname);
+			return DB.Base.DBSingleton<DB.Base.LedPatternData>.Instance.Records.FindIndex(x => x.enumName == enumname);
 
 		}
 		public int IFindID(string enumname)

@@ -274,13 +274,12 @@ namespace DB
 			// Returns the index of the first row whose enumName is equal under ordinal,
 			// case-sensitive comparison. With duplicate names, later rows are never found. No
 			// match gives -1, the same number as Def.Invalid.
-			int ret = Base.DBSingleton<Base.PrinterErrorDetailData>.Instance.Records.FindIndex(
+			return Base.DBSingleton<Base.PrinterErrorDetailData>.Instance.Records.FindIndex(
 				delegate (Base.PrinterErrorDetailData x)
 				{
 					return (x.enumName == enumname);
 				}
 			);
-			return ret;
 		}
 		public int IFindID(string enumname)
 		{
@@ -748,13 +747,12 @@ namespace DB
 		/// @param enumname 列挙名
 		public static int FindID(string enumname) {
 			// Same lookup rules: first ordinal match wins, and -1 means no row has that name.
-			int ret = Base.DBSingleton<Base.PrinterErrorData>.Instance.Records.FindIndex(
+			return Base.DBSingleton<Base.PrinterErrorData>.Instance.Records.FindIndex(
 				delegate (Base.PrinterErrorData x)
 				{
 					return (x.enumName == enumname);
 				}
 			);
-			return ret;
 		}
 		public int IFindID(string enumname)
 		{

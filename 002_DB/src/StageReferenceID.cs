@@ -132,8 +132,7 @@ namespace DB
 			get	{
 				if(IsValid()==true)	{
 					// Only exactly 1 reads as true. 0, 2 and negative values all read as false.
-					int value = DBSingleton<StageReferenceData>.Instance.Records[(int)_value].fixedActivationFlag;
-					return value == 1;
+					return DBSingleton<StageReferenceData>.Instance.Records[(int)_value].fixedActivationFlag == 1;
 				}
 				else {
 					Debug.Assert(false,"Invalid Record Access");

@@ -275,8 +275,7 @@ public struct TestmodeMaintenanceUpdateID : System.IEquatable<TestmodeMaintenanc
         // Compares with string ==, which is ordinal. FindIndex returns the first match, so
         // duplicate names resolve to the lowest index. No match gives -1, the same number as
         // Invalid.
-        System.Predicate<DB.Base.TestmodeMaintenanceUpdateData> scope = x => x.enumName == enumname;
-        return DB.Base.DBSingleton<DB.Base.TestmodeMaintenanceUpdateData>.Instance.Records.FindIndex(scope);
+        return DB.Base.DBSingleton<DB.Base.TestmodeMaintenanceUpdateData>.Instance.Records.FindIndex(x => x.enumName == enumname);
     }
     public int IFindID(string enumname)
     {

@@ -250,8 +250,7 @@ public struct TestmodeNetworkTestID : System.IEquatable<TestmodeNetworkTestID>, 
     {
         // The first record whose enumName matches wins. A miss returns -1, which equals Invalid,
         // so the result can be converted straight back to an ID.
-        System.Predicate<DB.Base.TestmodeNetworkTestData> scope = x => x.enumName == enumname;
-        return DB.Base.DBSingleton<DB.Base.TestmodeNetworkTestData>.Instance.Records.FindIndex(scope);
+        return DB.Base.DBSingleton<DB.Base.TestmodeNetworkTestData>.Instance.Records.FindIndex(x => x.enumName == enumname);
     }
     public int IFindID(string enumname)
     {

@@ -88,9 +88,7 @@ namespace DB
 				// getters below follow the same pattern with "" and false.
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return data.enumValue;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].enumValue;
 				}
 				else
 				{
@@ -110,9 +108,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return data.enumName;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].enumName;
 				}
 				else
 				{
@@ -132,9 +128,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return data.name;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].name;
 				}
 				else
 				{
@@ -157,9 +151,7 @@ namespace DB
 				// Invalid with no assertion.
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return new TestmodeItemID((DB.TestmodeItemID.Def)data.item);
+					return new TestmodeItemID((DB.TestmodeItemID.Def)DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].item);
 				}
 				else return new TestmodeItemID(TestmodeItemID.Def.Invalid);
 			}
@@ -175,9 +167,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return data.x;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].x;
 				}
 				else
 				{
@@ -197,9 +187,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return data.y;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].y;
 				}
 				else
 				{
@@ -219,9 +207,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return new TestmodeActionID((DB.TestmodeActionID.Def)data.action);
+					return new TestmodeActionID((DB.TestmodeActionID.Def)DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].action);
 				}
 				else return new TestmodeActionID(TestmodeActionID.Def.Invalid);
 			}
@@ -237,9 +223,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return new TestmodeParameterID((DB.TestmodeParameterID.Def)data.param);
+					return new TestmodeParameterID((DB.TestmodeParameterID.Def)DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].param);
 				}
 				else return new TestmodeParameterID(TestmodeParameterID.Def.Invalid);
 			}
@@ -255,9 +239,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return new TestmodePageDataID((DB.TestmodePageDataID.Def)data.nextpage);
+					return new TestmodePageDataID((DB.TestmodePageDataID.Def)DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].nextpage);
 				}
 				else return new TestmodePageDataID(TestmodePageDataID.Def.Invalid);
 			}
@@ -273,10 +255,8 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
 					// Only a stored 1 reads as true; 0, 2 or any other value reads as false.
-					return data.unselectFlag == 1;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].unselectFlag == 1;
 				}
 				else
 				{
@@ -296,9 +276,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return data.defaultCursorFlag == 1;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].defaultCursorFlag == 1;
 				}
 				else
 				{
@@ -318,9 +296,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return data.commentFlag == 1;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].commentFlag == 1;
 				}
 				else
 				{
@@ -340,11 +316,9 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
 					// Returned as stored; the 0 to 7 range in the description is not enforced
 					// here.
-					return data.horizonalLayoutNum;
+					return DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].horizonalLayoutNum;
 				}
 				else
 				{
@@ -364,9 +338,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return new TestmodeLayoutID((DB.TestmodeLayoutID.Def)data.baseLayout);
+					return new TestmodeLayoutID((DB.TestmodeLayoutID.Def)DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].baseLayout);
 				}
 				else return new TestmodeLayoutID(TestmodeLayoutID.Def.Invalid);
 			}
@@ -382,9 +354,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return new TestmodeLineLayoutID((DB.TestmodeLineLayoutID.Def)data.lineLayout);
+					return new TestmodeLineLayoutID((DB.TestmodeLineLayoutID.Def)DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].lineLayout);
 				}
 				else return new TestmodeLineLayoutID(TestmodeLineLayoutID.Def.Invalid);
 			}
@@ -400,9 +370,7 @@ namespace DB
 			get{
 				if(IsValid())
 				{
-					DB.Base.TestmodePrinterRecoveryExecData data = DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ];
-					
-					return new TestmodeItemDisptypeID((DB.TestmodeItemDisptypeID.Def)data.displayType);
+					return new TestmodeItemDisptypeID((DB.TestmodeItemDisptypeID.Def)DBSingleton<DB.Base.TestmodePrinterRecoveryExecData>.Instance.Records[ (int)_value ].displayType);
 				}
 				else return new TestmodeItemDisptypeID(TestmodeItemDisptypeID.Def.Invalid);
 			}
