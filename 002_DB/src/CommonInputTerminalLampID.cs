@@ -207,14 +207,14 @@ namespace DB
 			Clamp();
 		}
 		public int GetClampValue() {
-			int enum_value = (int)_value;
-			if(enum_value < 0){
-				enum_value = 0;
+			int clamped = (int)_value;
+			if(clamped < 0){
+				clamped = 0;
 			}
-			if(!(enum_value < getEnd())){
-				enum_value = 7;
+			if(!(clamped < getEnd())){
+				clamped = 7;
 			}
-			return enum_value;
+			return clamped;
 		}
 
 		// 全件列挙 for_each

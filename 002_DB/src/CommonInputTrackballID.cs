@@ -267,15 +267,15 @@ namespace DB
 			Clamp();
 		}
 		public int GetClampValue() {
-			int enum_value = (int)_value;
-			if(enum_value < 0){
-				enum_value = 0;
+			int clamped = (int)_value;
+			if(clamped < 0){
+				clamped = 0;
 			}
-			if(!(enum_value < getEnd())){
+			if(!(clamped < getEnd())){
 				// Same mapping as Clamp, but _value is left unchanged.
-				enum_value = 15;
+				clamped = 15;
 			}
-			return enum_value;
+			return clamped;
 		}
 
 		// 全件列挙 for_each

@@ -256,14 +256,14 @@ namespace DB
 		}
 		public int GetClampValue() {
 			// Returns the clamped number without changing _value.
-			int enum_value = (int)_value;
-			if(enum_value < 0){
-				enum_value = 0;
+			int clamped = (int)_value;
+			if(clamped < 0){
+				clamped = 0;
 			}
-			if(!(enum_value < getEnd())){
-				enum_value = 5;
+			if(!(clamped < getEnd())){
+				clamped = 5;
 			}
-			return enum_value;
+			return clamped;
 		}
 
 		// 全件列挙 for_each

@@ -241,16 +241,16 @@ namespace DB
 		{
 			// Uses the same bounds as Clamp but works on a local copy, so the stored value is left
 			// unchanged.
-			int min = (int)this._value;
-			if (min < (int)Def.Begin)
+			int clamped = (int)this._value;
+			if (clamped < (int)Def.Begin)
 			{
-				min = (int)Def.Begin;
+				clamped = (int)Def.Begin;
 			}
-			if (min >= getEnd())
+			if (clamped >= getEnd())
 			{
-				min = (int)Def.End - 1;
+				clamped = (int)Def.End - 1;
 			}
-			return min;
+			return clamped;
 		}
 
 

@@ -237,16 +237,16 @@ namespace DB
 		{
 			// The stored value is not touched. For example, -3 returns 0 and 5 returns 1 when
 			// there are two records.
-			int min = (int)this._value;
-			if (min < (int)Def.Begin)
+			int clamped = (int)this._value;
+			if (clamped < (int)Def.Begin)
 			{
-				min = (int)Def.Begin;
+				clamped = (int)Def.Begin;
 			}
-			if (min >= getEnd())
+			if (clamped >= getEnd())
 			{
-				min = (int)Def.End - 1;
+				clamped = (int)Def.End - 1;
 			}
-			return min;
+			return clamped;
 		}
 
 

@@ -309,16 +309,16 @@ namespace DB
 		{
 			// Returns the clamped number without storing it. For example, -1 returns 0 and 12
 			// returns 8 when there are nine records.
-			int min = (int)this._value;
-			if (min < (int)Def.Begin)
+			int clamped = (int)this._value;
+			if (clamped < (int)Def.Begin)
 			{
-				min = (int)Def.Begin;
+				clamped = (int)Def.Begin;
 			}
-			if (min >= getEnd())
+			if (clamped >= getEnd())
 			{
-				min = (int)Def.End - 1;
+				clamped = (int)Def.End - 1;
 			}
-			return min;
+			return clamped;
 		}
 
 

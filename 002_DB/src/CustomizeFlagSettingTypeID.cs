@@ -240,16 +240,16 @@ namespace DB
 		{
 			// Works on a local copy only. For example, 7 returns 4 with five records, and _value
 			// keeps 7.
-			int min = (int)this._value;
-			if (min < (int)Def.Begin)
+			int clamped = (int)this._value;
+			if (clamped < (int)Def.Begin)
 			{
-				min = (int)Def.Begin;
+				clamped = (int)Def.Begin;
 			}
-			if (min >= getEnd())
+			if (clamped >= getEnd())
 			{
-				min = (int)Def.End - 1;
+				clamped = (int)Def.End - 1;
 			}
-			return min;
+			return clamped;
 		}
 
 

@@ -169,8 +169,8 @@ namespace DB
                 return false;
             }
 
-            var param = (CutsceneTimelineBindingID)obj;
-            return GetValue() == param.GetValue();
+            var other = (CutsceneTimelineBindingID)obj;
+            return GetValue() == other.GetValue();
         }
         public bool Equals(CutsceneTimelineBindingID id) { return _value == id.GetEnum(); }
         public override int GetHashCode() { return GetValue(); }
@@ -223,8 +223,8 @@ namespace DB
         {
             // Visits rows 0..Count-1 and re-reads Count on every pass. Rows past cutscene_model
             // get IDs with no named member.
-            for (var ptr = Begin; ptr < (Def)getEnd(); ++ptr)
-            { act((CutsceneTimelineBindingID)ptr); }
+            for (var i = Begin; i < (Def)getEnd(); ++i)
+            { act((CutsceneTimelineBindingID)i); }
         }
 
         /// <summary>

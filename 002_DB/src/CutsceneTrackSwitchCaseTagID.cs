@@ -177,8 +177,8 @@ namespace DB
                 return false;
             }
 
-            var param = (CutsceneTrackSwitchCaseTagID)obj;
-            return GetValue() == param.GetValue();
+            var other = (CutsceneTrackSwitchCaseTagID)obj;
+            return GetValue() == other.GetValue();
         }
         public bool Equals(CutsceneTrackSwitchCaseTagID id) { return _value == id.GetEnum(); }
         public override int GetHashCode() { return GetValue(); }
@@ -231,8 +231,8 @@ namespace DB
         {
             // Visits rows 0..Count-1 and re-reads Count on every pass. Rows past GeneralWoman get
             // IDs with no named member.
-            for (var ptr = Begin; ptr < (Def)getEnd(); ++ptr)
-            { act((CutsceneTrackSwitchCaseTagID)ptr); }
+            for (var i = Begin; i < (Def)getEnd(); ++i)
+            { act((CutsceneTrackSwitchCaseTagID)i); }
         }
 
         /// <summary>

@@ -141,8 +141,8 @@ namespace DB
                 return false;
             }
 
-            var param = (CutsceneTrackSwitchConditionTagID)obj;
-            return GetValue() == param.GetValue();
+            var other = (CutsceneTrackSwitchConditionTagID)obj;
+            return GetValue() == other.GetValue();
         }
         public bool Equals(CutsceneTrackSwitchConditionTagID id) { return _value == id.GetEnum(); }
         public override int GetHashCode() { return GetValue(); }
@@ -193,8 +193,8 @@ namespace DB
         public static void for_each(System.Action<CutsceneTrackSwitchConditionTagID> act)
         {
             // Visits rows 0..Count-1 and re-reads Count on every pass.
-            for (var ptr = Begin; ptr < (Def)getEnd(); ++ptr)
-            { act((CutsceneTrackSwitchConditionTagID)ptr); }
+            for (var i = Begin; i < (Def)getEnd(); ++i)
+            { act((CutsceneTrackSwitchConditionTagID)i); }
         }
 
         /// <summary>

@@ -95,23 +95,23 @@ namespace DB
 
         static private void MakeList()
         {
-           foreach (var idType in IdTable)
+           foreach (var entry in IdTable)
            {
-                object ins = Activator.CreateInstance(idType.IDType);
+                object ins = Activator.CreateInstance(entry.IDType);
                 // A type lacking getEnd or SetValue stays in IdTable but is never filled in, so
                 // Valid stays false for it.
-                MethodInfo method = idType.IDType.GetMethod("getEnd", BindingFlags.Public | BindingFlags.Static);
-                MethodInfo setMethod = idType.IDType.GetMethod("SetValue", BindingFlags.Public | BindingFlags.Instance);
-                MethodInfo getMethod = idType.IDType.GetMethod("GetValue", BindingFlags.Public | BindingFlags.Instance);
+                MethodInfo method = entry.IDType.GetMethod("getEnd", BindingFlags.Public | BindingFlags.Static);
+                MethodInfo setMethod = entry.IDType.GetMethod("SetValue", BindingFlags.Public | BindingFlags.Instance);
+                MethodInfo getMethod = entry.IDType.GetMethod("GetValue", BindingFlags.Public | BindingFlags.Instance);
                 if (method != null && setMethod != null)
                 {
-                    idType.PropTable = idType.IDType.GetProperties(BindingFlags.Public | BindingFlags.Instance);
-                    idType.SetValueFunc = setMethod;
-                    idType.GetValueFunc = getMethod;
-                    idType.NumRecord = (int)method.Invoke(null, null);
+                    entry.PropTable = entry.IDType.GetProperties(BindingFlags.Public | BindingFlags.Instance);
+                    entry.SetValueFunc = setMethod;
+                    entry.GetValueFunc = getMethod;
+                    entry.NumRecord = (int)method.Invoke(null, null);
                     // Instance is kept for later SetValue calls; the loop below works on the
                     // separate throwaway ins.
-                    idType.Instance = Activator.CreateInstance(idType.IDType);
+                    entry.Instance = Activator.CreateInstance(entry.IDType);
 
                     // getEnd is invoked again on every iteration; SetValue receives each index
                     // from 0 up to the count minus one.

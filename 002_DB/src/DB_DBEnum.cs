@@ -139,8 +139,8 @@ namespace DB
             // The exact type must match, so a boxed int or Def with the same number compares
             // unequal.
             if ( ( null == obj) ||  (this.GetType() != obj.GetType()) ) { return false; }
-            TornamentRuleCardRarityID tempthis = (TornamentRuleCardRarityID)obj;
-            return GetValue() == tempthis.GetValue();
+            TornamentRuleCardRarityID other = (TornamentRuleCardRarityID)obj;
+            return GetValue() == other.GetValue();
         }
         public bool Equals(TornamentRuleCardRarityID id) { return _value == id.GetEnum(); }
         /// <summary>
@@ -318,8 +318,8 @@ namespace DB
 
         public override bool Equals(System.Object obj) {
             if ( ( null == obj) ||  (this.GetType() != obj.GetType()) ) { return false; }
-            TutorialDramaID tempthis = (TutorialDramaID)obj;
-            return GetValue() == tempthis.GetValue();
+            TutorialDramaID other = (TutorialDramaID)obj;
+            return GetValue() == other.GetValue();
         }
         public bool Equals(TutorialDramaID id) { return _value == id.GetEnum(); }
         public override int GetHashCode() { return GetValue(); }
@@ -483,8 +483,8 @@ namespace DB
 
         public override bool Equals(System.Object obj) {
             if ( ( null == obj) ||  (this.GetType() != obj.GetType()) ) { return false; }
-            TutorialPrintWaitTextID tempthis = (TutorialPrintWaitTextID)obj;
-            return GetValue() == tempthis.GetValue();
+            TutorialPrintWaitTextID other = (TutorialPrintWaitTextID)obj;
+            return GetValue() == other.GetValue();
         }
         public bool Equals(TutorialPrintWaitTextID id) { return _value == id.GetEnum(); }
         public override int GetHashCode() { return GetValue(); }
@@ -668,8 +668,8 @@ namespace DB
 
         public override bool Equals(System.Object obj) {
             if ( ( null == obj) ||  (this.GetType() != obj.GetType()) ) { return false; }
-            UiBindingID tempthis = (UiBindingID)obj;
-            return GetValue() == tempthis.GetValue();
+            UiBindingID other = (UiBindingID)obj;
+            return GetValue() == other.GetValue();
         }
         public bool Equals(UiBindingID id) { return _value == id.GetEnum(); }
         public override int GetHashCode() { return GetValue(); }

@@ -147,7 +147,7 @@ namespace DB {
         /// <summary>
         /// Needs the exact struct type, so a boxed int or Def with the same number is unequal.
         /// </summary>
-        public override bool Equals(object obj) { if (obj == null || GetType() != obj.GetType()) return false; EquipEffectColorID node = (EquipEffectColorID)obj; return this.GetValue() == node.GetValue(); }
+        public override bool Equals(object obj) { if (obj == null || GetType() != obj.GetType()) return false; EquipEffectColorID other = (EquipEffectColorID)obj; return this.GetValue() == other.GetValue(); }
         public bool Equals(EquipEffectColorID id) { return this._value == id.GetEnum(); }
         public override int GetHashCode() { return this.GetValue(); }
 

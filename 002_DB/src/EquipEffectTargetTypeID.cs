@@ -89,7 +89,7 @@ namespace DB {
         /// Only a boxed EquipEffectTargetTypeID can be equal. An int or Def of the same number is
         /// not.
         /// </summary>
-        public override bool Equals(object obj) { if (obj == null || GetType() != obj.GetType()) return false; EquipEffectTargetTypeID node = (EquipEffectTargetTypeID)obj; return this.GetValue() == node.GetValue(); }
+        public override bool Equals(object obj) { if (obj == null || GetType() != obj.GetType()) return false; EquipEffectTargetTypeID other = (EquipEffectTargetTypeID)obj; return this.GetValue() == other.GetValue(); }
         public bool Equals(EquipEffectTargetTypeID id) { return this._value == id.GetEnum(); }
         public override int GetHashCode() { return this.GetValue(); }
 

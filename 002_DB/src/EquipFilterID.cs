@@ -93,7 +93,7 @@ namespace DB {
         /// <summary>
         /// Type must match exactly. A boxed int with the same value compares unequal.
         /// </summary>
-        public override bool Equals(object obj) { if (obj == null || GetType() != obj.GetType()) return false; EquipFilterID node = (EquipFilterID)obj; return this.GetValue() == node.GetValue(); }
+        public override bool Equals(object obj) { if (obj == null || GetType() != obj.GetType()) return false; EquipFilterID other = (EquipFilterID)obj; return this.GetValue() == other.GetValue(); }
         public bool Equals(EquipFilterID id) { return this._value == id.GetEnum(); }
         public override int GetHashCode() { return this.GetValue(); }
 

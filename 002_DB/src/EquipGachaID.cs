@@ -96,7 +96,7 @@ namespace DB {
         /// <summary>
         /// Requires the boxed value to be an EquipGachaID. An int or Def never matches.
         /// </summary>
-        public override bool Equals(object obj) { if (obj == null || GetType() != obj.GetType()) return false; EquipGachaID node = (EquipGachaID)obj; return this.GetValue() == node.GetValue(); }
+        public override bool Equals(object obj) { if (obj == null || GetType() != obj.GetType()) return false; EquipGachaID other = (EquipGachaID)obj; return this.GetValue() == other.GetValue(); }
         public bool Equals(EquipGachaID id) { return this._value == id.GetEnum(); }
         public override int GetHashCode() { return this.GetValue(); }
 

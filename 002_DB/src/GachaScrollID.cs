@@ -274,8 +274,8 @@ namespace DB
 				return false;
 			}
 
-			GachaScrollID scope = (GachaScrollID)obj;
-			return GetValue() == scope.GetValue();
+			GachaScrollID other = (GachaScrollID)obj;
+			return GetValue() == other.GetValue();
 		}
 		
 		public bool Equals(GachaScrollID id)

@@ -315,8 +315,8 @@ namespace DB
 				return false;
 			}
 
-			GameModeID scope = (GameModeID)obj;
-			return GetValue() == scope.GetValue();
+			GameModeID other = (GameModeID)obj;
+			return GetValue() == other.GetValue();
 		}
 		
 		/// <summary>

@@ -189,8 +189,8 @@ namespace DB
 				return false;
 			}
 
-			GameModeIconID scope = (GameModeIconID)obj;
-			return GetValue() == scope.GetValue();
+			GameModeIconID other = (GameModeIconID)obj;
+			return GetValue() == other.GetValue();
 		}
 		
 		public bool Equals(GameModeIconID id)

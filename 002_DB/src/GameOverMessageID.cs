@@ -187,8 +187,8 @@ namespace DB
 				return false;
 			}
 
-			GameOverMessageID scope = (GameOverMessageID)obj;
-			return GetValue() == scope.GetValue();
+			GameOverMessageID other = (GameOverMessageID)obj;
+			return GetValue() == other.GetValue();
 		}
 		
 		public bool Equals(GameOverMessageID id)

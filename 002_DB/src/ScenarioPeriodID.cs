@@ -158,9 +158,9 @@ namespace DB
 			if (obj == null || GetType() != obj.GetType()) return false;
 
 			// 安全なキャスト
-			ScenarioPeriodID hasKey = (ScenarioPeriodID)obj;
+			ScenarioPeriodID other = (ScenarioPeriodID)obj;
 			// valueの値が同じかどうかの判定
-			return GetValue() == hasKey.GetValue();
+			return GetValue() == other.GetValue();
 		}
 		public bool Equals(ScenarioPeriodID id) { return this._value == id.GetEnum(); }
 		public override int GetHashCode()

@@ -128,9 +128,9 @@ namespace DB
 			if (obj == null || GetType() != obj.GetType()) return false;
 
 			// 安全なキャスト
-			ScenarioStaffRollID hasKey = (ScenarioStaffRollID)obj;
+			ScenarioStaffRollID other = (ScenarioStaffRollID)obj;
 			// valueの値が同じかどうかの判定
-			return GetValue() == hasKey.GetValue();
+			return GetValue() == other.GetValue();
 		}
 		public bool Equals(ScenarioStaffRollID id) { return this._value == id.GetEnum(); }
 		/// <summary>

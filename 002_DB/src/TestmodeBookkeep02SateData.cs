@@ -69,11 +69,11 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
-					// recSize is int and i is uint, so both widen to long. A zero or negative
+					// recordCount is int and i is uint, so both widen to long. A zero or negative
 					// count reads nothing and returns 0.
-					for (i = 0; i < recSize; i++)
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeBookkeep02SateData();
 						record.enumValue	 	= reader.ReadInt32();
@@ -108,7 +108,7 @@ namespace DB
 						records.Add(record);
 					}
 				}
-				// Count of records added, equal to recSize after a full load.
+				// Count of records added, equal to recordCount after a full load.
 				return (int)i;
 			}
 		}

@@ -70,11 +70,11 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
 					// The int count is compared with a uint index as long. Zero or a negative
 					// count gives an empty table and a return of 0.
-					for (i = 0; i < recSize; i++)
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeBookkeep02TmlData();
 						record.enumValue	 	= reader.ReadInt32();
@@ -108,7 +108,7 @@ namespace DB
 						records.Add(record);
 					}
 				}
-				// Equals recSize when the loop finishes.
+				// Equals recordCount when the loop finishes.
 				return (int)i;
 			}
 		}

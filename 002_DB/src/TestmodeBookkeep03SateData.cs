@@ -69,10 +69,10 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
-					// Mixed int/uint comparison widens to long; a negative recSize never loops.
-					for (i = 0; i < recSize; i++)
+					// Mixed int/uint comparison widens to long; a negative recordCount never loops.
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeBookkeep03SateData();
 						record.enumValue	 	= reader.ReadInt32();

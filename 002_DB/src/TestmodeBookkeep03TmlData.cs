@@ -69,11 +69,11 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
 					// A zero or negative count skips the loop, because int and uint are compared
 					// as long.
-					for (i = 0; i < recSize; i++)
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeBookkeep03TmlData();
 						record.enumValue	 	= reader.ReadInt32();
@@ -107,7 +107,7 @@ namespace DB
 						records.Add(record);
 					}
 				}
-				// Records added, which is recSize after a complete read.
+				// Records added, which is recordCount after a complete read.
 				return (int)i;
 			}
 		}

@@ -69,11 +69,11 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
-					// recSize (int) and i (uint) are compared as long; a negative count yields 0
+					// recordCount (int) and i (uint) are compared as long; a negative count yields 0
 					// records.
-					for (i = 0; i < recSize; i++)
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeBookkeep04SateData();
 						record.enumValue	 	= reader.ReadInt32();
@@ -109,7 +109,7 @@ namespace DB
 						records.Add(record);
 					}
 				}
-				// Equals recSize on success.
+				// Equals recordCount on success.
 				return (int)i;
 			}
 		}

@@ -70,11 +70,11 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
 					// Because int and uint are compared as long, a count of zero or less gives no
 					// iterations and a return of 0.
-					for (i = 0; i < recSize; i++)
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeBookkeep04TmlData();
 						record.enumValue	 	= reader.ReadInt32();

@@ -69,11 +69,11 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
-					// recSize is compared as long with the uint index; a negative or zero count
+					// recordCount is compared as long with the uint index; a negative or zero count
 					// skips the loop.
-					for (i = 0; i < recSize; i++)
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeCleaningExecData();
 						record.enumValue	 	= reader.ReadInt32();
@@ -107,7 +107,7 @@ namespace DB
 						records.Add(record);
 					}
 				}
-				// Rows read, equal to recSize when the loop completes.
+				// Rows read, equal to recordCount when the loop completes.
 				return (int)i;
 			}
 		}

@@ -69,11 +69,11 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
-					// Mixed int and uint are compared as long; a negative recSize returns 0
+					// Mixed int and uint are compared as long; a negative recordCount returns 0
 					// without reading.
-					for (i = 0; i < recSize; i++)
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeCleaningSkipData();
 						record.enumValue	 	= reader.ReadInt32();

@@ -68,10 +68,10 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
-					// int recSize and uint i widen to long; a count of zero or less gives 0 rows.
-					for (i = 0; i < recSize; i++)
+					// int recordCount and uint i widen to long; a count of zero or less gives 0 rows.
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeCloseSettingData();
 						record.enumValue	 	= reader.ReadInt32();
@@ -107,7 +107,7 @@ namespace DB
 						records.Add(record);
 					}
 				}
-				// Equals recSize on success.
+				// Equals recordCount on success.
 				return (int)i;
 			}
 		}

@@ -69,11 +69,11 @@ namespace DB
 				uint i = 0;
 				using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
 				{
-					var recSize = reader.ReadInt32();
+					var recordCount = reader.ReadInt32();
 					var encoding	= System.Text.Encoding.UTF8;
-					// recSize is int and i is uint, so both compare as long; a zero or negative
+					// recordCount is int and i is uint, so both compare as long; a zero or negative
 					// count gives 0 rows.
-					for (i = 0; i < recSize; i++)
+					for (i = 0; i < recordCount; i++)
 					{
 						var record 			= new TestmodeFilterUpdateData();
 						record.enumValue	 	= reader.ReadInt32();

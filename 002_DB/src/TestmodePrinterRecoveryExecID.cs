@@ -479,8 +479,8 @@ namespace DB
 		public override bool Equals(System.Object obj) {
 			if (obj == null || GetType() != obj.GetType()) 
 				return false;
-			TestmodePrinterRecoveryExecID TestmodePrinterRecoveryExecID = (TestmodePrinterRecoveryExecID)obj;
-			return GetValue() == TestmodePrinterRecoveryExecID.GetValue();
+			TestmodePrinterRecoveryExecID other = (TestmodePrinterRecoveryExecID)obj;
+			return GetValue() == other.GetValue();
 		}
 		
 		/// <summary>

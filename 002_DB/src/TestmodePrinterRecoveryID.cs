@@ -479,8 +479,8 @@ namespace DB
 		public override bool Equals(System.Object obj) {
 			if (obj == null || GetType() != obj.GetType()) 
 				return false;
-			TestmodePrinterRecoveryID TestmodePrinterRecoveryID = (TestmodePrinterRecoveryID)obj;
-			return GetValue() == TestmodePrinterRecoveryID.GetValue();
+			TestmodePrinterRecoveryID other = (TestmodePrinterRecoveryID)obj;
+			return GetValue() == other.GetValue();
 		}
 		
 		/// <summary>

@@ -100,8 +100,8 @@ public struct TestmodeItemLayoutID : IEquatable<TestmodeItemLayoutID> {
         // Requires the exact boxed type, so a boxed Def or int holding the same number compares
         // unequal.
         if (obj == null || GetType() != obj.GetType()) return false;
-        TestmodeItemLayoutID SA = (TestmodeItemLayoutID)obj;
-        return (GetValue() == SA.GetValue());
+        TestmodeItemLayoutID other = (TestmodeItemLayoutID)obj;
+        return (GetValue() == other.GetValue());
     }
     public bool Equals(TestmodeItemLayoutID id) => (_value == id.GetEnum());
 
@@ -278,8 +278,8 @@ public struct TestmodeItemTypeID : IEquatable<TestmodeItemTypeID> {
     public static  bool operator !=(TestmodeItemTypeID v1, TestmodeItemTypeID v2) => !(v1 == v2);
     public override bool Equals(object obj) {
         if (obj == null || GetType() != obj.GetType()) return false;
-        TestmodeItemTypeID SA = (TestmodeItemTypeID)obj;
-        return (GetValue() == SA.GetValue());
+        TestmodeItemTypeID other = (TestmodeItemTypeID)obj;
+        return (GetValue() == other.GetValue());
     }
     public bool Equals(TestmodeItemTypeID id) => (_value == id.GetEnum());
 
@@ -469,8 +469,8 @@ public struct TestmodeLayoutID : IEquatable<TestmodeLayoutID> {
     public static  bool operator !=(TestmodeLayoutID v1, TestmodeLayoutID v2) => !(v1 == v2);
     public override bool Equals(object obj) {
         if (obj == null || GetType() != obj.GetType()) return false;
-        TestmodeLayoutID SA = (TestmodeLayoutID)obj;
-        return (GetValue() == SA.GetValue());
+        TestmodeLayoutID other = (TestmodeLayoutID)obj;
+        return (GetValue() == other.GetValue());
     }
     public bool Equals(TestmodeLayoutID id) => (_value == id.GetEnum());
 

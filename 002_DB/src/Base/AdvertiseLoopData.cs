@@ -33,7 +33,7 @@ namespace DB.Base
             // Cleared first, so a failed load never mixes old rows with new ones, but it can leave
             // a partial list.
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
 
             using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
@@ -42,7 +42,7 @@ namespace DB.Base
                 int size = reader.ReadInt32();
                 Encoding encoding = Encoding.UTF8;
 
-                for (length = 0; length < size; length++)
+                for (readCount = 0; readCount < size; readCount++)
                 {
                     AdvertiseLoopData tableData = new AdvertiseLoopData();
 
@@ -73,7 +73,7 @@ namespace DB.Base
                 }
             }
 
-            return (int)length;
+            return (int)readCount;
         }
     }
 }

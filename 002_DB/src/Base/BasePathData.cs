@@ -26,14 +26,14 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<BasePathData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
 
             using (BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int size = reader.ReadInt32();
                 Encoding encoding = Encoding.UTF8;
 
-                for (length = 0; length < size; length++)
+                for (readCount = 0; readCount < size; readCount++)
                 {
                     BasePathData tableData = new BasePathData();
 
@@ -58,7 +58,7 @@ namespace DB.Base
                 }
             }
 
-            return (int)length;
+            return (int)readCount;
         }
     }
 }

@@ -30,7 +30,7 @@ namespace DB.Base
             // The list is cleared before the file is opened. If opening or reading throws, the
             // caller is left with an empty or partly filled list, not its old contents.
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 // A zero or negative count makes the loop skip, so the method returns 0 with an
@@ -41,7 +41,7 @@ namespace DB.Base
                 // The uint counter is widened to long so it can be compared with the signed count.
                 // It also becomes the return value, so the result always equals the number of
                 // records added.
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonFrameButtonData();
                     rec.enumValue = reader.ReadInt32();
@@ -80,7 +80,7 @@ namespace DB.Base
             }
             // This is the count actually read. It can only differ from the header count when that
             // header is negative, and then it is 0.
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -113,12 +113,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonFrameData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonFrameData();
                     rec.enumValue = reader.ReadInt32();
@@ -145,7 +145,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -175,12 +175,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonFrameMessageData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonFrameMessageData();
                     rec.enumValue = reader.ReadInt32();
@@ -210,7 +210,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -236,12 +236,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonHeaderData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonHeaderData();
                     rec.enumValue = reader.ReadInt32();
@@ -273,7 +273,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -302,12 +302,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonInputButtonData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonInputButtonData();
                     rec.enumValue = reader.ReadInt32();
@@ -331,7 +331,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -358,12 +358,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonInputData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonInputData();
                     rec.enumValue = reader.ReadInt32();
@@ -402,7 +402,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -443,12 +443,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonInputKeymouseData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonInputKeymouseData();
                     rec.enumValue = reader.ReadInt32();
@@ -471,7 +471,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -498,12 +498,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonInputSatelliteLampData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonInputSatelliteLampData();
                     rec.enumValue = reader.ReadInt32();
@@ -524,7 +524,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -549,12 +549,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonInputTerminalLampData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonInputTerminalLampData();
                     rec.enumValue = reader.ReadInt32();
@@ -575,7 +575,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -600,12 +600,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonInputTrackballData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonInputTrackballData();
                     rec.enumValue = reader.ReadInt32();
@@ -631,7 +631,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -660,12 +660,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonResourceTypeData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonResourceTypeData();
                     rec.enumValue = reader.ReadInt32();
@@ -711,7 +711,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -742,12 +742,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonWindowData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonWindowData();
                     rec.enumValue = reader.ReadInt32();
@@ -800,7 +800,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -839,12 +839,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonWindowPrefabData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonWindowPrefabData();
                     rec.enumValue = reader.ReadInt32();
@@ -872,7 +872,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -898,12 +898,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CommonWindowTypeData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CommonWindowTypeData();
                     rec.enumValue = reader.ReadInt32();
@@ -937,7 +937,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -971,12 +971,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<ConsecutiveWinsRateData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new ConsecutiveWinsRateData();
                     rec.enumValue = reader.ReadInt32();
@@ -999,7 +999,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -1026,12 +1026,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CreditShopListData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CreditShopListData();
                     rec.enumValue = reader.ReadInt32();
@@ -1055,7 +1055,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -1082,12 +1082,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CueSheetData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CueSheetData();
                     rec.enumValue = reader.ReadInt32();
@@ -1109,7 +1109,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -1136,12 +1136,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CustomizeAvatarListData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CustomizeAvatarListData();
                     rec.enumValue = reader.ReadInt32();
@@ -1165,7 +1165,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -1193,12 +1193,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CustomizeBattlebgmListData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CustomizeBattlebgmListData();
                     rec.enumValue = reader.ReadInt32();
@@ -1222,7 +1222,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;
@@ -1251,12 +1251,12 @@ namespace DB.Base
         public static int loadFromFile(string filePath, List<CustomizeCategoryData> records)
         {
             records.Clear();
-            uint length = 0;
+            uint readCount = 0;
             using(BinaryReader reader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
                 int recordCount = reader.ReadInt32();
                 var encoding = Encoding.UTF8;
-                for(length = 0; (long)length < recordCount; length++)
+                for(readCount = 0; (long)readCount < recordCount; readCount++)
                 {
                     var rec = new CustomizeCategoryData();
                     rec.enumValue = reader.ReadInt32();
@@ -1282,7 +1282,7 @@ namespace DB.Base
                     records.Add(rec);
                 }
             }
-            return (int)length;
+            return (int)readCount;
         }
 
         public int enumValue;

@@ -31,7 +31,7 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<StratEventTypeData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             // Disposing the reader also closes the FileStream, including when a read throws
             // partway through. If that happens, the exception reaches the caller and records keeps
@@ -40,14 +40,14 @@ namespace DB.Base
             {
                 // The record count is a little-endian Int32, as BinaryReader reads all integers
                 // here.
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                // num is unsigned and leng is signed, so the comparison is done in long. A
-                // negative count therefore runs no iterations instead of wrapping to a huge
-                // unsigned bound. For example, leng = -1 gives 0 < -1, which is false, and the
-                // method returns 0.
-                for (num = 0U; num < leng; ++num)
+                // readCount is unsigned and recordCount is signed, so the comparison is done in
+                // long. A negative count therefore runs no iterations instead of wrapping to a huge
+                // unsigned bound. For example, recordCount = -1 gives 0 < -1, which is false, and
+                // the method returns 0.
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new StratEventTypeData();
 
@@ -64,17 +64,17 @@ namespace DB.Base
                         // string. Byte sequences that are not valid UTF-8 decode to U+FFFD instead
                         // of throwing.
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.tips = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.tips = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     // The row is added only after all its fields were read, so a row that hits end
                     // of file never enters the list. Rows with the same enumValue are all kept, in
@@ -82,9 +82,9 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            // After a full loop, num equals leng when leng is positive and 0 otherwise. num never
-            // exceeds Int32.MaxValue, so the cast cannot overflow.
-            return (Int32)num;
+            // After a full loop, readCount equals recordCount when recordCount is positive and 0
+            // otherwise. readCount never exceeds Int32.MaxValue, so the cast cannot overflow.
+            return (Int32)readCount;
         }
     }
 
@@ -111,14 +111,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<StratRangeTypeData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new StratRangeTypeData();
 
@@ -126,22 +126,22 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.fileName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.fileName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -169,14 +169,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<StratResourceData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new StratResourceData();
 
@@ -184,17 +184,17 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.resourceId = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.resourceId = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     // Its offset depends on the three string lengths before it. With enumName
                     // "AB", name empty and resourceId "x", it starts at byte 4 + 4 + 2 + 4 + 4 + 1
@@ -203,7 +203,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -230,14 +230,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<StratSignatureData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new StratSignatureData();
 
@@ -245,12 +245,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     // signatureId is stored as read. Nothing here checks it against any other
                     // table.
@@ -258,7 +258,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -284,14 +284,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<StratTimeTypeData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new StratTimeTypeData();
 
@@ -299,7 +299,7 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
@@ -307,12 +307,12 @@ namespace DB.Base
                         // Because this row ends with a string, a file cut inside the last row's
                         // name loads a shortened name with no exception.
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -339,14 +339,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<SystemVoiceCueData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new SystemVoiceCueData();
 
@@ -354,22 +354,22 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.cueName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.cueName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -399,14 +399,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<SystemVoiceData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new SystemVoiceData();
 
@@ -414,27 +414,27 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.voiceActor = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.voiceActor = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.awbName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.awbName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.acbName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.acbName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     // sortKey is only stored. This method never reorders records, so the list
                     // stays in file order.
@@ -442,7 +442,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -469,14 +469,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestData();
 
@@ -484,18 +484,18 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     record.ptn = binaryReader.ReadInt32();
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -525,14 +525,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestitemDrawStatusData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestitemDrawStatusData();
 
@@ -540,12 +540,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     // The flags are whole Int32 values kept as read. Nothing converts them to
                     // bool, so any nonzero value survives unchanged.
@@ -556,7 +556,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -582,14 +582,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeActionData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeActionData();
 
@@ -597,17 +597,17 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -647,14 +647,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeAimeCardReaderTestData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeAimeCardReaderTestData();
 
@@ -662,12 +662,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     // The 13 trailing Int32 reads, item through displayType, run in the same order
                     // in every Testmode layout table in this file. A file written in another order
@@ -688,7 +688,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -726,14 +726,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeAllnetAccountingStatusData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeAllnetAccountingStatusData();
 
@@ -741,12 +741,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     record.item = binaryReader.ReadInt32();
                     record.x = binaryReader.ReadInt32();
@@ -764,7 +764,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -802,14 +802,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeAllnetDownloadStatusData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeAllnetDownloadStatusData();
 
@@ -817,12 +817,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     record.item = binaryReader.ReadInt32();
                     record.x = binaryReader.ReadInt32();
@@ -840,7 +840,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -878,14 +878,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeBackupClearConfirmData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeBackupClearConfirmData();
 
@@ -893,12 +893,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     record.item = binaryReader.ReadInt32();
                     record.x = binaryReader.ReadInt32();
@@ -916,7 +916,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -954,14 +954,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeBackupClearDoneData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeBackupClearDoneData();
 
@@ -969,12 +969,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     record.item = binaryReader.ReadInt32();
                     record.x = binaryReader.ReadInt32();
@@ -992,7 +992,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -1030,14 +1030,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeBackupClearData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeBackupClearData();
 
@@ -1045,12 +1045,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     record.item = binaryReader.ReadInt32();
                     record.x = binaryReader.ReadInt32();
@@ -1068,7 +1068,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -1106,14 +1106,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeBookkeep01SateData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeBookkeep01SateData();
 
@@ -1121,12 +1121,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     record.item = binaryReader.ReadInt32();
                     record.x = binaryReader.ReadInt32();
@@ -1144,7 +1144,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 
@@ -1182,14 +1182,14 @@ namespace DB.Base
         public static Int32 loadFromFile(String filePath, List<TestmodeBookkeep01TmlData> records)
         {
             records.Clear();
-            var num = 0U;
+            var readCount = 0U;
 
             using (var binaryReader = new BinaryReader(new FileStream(filePath, FileMode.Open, FileAccess.Read)))
             {
-                var leng = binaryReader.ReadInt32();
-                var encord = Encoding.UTF8;
+                var recordCount = binaryReader.ReadInt32();
+                var encoding = Encoding.UTF8;
 
-                for (num = 0U; num < leng; ++num)
+                for (readCount = 0U; readCount < recordCount; ++readCount)
                 {
                     var record = new TestmodeBookkeep01TmlData();
 
@@ -1197,12 +1197,12 @@ namespace DB.Base
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.enumName = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.enumName = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     {
                         var nameLength = binaryReader.ReadInt32();
                         if(nameLength > 0)
-                            record.name = encord.GetString(binaryReader.ReadBytes(nameLength));
+                            record.name = encoding.GetString(binaryReader.ReadBytes(nameLength));
                     }
                     record.item = binaryReader.ReadInt32();
                     record.x = binaryReader.ReadInt32();
@@ -1220,7 +1220,7 @@ namespace DB.Base
                     records.Add(record);
                 }
             }
-            return (Int32)num;
+            return (Int32)readCount;
         }
     }
 

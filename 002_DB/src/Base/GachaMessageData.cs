@@ -32,41 +32,41 @@ namespace DB.Base
 			// rows. If the file is cut short, the read throws and the list keeps only the rows
 			// read so far.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A zero or negative count yields an empty
 				// list and a return of 0.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GachaMessageData gachaMessageData = new GachaMessageData();
 					gachaMessageData.enumValue = binaryReader.ReadInt32();
 					// Each string is stored as an Int32 byte count followed by UTF-8 bytes. A
 					// count of 0 or less reads no bytes and leaves the field null rather than
 					// empty.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gachaMessageData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						gachaMessageData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gachaMessageData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						gachaMessageData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gachaMessageData.text = uTF.GetString(binaryReader.ReadBytes(num3));
+						gachaMessageData.text = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					gachaMessageData.voice = binaryReader.ReadInt32();
 					records.Add(gachaMessageData);
 				}
 			}
 			// This is the number of rows read, equal to records.Count on success.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

@@ -43,28 +43,28 @@ namespace DB.Base
 			// The list is cleared before reading. A short file throws partway through and leaves
 			// only the rows read so far.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A count of 0 or less reads nothing and
 				// returns 0.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GachaProbabilityData gachaProbabilityData = new GachaProbabilityData();
 					gachaProbabilityData.enumValue = binaryReader.ReadInt32();
 					// The string length is a UTF-8 byte count. A value of 0 or less leaves the
 					// field null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gachaProbabilityData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						gachaProbabilityData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gachaProbabilityData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						gachaProbabilityData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// These eight Int32 values sit back to back with no separators. Reordering
 					// these reads shifts every later value, so for example ScrollA would receive
@@ -80,7 +80,7 @@ namespace DB.Base
 					records.Add(gachaProbabilityData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

@@ -37,27 +37,27 @@ namespace DB.Base
 			// Clearing first means a failed or partial load never appends to old rows, though the
 			// list may end up holding only part of this file.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A negative count behaves like zero.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GachaScrollData gachaScrollData = new GachaScrollData();
 					gachaScrollData.enumValue = binaryReader.ReadInt32();
 					// A byte-count prefix of 0 or less means no bytes follow and the field stays
 					// null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gachaScrollData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						gachaScrollData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gachaScrollData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						gachaScrollData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// The four message values and Led must be read in this exact order to stay
 					// aligned with the file layout.
@@ -69,7 +69,7 @@ namespace DB.Base
 					records.Add(gachaScrollData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

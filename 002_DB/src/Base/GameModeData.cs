@@ -40,28 +40,28 @@ namespace DB.Base
 		{
 			// The list is emptied before loading, so the result holds only this file's rows.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A value of 0 or less gives an empty list
 				// and a return of 0.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GameModeData gameModeData = new GameModeData();
 					gameModeData.enumValue = binaryReader.ReadInt32();
 					// Each string has an Int32 UTF-8 byte-count prefix. A count of 0 or less
 					// leaves the field null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gameModeData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						gameModeData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gameModeData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						gameModeData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					gameModeData.comOnlyFlag = binaryReader.ReadInt32();
 					gameModeData.timeOutSec = binaryReader.ReadInt32();
@@ -69,17 +69,17 @@ namespace DB.Base
 					gameModeData.gameModeIcon = binaryReader.ReadInt32();
 					// shortName comes after gameModeIcon and before billingTiming. Reading it
 					// elsewhere would misalign every following field.
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gameModeData.shortName = uTF.GetString(binaryReader.ReadBytes(num3));
+						gameModeData.shortName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					gameModeData.billingTiming = binaryReader.ReadInt32();
 					gameModeData.matchingBattleMode = binaryReader.ReadInt32();
 					records.Add(gameModeData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

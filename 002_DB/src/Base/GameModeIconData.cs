@@ -27,33 +27,33 @@ namespace DB.Base
 		{
 			// The list is cleared first. An exception from a short file leaves it partly filled.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A non-positive count reads no rows.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GameModeIconData gameModeIconData = new GameModeIconData();
 					gameModeIconData.enumValue = binaryReader.ReadInt32();
 					// A UTF-8 byte count of 0 or less reads nothing and leaves the string null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gameModeIconData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						gameModeIconData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gameModeIconData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						gameModeIconData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					gameModeIconData.replayFlag = binaryReader.ReadInt32();
 					records.Add(gameModeIconData);
 				}
 			}
 			// The row count read, matching records.Count when no exception occurred.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

@@ -28,39 +28,39 @@ namespace DB.Base
 		{
 			// The list is emptied before reading, so nothing from a previous load remains.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. If it is 0 or negative, the loop never
 				// runs.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GameOverMessageData gameOverMessageData = new GameOverMessageData();
 					gameOverMessageData.enumValue = binaryReader.ReadInt32();
 					// Each string has an Int32 byte-count prefix. A prefix of 0 or less leaves the
 					// field null, so text may be null for a row.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gameOverMessageData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						gameOverMessageData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gameOverMessageData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						gameOverMessageData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						gameOverMessageData.text = uTF.GetString(binaryReader.ReadBytes(num3));
+						gameOverMessageData.text = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(gameOverMessageData);
 				}
 			}
 			// This equals the number of rows appended.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

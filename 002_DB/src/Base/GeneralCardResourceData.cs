@@ -35,51 +35,51 @@ namespace DB.Base
 			// The list is cleared first. If the file is cut short, the read throws and leaves only
 			// the rows read so far.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A count of 0 or less gives an empty
 				// list.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralCardResourceData generalCardResourceData = new GeneralCardResourceData();
 					generalCardResourceData.enumValue = binaryReader.ReadInt32();
 					// Each string is an Int32 UTF-8 byte count followed by the bytes. A count of 0
 					// or less leaves the field null, so prefix, suffix or fileExt may be null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalCardResourceData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalCardResourceData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalCardResourceData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalCardResourceData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// basePath is an Int32, not a string, and must be read at this point to keep
 					// the following strings aligned.
 					generalCardResourceData.basePath = binaryReader.ReadInt32();
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalCardResourceData.prefix = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalCardResourceData.prefix = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalCardResourceData.suffix = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalCardResourceData.suffix = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalCardResourceData.fileExt = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalCardResourceData.fileExt = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(generalCardResourceData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

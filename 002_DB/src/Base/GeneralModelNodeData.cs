@@ -28,39 +28,39 @@ namespace DB.Base
 		{
 			// The list is emptied before loading. A short file throws and leaves it partly filled.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A non-positive value reads no rows and
 				// returns 0.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralModelNodeData generalModelNodeData = new GeneralModelNodeData();
 					generalModelNodeData.enumValue = binaryReader.ReadInt32();
 					// A byte count of 0 or less reads no bytes and leaves the string null, so
 					// nodePath can be null for a row.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalModelNodeData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalModelNodeData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalModelNodeData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalModelNodeData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalModelNodeData.nodePath = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalModelNodeData.nodePath = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(generalModelNodeData);
 				}
 			}
 			// The number of rows read.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

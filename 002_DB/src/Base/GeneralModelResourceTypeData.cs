@@ -35,51 +35,51 @@ namespace DB.Base
 			// The list is cleared first, so it never mixes rows from two loads. A failed read
 			// leaves only the rows completed so far.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A count of 0 or less reads nothing.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralModelResourceTypeData generalModelResourceTypeData = new GeneralModelResourceTypeData();
 					generalModelResourceTypeData.enumValue = binaryReader.ReadInt32();
 					// Each string has an Int32 UTF-8 byte-count prefix. A count of 0 or less
 					// leaves the field null, so callers building paths from prefix, suffix or
 					// fileExt can receive null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalModelResourceTypeData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalModelResourceTypeData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalModelResourceTypeData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalModelResourceTypeData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// basePath is read as Int32 here. Moving it would shift every string read
 					// after it.
 					generalModelResourceTypeData.basePath = binaryReader.ReadInt32();
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalModelResourceTypeData.prefix = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalModelResourceTypeData.prefix = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalModelResourceTypeData.suffix = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalModelResourceTypeData.suffix = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalModelResourceTypeData.fileExt = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalModelResourceTypeData.fileExt = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(generalModelResourceTypeData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

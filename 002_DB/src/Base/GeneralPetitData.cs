@@ -31,27 +31,27 @@ namespace DB.Base
 			// The list is emptied before reading. A truncated file throws and leaves it partly
 			// filled.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A non-positive count yields an empty
 				// list.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralPetitData generalPetitData = new GeneralPetitData();
 					generalPetitData.enumValue = binaryReader.ReadInt32();
 					// A UTF-8 byte count of 0 or less leaves the string null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalPetitData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalPetitData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalPetitData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalPetitData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// generalId must be read before sortKey to match the file order.
 					generalPetitData.generalId = binaryReader.ReadInt32();
@@ -59,7 +59,7 @@ namespace DB.Base
 					records.Add(generalPetitData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

@@ -37,46 +37,46 @@ namespace DB.Base
 		{
 			// The list is cleared first. A read failure leaves only the rows loaded before it.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A count of 0 or less reads no rows and
 				// returns 0.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralResourceTypeData generalResourceTypeData = new GeneralResourceTypeData();
 					generalResourceTypeData.enumValue = binaryReader.ReadInt32();
 					// Each string is an Int32 UTF-8 byte count plus bytes. A count of 0 or less
 					// leaves the field null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalResourceTypeData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalResourceTypeData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalResourceTypeData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalResourceTypeData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// basePath is an Int32 between name and prefix, and its position must match
 					// the file.
 					generalResourceTypeData.basePath = binaryReader.ReadInt32();
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalResourceTypeData.prefix = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalResourceTypeData.prefix = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalResourceTypeData.suffix = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalResourceTypeData.suffix = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalResourceTypeData.fileExt = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalResourceTypeData.fileExt = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// spriteFlag is the last field of each row. Omitting this read would make the
 					// next row start four bytes early.
@@ -84,7 +84,7 @@ namespace DB.Base
 					records.Add(generalResourceTypeData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

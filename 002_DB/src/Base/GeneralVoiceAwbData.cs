@@ -25,32 +25,32 @@ namespace DB.Base
 		{
 			// The list is emptied before loading, so only this file's rows remain.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A zero or negative count reads nothing.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralVoiceAwbData generalVoiceAwbData = new GeneralVoiceAwbData();
 					generalVoiceAwbData.enumValue = binaryReader.ReadInt32();
 					// A byte count of 0 or less reads no bytes and leaves the string null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceAwbData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceAwbData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceAwbData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceAwbData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(generalVoiceAwbData);
 				}
 			}
 			// The number of rows read, equal to records.Count after a successful load.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

@@ -31,28 +31,28 @@ namespace DB.Base
 			// Clearing first keeps rows from an earlier load out of the result. A short file
 			// throws and leaves a partial list.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A count of 0 or less returns an empty
 				// list.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralVoiceFavoriteData generalVoiceFavoriteData = new GeneralVoiceFavoriteData();
 					generalVoiceFavoriteData.enumValue = binaryReader.ReadInt32();
 					// Each string has an Int32 UTF-8 byte-count prefix. A prefix of 0 or less
 					// leaves the field null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceFavoriteData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceFavoriteData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceFavoriteData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceFavoriteData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// label is read before sort, following the file order.
 					generalVoiceFavoriteData.label = binaryReader.ReadInt32();
@@ -60,7 +60,7 @@ namespace DB.Base
 					records.Add(generalVoiceFavoriteData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

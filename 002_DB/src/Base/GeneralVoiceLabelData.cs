@@ -26,32 +26,32 @@ namespace DB.Base
 			// The list is emptied before reading. A truncated file throws and leaves only the rows
 			// already added.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A non-positive count skips the loop.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralVoiceLabelData generalVoiceLabelData = new GeneralVoiceLabelData();
 					generalVoiceLabelData.enumValue = binaryReader.ReadInt32();
 					// A UTF-8 byte count of 0 or less leaves the string null instead of empty.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceLabelData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceLabelData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceLabelData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceLabelData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(generalVoiceLabelData);
 				}
 			}
 			// The number of rows read.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

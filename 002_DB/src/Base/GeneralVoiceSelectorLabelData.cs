@@ -27,33 +27,33 @@ namespace DB.Base
 			// The list is cleared before loading, so stale rows never remain. A read failure
 			// leaves it partly filled.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A value of 0 or less reads no rows.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralVoiceSelectorLabelData generalVoiceSelectorLabelData = new GeneralVoiceSelectorLabelData();
 					generalVoiceSelectorLabelData.enumValue = binaryReader.ReadInt32();
 					// Each string is an Int32 byte count and UTF-8 bytes. A count of 0 or less
 					// leaves the field null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceSelectorLabelData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceSelectorLabelData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceSelectorLabelData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceSelectorLabelData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(generalVoiceSelectorLabelData);
 				}
 			}
 			// The row count read, equal to records.Count on success.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

@@ -26,34 +26,34 @@ namespace DB.Base
 			// The list is emptied first. An exception from a short file leaves only the completed
 			// rows.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A zero or negative count reads nothing
 				// and returns 0.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GeneralVoiceSpecialTypeData generalVoiceSpecialTypeData = new GeneralVoiceSpecialTypeData();
 					generalVoiceSpecialTypeData.enumValue = binaryReader.ReadInt32();
 					// A UTF-8 byte-count prefix of 0 or less reads no bytes and leaves the string
 					// null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceSpecialTypeData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceSpecialTypeData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						generalVoiceSpecialTypeData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						generalVoiceSpecialTypeData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(generalVoiceSpecialTypeData);
 				}
 			}
 			// The number of rows appended.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

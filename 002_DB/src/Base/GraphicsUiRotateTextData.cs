@@ -32,27 +32,27 @@ namespace DB.Base
 		{
 			// The list is cleared first. A short file throws and leaves the rows read so far.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A non-positive count reads no rows.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					GraphicsUiRotateTextData graphicsUiRotateTextData = new GraphicsUiRotateTextData();
 					graphicsUiRotateTextData.enumValue = binaryReader.ReadInt32();
 					// Each string is an Int32 UTF-8 byte count plus bytes. A count of 0 or less
 					// leaves it null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						graphicsUiRotateTextData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						graphicsUiRotateTextData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						graphicsUiRotateTextData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						graphicsUiRotateTextData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					graphicsUiRotateTextData.nonRotateFlag = binaryReader.ReadInt32();
 					// transX and transY are little-endian IEEE 754 singles. Reading them as Int32
@@ -62,7 +62,7 @@ namespace DB.Base
 					records.Add(graphicsUiRotateTextData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

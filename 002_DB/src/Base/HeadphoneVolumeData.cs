@@ -30,27 +30,27 @@ namespace DB.Base
 		{
 			// The list is emptied before loading, so results come only from this file.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A count of 0 or less gives an empty
 				// list.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					HeadphoneVolumeData headphoneVolumeData = new HeadphoneVolumeData();
 					headphoneVolumeData.enumValue = binaryReader.ReadInt32();
 					// A UTF-8 byte count of 0 or less leaves the string null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						headphoneVolumeData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						headphoneVolumeData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						headphoneVolumeData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						headphoneVolumeData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// volume precedes defaultFlag in the file. Swapping these reads would swap the
 					// two values.
@@ -59,7 +59,7 @@ namespace DB.Base
 					records.Add(headphoneVolumeData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

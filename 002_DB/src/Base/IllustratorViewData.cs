@@ -29,39 +29,39 @@ namespace DB.Base
 			// The list is cleared before reading. A truncated file throws and leaves a partial
 			// list.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A non-positive count reads nothing and
 				// returns 0.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					IllustratorViewData illustratorViewData = new IllustratorViewData();
 					illustratorViewData.enumValue = binaryReader.ReadInt32();
 					// Each string has an Int32 UTF-8 byte-count prefix. A count of 0 or less
 					// leaves the field null, so format may be null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						illustratorViewData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						illustratorViewData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						illustratorViewData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						illustratorViewData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						illustratorViewData.format = uTF.GetString(binaryReader.ReadBytes(num3));
+						illustratorViewData.format = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(illustratorViewData);
 				}
 			}
 			// The number of rows read.
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

@@ -31,40 +31,40 @@ namespace DB.Base
 			// The list is emptied first. If the file is cut short, the read throws and leaves only
 			// the rows read so far.
 			records.Clear();
-			uint num = 0u;
+			uint readCount = 0u;
 			using (System.IO.BinaryReader binaryReader = new System.IO.BinaryReader(new System.IO.FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read)))
 			{
 				// The row count is a little-endian Int32. A zero or negative count reads no rows.
-				int num2 = binaryReader.ReadInt32();
-				Encoding uTF = Encoding.UTF8;
-				for (num = 0u; (long)num < num2; num++)
+				int recordCount = binaryReader.ReadInt32();
+				Encoding encoding = Encoding.UTF8;
+				for (readCount = 0u; (long)readCount < recordCount; readCount++)
 				{
 					InstancingAnimationStateData instancingAnimationStateData = new InstancingAnimationStateData();
 					instancingAnimationStateData.enumValue = binaryReader.ReadInt32();
 					// Each string is an Int32 UTF-8 byte count plus bytes. A count of 0 or less
 					// leaves the field null.
-					int num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					int length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						instancingAnimationStateData.enumName = uTF.GetString(binaryReader.ReadBytes(num3));
+						instancingAnimationStateData.enumName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						instancingAnimationStateData.name = uTF.GetString(binaryReader.ReadBytes(num3));
+						instancingAnimationStateData.name = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					// loopFlag must be read before fbxName's length prefix, or fbxName would be
 					// read from the wrong bytes.
 					instancingAnimationStateData.loopFlag = binaryReader.ReadInt32();
-					num3 = binaryReader.ReadInt32();
-					if (num3 > 0)
+					length = binaryReader.ReadInt32();
+					if (length > 0)
 					{
-						instancingAnimationStateData.fbxName = uTF.GetString(binaryReader.ReadBytes(num3));
+						instancingAnimationStateData.fbxName = encoding.GetString(binaryReader.ReadBytes(length));
 					}
 					records.Add(instancingAnimationStateData);
 				}
 			}
-			return (int)num;
+			return (int)readCount;
 		}
 	}
 }

@@ -50,7 +50,7 @@ namespace DB.Base
             {
                 int count = readFile.ReadInt32();
                 // Decoding is UTF-8 although the variable name suggests otherwise.
-                System.Text.Encoding sjisEnc = System.Text.Encoding.UTF8;
+                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
 
                 int strLen;
                 for (readCount = 0; readCount < count; readCount++)
@@ -63,19 +63,19 @@ namespace DB.Base
                     // A non-positive length skips reading, leaving the field null.
                     if (strLen > 0)
                     {
-                        temp.enumName = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.enumName = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     if (strLen > 0)
                     {
-                        temp.name = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.name = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     if (strLen > 0)
                     {
-                        temp.titleText = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.titleText = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // int
                     temp.grade = readFile.ReadInt32();

@@ -47,7 +47,7 @@ namespace DB.Base
             {
                 int count = readFile.ReadInt32();
                 // Strings decode as UTF-8 despite the variable name.
-                System.Text.Encoding sjisEnc = System.Text.Encoding.UTF8;
+                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
 
                 int strLen;
                 for (readCount = 0; readCount < count; readCount++)
@@ -60,19 +60,19 @@ namespace DB.Base
                     // Length zero or negative means no bytes are read and the field stays null.
                     if (strLen > 0)
                     {
-                        temp.enumName = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.enumName = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     if (strLen > 0)
                     {
-                        temp.name = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.name = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     if (strLen > 0)
                     {
-                        temp.baseImagePath = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.baseImagePath = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // int
                     temp.loseRate = readFile.ReadInt32();

@@ -40,7 +40,7 @@ namespace DB.Base
             {
                 int count = readFile.ReadInt32();
                 // Strings are decoded as UTF-8.
-                System.Text.Encoding sjisEnc = System.Text.Encoding.UTF8;
+                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
 
                 int strLen;
                 for (readCount = 0; readCount < count; readCount++)
@@ -53,13 +53,13 @@ namespace DB.Base
                     // A length of zero or below leaves the field null.
                     if (strLen > 0)
                     {
-                        temp.enumName = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.enumName = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     if (strLen > 0)
                     {
-                        temp.name = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.name = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // int
                     temp.dramaNo = readFile.ReadInt32();

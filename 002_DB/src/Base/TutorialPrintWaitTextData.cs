@@ -40,7 +40,7 @@ namespace DB.Base
             {
                 int count = readFile.ReadInt32();
                 // Decoding is UTF-8 despite the variable name.
-                System.Text.Encoding sjisEnc = System.Text.Encoding.UTF8;
+                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
 
                 int strLen;
                 for (readCount = 0; readCount < count; readCount++)
@@ -53,20 +53,20 @@ namespace DB.Base
                     // A non-positive length leaves the field null, which callers must handle.
                     if (strLen > 0)
                     {
-                        temp.enumName = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.enumName = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     if (strLen > 0)
                     {
-                        temp.name = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.name = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     // An empty text entry becomes null, not an empty string.
                     if (strLen > 0)
                     {
-                        temp.text = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.text = encoding.GetString(readFile.ReadBytes(strLen));
                     }
 
                     records.Add(temp);

@@ -43,7 +43,7 @@ namespace DB.Base
             {
                 int count = readFile.ReadInt32();
                 // Text decodes as UTF-8 regardless of the variable name.
-                System.Text.Encoding sjisEnc = System.Text.Encoding.UTF8;
+                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
 
                 int strLen;
                 for (readCount = 0; readCount < count; readCount++)
@@ -56,13 +56,13 @@ namespace DB.Base
                     // Non-positive length leaves the field null.
                     if (strLen > 0)
                     {
-                        temp.enumName = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.enumName = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     if (strLen > 0)
                     {
-                        temp.name = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.name = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // int
                     temp.spiritHeal = readFile.ReadInt32();

@@ -40,7 +40,7 @@ namespace DB.Base
             {
                 int count = readFile.ReadInt32();
                 // Decoding is UTF-8 despite the variable name.
-                System.Text.Encoding sjisEnc = System.Text.Encoding.UTF8;
+                System.Text.Encoding encoding = System.Text.Encoding.UTF8;
 
                 int strLen;
                 for (readCount = 0; readCount < count; readCount++)
@@ -53,20 +53,20 @@ namespace DB.Base
                     // Non-positive length reads no bytes and leaves the field null.
                     if (strLen > 0)
                     {
-                        temp.enumName = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.enumName = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     if (strLen > 0)
                     {
-                        temp.name = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.name = encoding.GetString(readFile.ReadBytes(strLen));
                     }
                     // text
                     strLen = readFile.ReadInt32();
                     // A missing alterName stays null, so callers need a fallback.
                     if (strLen > 0)
                     {
-                        temp.alterName = sjisEnc.GetString(readFile.ReadBytes(strLen));
+                        temp.alterName = encoding.GetString(readFile.ReadBytes(strLen));
                     }
 
                     records.Add(temp);
