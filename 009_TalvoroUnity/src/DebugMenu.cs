@@ -310,7 +310,7 @@ namespace Talvoro.Unity
             Vector3 guiScale = GetScale();
 
             Matrix4x4 guiMatrix = GUI.matrix;
-            // The previous matrix is saved and restored at 748 so other OnGUI code is not scaled.
+            // The previous matrix is saved and restored at the end of OnGUI so other OnGUI code is not scaled.
             GUI.matrix = Matrix4x4.Scale(guiScale);
 
             GUIStyle windowStyle = new GUIStyle(GUI.skin.window)
