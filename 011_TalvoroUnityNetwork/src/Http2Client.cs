@@ -135,8 +135,6 @@ namespace Talvoro.Unity.Network
 
         // 通信状態
         private State _state = State.SendRequest;
-        // レスポンスの解凍に失敗したか
-        private bool _deserializeFailed;
         /// <summary>
         /// These are the runtime types passed to the security step. They can be more specific than
         /// TRequest and TResponse.
@@ -233,8 +231,8 @@ namespace Talvoro.Unity.Network
             }
         }
 
-        /// <summary> レスポンスを解凍 </summary>
-        private void DeserializeResponse()
+        /// <summary> レスポンスを解凍（失敗したら false） </summary>
+        private bool DeserializeResponse()
         {
             var responseData = _webRequest.Data;
             try
@@ -255,12 +253,13 @@ namespace Talvoro.Unity.Network
                 {
                     Response = null;
                 }
+                return true;
             }
             catch(Exception e)
             {
                 Log.Error("Talvoro", e.ToString());
                 Response = null;
-                _deserializeFailed = true;
+                return false;
             }
         }
 
@@ -310,10 +309,9 @@ namespace Talvoro.Unity.Network
                     if(code == 200 && isMessagePack)
                     {
                         // デコードしてとりあえず解析
-                        _deserializeFailed = false;
                         var task = Task.Run(DeserializeResponse);
                         yield return CommonUtil.WaitForCompleted(task);
-                        if(_deserializeFailed)
+                        if(!task.Result)
                         {
                             _state = State.Failed;
                             break;
