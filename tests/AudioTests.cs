@@ -78,6 +78,16 @@ namespace Tests
             Assert.Equal(1f, Source("CRIWARE/Audio/CrossFade").volume);
             Assert.Equal(PlayStatus.Removed, title.Status);
             Assert.Equal(PlayStatus.Playing, battle.Status);
+
+            // Below full volume the old track fades from its own level, and so does a fading stop.
+            player.Volume = 0.5f;
+            player.CrossFade("bgm", "title", 1f);
+            Engine.Frame();
+            Assert.InRange(Source("CRIWARE/Audio/CrossFade").volume, 0.45f, 0.5f);
+            Engine.Run(65);
+            player.Stop(true, 1f);
+            Engine.Frame();
+            Assert.InRange(Source("CRIWARE/Audio").volume, 0.45f, 0.5f);
         }
 
         // A sheet loaded by two players stays loaded until both let it go.
@@ -115,6 +125,14 @@ namespace Tests
 
             player.Stop();
             Assert.Equal(PlayStatus.Removed, title.Status);
+
+            // A sheet that failed to load is loaded again when asked for once more.
+            File.WriteAllText(Path.Combine(_sound, "bad.acb"), "0 x\n");
+            Assert.False(player.Play("bad", "x").IsValid);
+            Engine.Run(3);
+            File.WriteAllText(Path.Combine(_sound, "bad.acb"), "0 x 500\n");
+            var again = player.Play("bad", "x");
+            Assert.True(Engine.RunUntil(() => again.Status == PlayStatus.Playing, 10));
         }
 
         // Asked again for the track playing, the BGM player hands back its status without a

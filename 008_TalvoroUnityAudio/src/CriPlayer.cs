@@ -242,10 +242,10 @@ namespace Talvoro.Unity.Audio
                 }
             }
             
-            // A fade from Volume toward 0 stops the source at the end. The final volume is then 0,
-            // so the next play call must set the volume again, as PlayImpl does.
+            // A fade from full scale toward 0 stops the source at the end. The final volume is then
+            // 0, so the next play call must set the volume again, as PlayImpl does.
             if (fade)
-                _fadeCoroutine = _source.StartCoroutine(ProcFade(Volume, 0, duration, true));
+                _fadeCoroutine = _source.StartCoroutine(ProcFade(1, 0, duration, true));
             else
              _source.Stop();
         }
@@ -390,9 +390,9 @@ namespace Talvoro.Unity.Audio
             _source = tmp;
             
             var ret = _source.Play(cueName);
-            // The fade-out starts from _crossFadeSource.volume, which is the absolute volume e.g.
-            // 0.4, and is then scaled by Volume again. The old track starts at 0.4 * 0.4 = 0.16.
-            _fadeCoroutine = _source.StartCoroutine(ProcCrossFade(0, 1, _crossFadeSource.volume, duration));
+            // The fade-out starts at full scale, which ProcCrossFade scales by Volume and
+            // SystemVolume to the old track's volume set above.
+            _fadeCoroutine = _source.StartCoroutine(ProcCrossFade(0, 1, 1, duration));
             return ret;
         }
 
@@ -414,7 +414,7 @@ namespace Talvoro.Unity.Audio
             _source = tmp;
             
             var ret = _source.Play(cueId);
-            _fadeCoroutine = _source.StartCoroutine(ProcCrossFade(0, 1, _crossFadeSource.volume, duration));
+            _fadeCoroutine = _source.StartCoroutine(ProcCrossFade(0, 1, 1, duration));
             return ret;
         }
 
@@ -439,6 +439,10 @@ namespace Talvoro.Unity.Audio
             else
             {
                 Log.Warning("Talvoro", $"can not add cueSheet : {cueSheetName}");
+                // The failed entry is dropped and released, so a later request loads the sheet
+                // again instead of waiting on this entry.
+                if (_cueSheetInfos.Remove(newInfo))
+                    RemoveCueSheet(newInfo);
             }
         }
 

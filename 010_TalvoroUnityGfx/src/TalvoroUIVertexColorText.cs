@@ -144,7 +144,9 @@ namespace Talvoro.Unity.Gfx {
                     _tmpText.ForceMeshUpdate();
                     return;
                 }
-                foreach (Vector3 v in meshInfo.vertices) {
+                // Only the vertices in use count: the spare slots past vertexCount are zero.
+                for (int j = 0; j < meshInfo.vertexCount; ++j) {
+                    Vector3 v = meshInfo.vertices[j];
                     minX = Mathf.Min(minX, v.x);
                     minY = Mathf.Min(minY, v.y);
                     maxX = Mathf.Max(maxX, v.x);

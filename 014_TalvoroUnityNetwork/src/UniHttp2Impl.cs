@@ -682,19 +682,23 @@ namespace Talvoro.Unity.Network
             }
 
             var isFind = false;
-            foreach (var it in DelayReleaseList)
-                if (it.Equals(request))
+            // The network thread adds completed requests to the list, so it is read under its lock.
+            lock (DelayReleaseList)
+            {
+                foreach (var it in DelayReleaseList)
+                    if (it.Equals(request))
+                    {
+                        isFind = true;
+                        break;
+                    }
+
+                if (!isFind)
                 {
-                    isFind = true;
-                    break;
+                    Debug.LogWarning($"{UNIHTTP2_DEBUG_ASSERT_PREFIX}The request has to be completed in order to call the Request.Release.");
                 }
 
-            if (!isFind)
-            {
-                Debug.LogWarning($"{UNIHTTP2_DEBUG_ASSERT_PREFIX}The request has to be completed in order to call the Request.Release.");
+                DelayReleaseList.Remove(request);
             }
-
-            DelayReleaseList.Remove(request);
             request.RequestImpl.NativeHandle = INVALID_NATIVE_HANDLE;
         }
 
@@ -1005,10 +1009,13 @@ namespace Talvoro.Unity.Network
 
         public static void ReleaseUnusedMemory()
         {
-            foreach (var it in DelayReleaseList)
-                it.RequestImpl.NativeHandle = INVALID_NATIVE_HANDLE;
+            lock (DelayReleaseList)
+            {
+                foreach (var it in DelayReleaseList)
+                    it.RequestImpl.NativeHandle = INVALID_NATIVE_HANDLE;
 
-            DelayReleaseList.Clear();
+                DelayReleaseList.Clear();
+            }
         }
 
         #region Initialize
@@ -2051,7 +2058,8 @@ namespace Talvoro.Unity.Network
             // Release or ReleaseUnusedMemory.
             if (!item.RequestParameter.AutoDispose)
             {
-                DelayReleaseList.Add(item);
+                lock (DelayReleaseList)
+                    DelayReleaseList.Add(item);
             }
         }
 
@@ -2081,7 +2089,8 @@ namespace Talvoro.Unity.Network
 
             // リリースされていない場合（=メモリプール上に残ってる）
             if (req.RequestImpl.NativeHandle != INVALID_NATIVE_HANDLE && !req.RequestParameter.AutoDispose)
-                DelayReleaseList.Remove(req);
+                lock (DelayReleaseList)
+                    DelayReleaseList.Remove(req);
 
             // リトライでリクエストをかける場合、前回の通信で使用していたメモリは破棄
             req.RequestParameter.RequestRawData.Header = string.Empty;
@@ -2246,9 +2255,8 @@ namespace Talvoro.Unity.Network
             }
 
             var   group = _requestGroups[groupId];
-            // Both hash queues are replaced whole. Pending hash work of every group is dropped,
-            // not just this one's. The counters of this group are zeroed if either queue had
-            // items.
+            // Both hash queues are replaced, and only the other groups' pending hash work is
+            // carried over. The counters of this group are zeroed if either queue had items.
             var   hashComputingCount = _hashCalcRequestQueue.Count;
 
             if (hashComputingCount > 0)
@@ -2262,8 +2270,16 @@ namespace Talvoro.Unity.Network
                 Interlocked.Exchange(ref group.RequestProps.HashCompleted, 0);
             }
             
+            var   oldCompletedQueue = _hashCalcCompletedQueue;
+            var   oldRequestQueue   = _hashCalcRequestQueue;
             _hashCalcCompletedQueue = new UniHttp2ConcurrentQueue<HashCalcRequest>();
             _hashCalcRequestQueue   = new UniHttp2ConcurrentQueue<HashCalcRequest>();
+            while (oldCompletedQueue.TryDequeue(out var completed))
+                if (completed.Request.RequestGroupId != groupId)
+                    _hashCalcCompletedQueue.Enqueue(completed);
+            while (oldRequestQueue.TryDequeue(out var pending))
+                if (pending.Request.RequestGroupId != groupId)
+                    _hashCalcRequestQueue.Enqueue(pending);
             
             group.LoopDeltaInfo.IsAcceptedAbortRequest = true;
 
